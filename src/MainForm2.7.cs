@@ -1,0 +1,700 @@
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Drawing.Drawing2D;
+using System.Threading;
+using System.Windows.Forms;
+using CynoRel.Data.Access.Enums;
+
+public sealed partial class MainForm2 : Form
+{
+    private void RefreshPidValues()
+    {
+        var pids = Reader.GetSupportedPids();
+        var pidCount = Reader.ReadFieldPrShort();
+        PidCountText.Text = pidCount.ToString();
+        foreach (var pid in pids)
+        {
+            var selectable = Reader.IsSelectablePid(pid);
+            switch (pid)
+            {
+                case PIDCode.ShortTermFuelBank1:
+                    // Two reads per control fill both the live text box and the trim box that the
+                    // auto-tune progress handler also writes.
+                    ShortTermFuelBank1Text.Text = selectable ? Reader.ReadFieldPeFloat().ToString(ResourceKeys.zjr(-250844917)) : ResourceKeys.zjr(-250843830);
+                    abfs.Text = selectable ? Reader.ReadFieldPeFloat().ToString(ResourceKeys.zjr(-250844917)) : ResourceKeys.zjr(-250843830);
+                    break;
+                case PIDCode.LongTermFuelBank1:
+                    abco.Text = selectable ? Reader.ReadFieldPfFloat().ToString(ResourceKeys.zjr(-250844917)) : ResourceKeys.zjr(-250843830);
+                    abfr.Text = selectable ? Reader.ReadFieldPfFloat().ToString(ResourceKeys.zjr(-250844917)) : ResourceKeys.zjr(-250843830);
+                    break;
+                case PIDCode.ShortTermFuelBank2:
+                    ShortTermFuelBank2Text.Text = selectable ? Reader.ReadFieldPgFloat().ToString(ResourceKeys.zjr(-250844917)) : ResourceKeys.zjr(-250843830);
+                    break;
+                case PIDCode.LongTermFuelBank2:
+                    abcl.Text = selectable ? Reader.ReadFieldPhFloat().ToString(ResourceKeys.zjr(-250844917)) : ResourceKeys.zjr(-250843830);
+                    break;
+                case PIDCode.OxygenSensorBank1Sensor1:
+                    Oxygen1Sensor1Voltage.Text = selectable ? Reader.ReadFieldOtHighByte().ToString(ResourceKeys.zjr(-250844917)) : ResourceKeys.zjr(-250843830);
+                    Oxygen1Sensor1Trim.Text = selectable ? Reader.ReadFieldOtLowByte().ToString(ResourceKeys.zjr(-250844917)) : ResourceKeys.zjr(-250843830);
+                    break;
+                case PIDCode.OxygenSensorBank1Sensor2:
+                    Oxygen1Sensor2Voltage.Text = selectable ? Reader.ReadFieldOuHighByte().ToString(ResourceKeys.zjr(-250844917)) : ResourceKeys.zjr(-250843830);
+                    abdi.Text = selectable ? Reader.ReadFieldOtLowByteAlt().ToString(ResourceKeys.zjr(-250844917)) : ResourceKeys.zjr(-250843830);
+                    break;
+                case PIDCode.OxygenSensorBank1Sensor3:
+                    Oxygen1Sensor3Voltage.Text = selectable ? Reader.ReadFieldOvHighByte().ToString(ResourceKeys.zjr(-250844917)) : ResourceKeys.zjr(-250843830);
+                    abde.Text = selectable ? Reader.ReadFieldOvLowByte().ToString(ResourceKeys.zjr(-250844917)) : ResourceKeys.zjr(-250843830);
+                    break;
+                case PIDCode.OxygenSensorBank1Sensor4:
+                    abcy.Text = selectable ? Reader.ReadFieldOwHighByte().ToString(ResourceKeys.zjr(-250844917)) : ResourceKeys.zjr(-250843830);
+                    Oxygen1Sensor4Trim.Text = selectable ? Reader.ReadFieldOwLowByte().ToString(ResourceKeys.zjr(-250844917)) : ResourceKeys.zjr(-250843830);
+                    break;
+                case PIDCode.OxygenSensorBank2Sensor1:
+                    Oxygen2Sensor1Voltage.Text = selectable ? Reader.ReadFieldOxHighByte().ToString(ResourceKeys.zjr(-250844917)) : ResourceKeys.zjr(-250843830);
+                    Oxygen2Sensor1Trim.Text = selectable ? Reader.ReadFieldOxLowByte().ToString(ResourceKeys.zjr(-250844917)) : ResourceKeys.zjr(-250843830);
+                    break;
+                case PIDCode.OxygenSensorBank2Sensor2:
+                    Oxygen2Sensor2Voltage.Text = selectable ? Reader.ReadFieldOyHighByte().ToString(ResourceKeys.zjr(-250844917)) : ResourceKeys.zjr(-250843830);
+                    abdg.Text = selectable ? Reader.ReadFieldOxLowByteAlt().ToString(ResourceKeys.zjr(-250844917)) : ResourceKeys.zjr(-250843830);
+                    break;
+                case PIDCode.OxygenSensorBank2Sensor3:
+                    abdd.Text = selectable ? Reader.ReadFieldOzHighByte().ToString(ResourceKeys.zjr(-250844917)) : ResourceKeys.zjr(-250843830);
+                    Oxygen2Sensor3Trim.Text = selectable ? Reader.ReadFieldOzLowByte().ToString(ResourceKeys.zjr(-250844917)) : ResourceKeys.zjr(-250843830);
+                    break;
+                case PIDCode.OxygenSensorBank2Sensor4:
+                    Oxygen2Sensor4Voltage.Text = selectable ? Reader.ReadFieldPaHighByte().ToString(ResourceKeys.zjr(-250844917)) : ResourceKeys.zjr(-250843830);
+                    Oxygen2Sensor4Trim.Text = selectable ? Reader.ReadFieldPaLowByte().ToString(ResourceKeys.zjr(-250844917)) : ResourceKeys.zjr(-250843830);
+                    break;
+                case PIDCode.FuelSystemStatus:
+                    abbu.Text = selectable ? Reader.ReadFieldPdHighString() : ResourceKeys.zjr(-250843830);
+                    abbs.Text = selectable ? Reader.ReadFieldPdLowString() : ResourceKeys.zjr(-250843830);
+                    break;
+                case PIDCode.CalculatedEngineLoadValue:
+                    abbr.Text = selectable ? Reader.ReadFieldPiFloat().ToString(ResourceKeys.zjr(-250844917)) : ResourceKeys.zjr(-250843830);
+                    break;
+                case PIDCode.EngineCoolantTemperature:
+                    // Temperature, pressure, RPM and the values below are converted with the
+                    // default ToString, not the shared format key.
+                    CoolantTempText.Text = selectable ? Reader.ReadFieldPjFloat().ToString() : ResourceKeys.zjr(-250843830);
+                    break;
+                case PIDCode.IntakeManifoldAbsPressure:
+                    ManifoldPressureText.Text = selectable ? Reader.ReadFieldPkByte().ToString() : ResourceKeys.zjr(-250843830);
+                    break;
+                case PIDCode.EngineRPM:
+                    EngineRpmText.Text = selectable ? Reader.ReadFieldPcInt().ToString() : ResourceKeys.zjr(-250843830);
+                    break;
+                case PIDCode.VehicleSpeed:
+                    abby.Text = selectable ? Reader.ReadFieldPlFloat().ToString() : ResourceKeys.zjr(-250843830);
+                    break;
+                case PIDCode.TimingAdvance:
+                    TimingAdvanceText.Text = selectable ? Reader.ReadFieldPmFloat().ToString() : ResourceKeys.zjr(-250843830);
+                    break;
+                case PIDCode.IntakeAirTemperature:
+                    abca.Text = selectable ? Reader.ReadFieldPnFloat().ToString() : ResourceKeys.zjr(-250843830);
+                    break;
+                case PIDCode.MAFAirFlowRate:
+                    MafAirFlowText.Text = selectable ? Reader.ReadFieldPbFloat().ToString() : ResourceKeys.zjr(-250843830);
+                    break;
+                case PIDCode.ThrottlePosition:
+                    abcc.Text = selectable ? Reader.ReadFieldPoFloat().ToString() : ResourceKeys.zjr(-250843830);
+                    break;
+            }
+        }
+    }
+
+    private void PrepareChart()
+    {
+        Graph.acbz();
+        BuildChart();
+        Graph.acbs(aaul);
+        Graph.acbu(ResourceKeys.zjr(-250843840), PrimaryChartSeries);
+        Graph.acbq(abfy.yyn());
+        Graph.acca();
+    }
+
+    private void FinishChart()
+    {
+        PrimaryChartSeries.adbk().yno();
+        Graph.acbw(ResourceKeys.zjr(-250843840));
+        RefreshChart();
+    }
+
+    /// <summary>
+    /// Blocks on a question when a map-tuning or monitoring worker is running. Answering Yes stops
+    /// those workers before sampling starts.
+    /// </summary>
+    private void StartSampling(bool suspendWideband, bool stopProcessesOnBtnDisable)
+    {
+        if (GraphRefreshWorker.acyy() || ChartWorker.acyy())
+        {
+            // Map tuning is started
+            var res = MessageBox.Show(resources.GetString(ResourceKeys.zjr(-250844740)),
+                resources.GetString(ResourceKeys.zjr(-250841360)),
+                MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+            if (res == DialogResult.No)
+                return;
+        }
+
+        if (Reader.IsEcuReady() || Config.OBDAts)
+        {
+            // Nothing starts unless there is a session or recorded samples.
+            if (!HasSession && !HasSamples)
+                return;
+
+            if (ChartWorker.acyy())
+                StopMapping(true, false);
+            if (GraphRefreshWorker.acyy())
+                StopSelfControl(true, false);
+
+            MainLayout.SuspendLayout();
+            // Rows 0 to 3 are indexed, so the layout must have at least four rows once the count
+            // is above 1. Row 3 is collapsed to 0 height. Column 9 is only resized when at least
+            // 10 columns exist.
+            if (MainLayout.RowStyles.Count > 1)
+            {
+                // Increase status graph height.
+                MainLayout.RowStyles[0].SizeType = SizeType.Percent;
+                MainLayout.RowStyles[1].SizeType = SizeType.Absolute;
+                MainLayout.RowStyles[2].SizeType = SizeType.Absolute;
+
+                MainLayout.RowStyles[0].Height = 100;
+                MainLayout.RowStyles[1].Height = 60;
+                MainLayout.RowStyles[2].Height = 120;
+
+                MainLayout.RowStyles[3].SizeType = SizeType.Absolute;
+                MainLayout.RowStyles[3].Height = 0;
+
+                if (abbc.ColumnStyles.Count >= 10)
+                {
+                    abbc.ColumnStyles[9].Width = 25;
+                }
+            }
+            MainLayout.ResumeLayout();
+
+            // Update controls
+            FileExporter.xqu(aato.GetValues());
+            StartButton.Enabled = false;
+
+            ResetPidSelection();
+
+            if (stopProcessesOnBtnDisable)
+            {
+                // If the connection mode cannot be switched, this returns with the button already
+                // disabled and the PID selection reset.
+                if (!SetMapMode(ConnectionMode.ObdAutoTune, true, true, true))
+                    return;
+            }
+
+            RenderChart();
+
+            // OBDAts is set only after the chart is rendered. EndSession acts only while OBDAts is
+            // set.
+            if (suspendWideband)
+                Config.OBDAts = true;
+        }
+    }
+
+    private void EndSession(bool resumeWideband, bool stopProcessesOnBtnEnable)
+    {
+        if (Config.OBDAts)
+        {
+            if (resumeWideband)
+                Config.OBDAts = false;
+
+            // Update controls
+            if (Reader.IsEcuReady())
+                StartButton.Enabled = true;
+
+            if (stopProcessesOnBtnEnable)
+            {
+                SetMapMode(ConnectionMode.Idle, true, true, false);
+            }
+        }
+    }
+
+    /// <summary>
+    /// Stop requests cancellation asynchronously, so the worker may still run one pass after this
+    /// returns.
+    /// </summary>
+    private void StopSampleRunner(bool releaseStuckEcu)
+    {
+        if (aaue.acyy())
+        {
+            // Stop async
+            aaue.aczj();
+
+            if (releaseStuckEcu)
+                SetMapMode(ConnectionMode.Idle, true, true, false);
+        }
+    }
+
+    /// <summary>
+    /// Starting does nothing if the auto-tune worker is already running. Otherwise the bank is
+    /// detected first; method 0 means no supported bank, and the start is refused with a message.
+    /// </summary>
+    private void BeginSampling(bool suspendWideband)
+    {
+        if (GraphRefreshWorker.acyy() || ChartWorker.acyy())
+        {
+            // Map tuning is started
+            var res = MessageBox.Show(resources.GetString(ResourceKeys.zjr(-250844740)),
+                resources.GetString(ResourceKeys.zjr(-250841360)),
+                MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+            if (res == DialogResult.No)
+                return;
+        }
+
+        if (aaue.acyy())
+        {
+            // Auto Tune is already started. Do nothing
+        }
+        else
+        {
+            if (!HasSession && !HasSamples)
+                return;
+
+            var method = aaty.DetectFuelBank();
+            if (method == 0)
+            {
+                MessageBox.Show(resources.GetString(ResourceKeys.zjr(-250843869)), resources.GetString(ResourceKeys.zjr(-250841360)), MessageBoxButtons.OK,
+                    MessageBoxIcon.Stop);
+                return;
+            }
+
+            // Status bit 7 must be set before tuning starts, and the worker loop checks it again
+            // on every map update.
+            if (!aatt.GetStatus3Bit7())
+            {
+                MessageBox.Show(resources.GetString(ResourceKeys.zjr(-250843890)), resources.GetString(ResourceKeys.zjr(-250841360)), MessageBoxButtons.OK,
+                    MessageBoxIcon.Information);
+                return;
+            }
+
+            // WB Monitoring started
+            if (ChartWorker.acyy())
+                StopMapping(true, false);
+            // M Tuning started
+            if (GraphRefreshWorker.acyy())
+                StopSelfControl(true, false);
+
+            MainLayout.SuspendLayout();
+            if (MainLayout.RowStyles.Count > 1)
+            {
+                // Increase status graph height.
+                MainLayout.RowStyles[0].SizeType = SizeType.Percent;
+                MainLayout.RowStyles[1].SizeType = SizeType.Absolute;
+                MainLayout.RowStyles[2].SizeType = SizeType.Absolute;
+
+                MainLayout.RowStyles[0].Height = 100;
+                MainLayout.RowStyles[1].Height = 60;
+                MainLayout.RowStyles[2].Height = 120;
+
+                MainLayout.RowStyles[3].SizeType = SizeType.Absolute;
+                MainLayout.RowStyles[3].Height = 0;
+
+                if (abbc.ColumnStyles.Count >= 10)
+                {
+                    abbc.ColumnStyles[9].Width = 25;
+                }
+            }
+
+            MainLayout.ResumeLayout();
+
+            // Update controls
+            FileExporter.xqu(aato.GetValues());
+            StartButton.Enabled = false;
+
+            ResetPidSelection();
+
+            // The mode is switched only when suspendWideband is true. If the switch fails, the
+            // chart and worker are not started.
+            if (suspendWideband && !SetMapMode(ConnectionMode.AutoTune, true, true, true))
+                return;
+
+            PrepareChart();
+
+            // The detected bank method is passed as the worker argument, which RunSampleWork
+            // unboxes as an int.
+            aaue.__nf26f679b9367bff97613a7fc(method);
+        }
+    }
+
+    /// <summary>
+    /// Background loop for the fuel-trim auto-tune worker. The argument must be a boxed int bank
+    /// method; 1 reads bank 1 trims and 2 reads bank 2 trims. Any other argument returns before the
+    /// loop, so nothing is drawn.
+    /// </summary>
+    private void RunSampleWork(object sender, DoWorkEventArgs e)
+    {
+        var step = 5;
+        var counter = 0;
+        int method;
+        float lastX;
+        ChartSeries series;
+
+        if (e.Argument is int)
+        {
+            method = (int) e.Argument;
+            // This is the x position used for the final map value, which has no slot of its own on
+            // the axis.
+            lastX = Axes.st(10) + 1f;
+
+            // The primary series copies the axis limits of aaul so that its marker lines up with
+            // the map curves drawn on aaul.
+            PrimaryChartSeries.adbh(new PlotScale());
+            PrimaryChartSeries.adbg().SetXMin(aaul.adbg().GetXMin());
+            PrimaryChartSeries.adbg().SetXMax(aaul.adbg().GetXMax());
+            PrimaryChartSeries.adbg().SetYMin(aaul.adbg().GetYMin());
+            PrimaryChartSeries.adbg().SetYMax(aaul.adbg().GetYMax());
+
+            PrimaryChartSeries.adbk().yno();
+            PrimaryChartSeries.adbk().ynm(new ChartSeries(ResourceKeys.zjr(-250843915)));
+            series = PrimaryChartSeries.adbk().ynq(ResourceKeys.zjr(-250843915));
+
+            series.xsg().wt(Color.Black);
+            series.xsg().wz(3f);
+            series.xsg().wx(LineBrush.Solid);
+            series.xsg().wv(DashStyle.Solid);
+        }
+        else
+        {
+            return;
+        }
+
+        // Graph is also locked from the UI thread in ShowSampleProgress, so every access from the
+        // worker is done under the same lock.
+        lock (Graph)
+            Graph.accd(true);
+
+        // Runs until cancellation is requested. Each pass sleeps 100 ms, so the loop only ends
+        // through the cancellation check at the top.
+        while (true)
+        {
+            double shortTrim = 0d;
+            double longTrim = 0d;
+            if (aaue.aczd())
+            {
+                e.Cancel = true;
+                return;
+            }
+
+            var shortValid = false;
+            var longValid = false;
+            // Trims are read only on every fifth pass (step = 5). With the 100 ms sleep that is
+            // about every 500 ms, for example on counter values 0, 5 and 10. The pressure-index
+            // marker below is still redrawn on every pass.
+            if (counter % step == 0)
+            {
+                if (method == 1)
+                {
+                    shortTrim = aaty.GetShortTermFuelTrimBank1(out shortValid);
+                    longTrim = aaty.GetLongTermFuelTrimBank1(out longValid);
+                }
+                else if (method == 2)
+                {
+                    shortTrim = aaty.GetShortTermFuelTrimBank2(out shortValid);
+                    longTrim = aaty.GetLongTermFuelTrimBank2(out longValid);
+                }
+
+                // The progress report is sent even when the readings are invalid, so the trim text
+                // boxes may show the 0 defaults. With a method other than 1 or 2, both values stay
+                // 0.
+                aaue.aczl(0, new[] { shortTrim, longTrim });
+
+                if (shortValid)
+                {
+                    // The map is only updated when both trims are valid and status bit 7 is set.
+                    // The same bit is checked before starting, but it can clear while running,
+                    // which skips that update.
+                    if (longValid && aatt.GetStatus3Bit7())
+                    {
+                        FileExporter.xqv(GetPressureIndex(), longTrim, shortTrim, AppInfo.acit, AppInfo.GetVersionCode());
+                        // This call overwrites shortValid. The value is not read again in this
+                        // pass, and it is reset to false at the top of the next pass.
+                        var values = FileExporter.xqw(out shortValid);
+                        for (var i = 0; i < aato.ValuesCount; i++)
+                            aato.SetValue(i, (int) values[i], Config.TURBO);
+
+                        var curve = aaul.adbk().ynq(ResourceKeys.zjr(-250844639));
+                        curve.xru();
+                        var reference = aaul.adbk().ynq(ResourceKeys.zjr(-250844609));
+                        reference.xru();
+                        // Points 0 to 10 sit at their axis positions. The twelfth value, index 11,
+                        // is placed at lastX, one unit past the position of index 10, because
+                        // Axes.st is only called for indices 0 to 10.
+                        for (var i = 0; i < 11; i++)
+                        {
+                            curve.xrr(new PointF(Axes.st(i), (float) aato.GetValue(i)));
+                            reference.xrr(new PointF(Axes.st(i), (float) aato.GetValue(i)));
+                        }
+                        curve.xrr(new PointF(lastX, (float) aato.GetValue(11)));
+                        reference.xrr(new PointF(lastX, (float) aato.GetValue(11)));
+
+                        aaue.aczk(1);
+                    }
+                }
+            }
+
+            var index = GetPressureIndex();
+            // Index 0 has no previous point to draw a segment from, so the marker is drawn only
+            // when the index is above 0. It joins index-1 and index.
+            if (index > 0)
+            {
+                series = PrimaryChartSeries.adbk().ynq(ResourceKeys.zjr(-250843915));
+                series.xru();
+                series.xrr(new PointF(Axes.st(index - 1), (float) aato.GetValue(index - 1)));
+                series.xrr(new PointF(Axes.st(index), (float) aato.GetValue(index)));
+            }
+
+            lock (Graph)
+                Graph.acch(true);
+
+            counter++;
+            Thread.Sleep(100);
+        }
+    }
+
+    /// <summary>
+    /// Progress 0 carries the trim pair in UserState and refreshes the graph. Any other progress
+    /// value only redraws the map curve.
+    /// </summary>
+    private void ShowSampleProgress(object sender, ProgressChangedEventArgs e)
+    {
+        if (e.ProgressPercentage == 0)
+        {
+            lock (Graph)
+                abfy.yzc(Graph.acbn());
+            var panelBounds = abfy.yyn();
+            var graphBounds = Graph.acbp();
+
+            // If the panel size differs from the graph size, the whole control is redrawn.
+            // Otherwise only the bounds are updated.
+            if (panelBounds.Height != graphBounds.Height || panelBounds.Width != Graph.acbp().Width)
+            {
+                // graph's shape has been changed so redraw the whole
+                // control
+                Graph.acbq(abfy.yyn());
+                lock (Graph)
+                    Graph.accd(true);
+            }
+            else
+            {
+                Graph.acbq(abfy.yyn());
+            }
+
+            // UserState may be null, and the text boxes are only updated when it is not.
+            var data_0 = (double[]) e.UserState;
+            if (data_0 != null)
+            {
+                abfs.Text = data_0[0].ToString(ResourceKeys.zjr(-250844917));
+                abfr.Text = data_0[1].ToString(ResourceKeys.zjr(-250844917));
+            }
+        }
+        else
+        {
+            UpdateMapCurve();
+        }
+    }
+
+    /// <summary>
+    /// The button is enabled again and the chart torn down before any error is rethrown, so the UI
+    /// is restored even when the worker failed.
+    /// </summary>
+    private void OnSampleCompleted(object sender, RunWorkerCompletedEventArgs e)
+    {
+        StartButton.Enabled = true;
+        FinishChart();
+        aaty.ClearFuelControl();
+        if (e.Error != null)
+            throw new Exception(ResourceKeys.zjr(-250843938), e.Error);
+    }
+
+    private void PrepareTrimSeries()
+    {
+        Graph.acbz();
+        BuildChart();
+        Graph.acbs(aaul);
+        Graph.acbu(ResourceKeys.zjr(-250843988), aaun);
+        Graph.acbu(ResourceKeys.zjr(-250844023), ReferenceChartSeries);
+        Graph.acbu(ResourceKeys.zjr(-250844041), QuaternarySeries);
+        Graph.acbq(abfy.yyn());
+        Graph.acca();
+    }
+
+    private void ClearTrimSeries()
+    {
+        aaun.adbk().yno();
+        ReferenceChartSeries.adbk().yno();
+        QuaternarySeries.adbk().yno();
+        Graph.acbw(ResourceKeys.zjr(-250843988));
+        Graph.acbw(ResourceKeys.zjr(-250844023));
+        Graph.acbw(ResourceKeys.zjr(-250844041));
+        RefreshChart();
+    }
+
+    private void StopSelfControl(bool releaseStuckEcu, bool stopProcessesOnBtnStart)
+    {
+        if (GraphRefreshWorker.acyy())
+        {
+            // Stop async
+            GraphRefreshWorker.aczj();
+            // Release Stuck ECU
+            if (releaseStuckEcu)
+            {
+                Config.StartMapping = false;
+                Config.MapSelfCtrl = false;
+                Config.JumpKor = false;
+            }
+
+            if (stopProcessesOnBtnStart)
+                SetMapMode(ConnectionMode.Idle, true, true, false);
+        }
+    }
+
+    /// <summary>
+    /// Any other running job, or an active OBDAts session, needs a Yes answer, and those jobs are
+    /// stopped before self-control starts.
+    /// </summary>
+    private void StartSelfControl(bool autorunMapTuning, bool stopProcessesOnBtnDisable)
+    {
+        if (aaue.acyy() || ChartWorker.acyy() || Config.OBDAts)
+        {
+            var res = MessageBox.Show(resources.GetString(ResourceKeys.zjr(-250844740)),
+                resources.GetString(ResourceKeys.zjr(-250841360)),
+                MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+            if (res == DialogResult.No)
+                return;
+
+            // Stop other processes
+            if (aaue.acyy())
+                StopSampleRunner(false);
+            if (ChartWorker.acyy())
+                StopMapping(true, false);
+            if (Config.OBDAts)
+                EndSession(true, true);
+        }
+        if (GraphRefreshWorker.acyy())
+        {
+            // already started. Do nothing
+        }
+        else
+        {
+            if (!HasSession && !HasSamples)
+                return;
+
+            if (stopProcessesOnBtnDisable)
+                if (!SetMapMode(ConnectionMode.MapTuning, true, true, true))
+                    return;
+
+            // The init command is sent before the three flags are raised. StopSelfControl clears
+            // the same three flags when it releases the ECU.
+            if (autorunMapTuning)
+            {
+                Config.SendInitCommand();
+                Config.StartMapping = true;
+                Config.MapSelfCtrl = true;
+                Config.JumpKor = true;
+            }
+
+            PrepareTrimSeries();
+            GraphRefreshWorker.__n3d6f5b790b4fd66a5d34bf12();
+        }
+    }
+
+    /// <summary>
+    /// The trim series are cleared and the graph data reset before any worker error is rethrown.
+    /// </summary>
+    private void OnRecorderCompleted(object sender, RunWorkerCompletedEventArgs e)
+    {
+        ClearTrimSeries();
+        GraphData.adaj();
+        GraphData.adak();
+        if (e.Error != null)
+            throw new Exception(ResourceKeys.zjr(-250844135), e.Error);
+    }
+
+    private void PrepareVoltageSeries()
+    {
+        Graph.acbz();
+        BuildChart();
+        Graph.acbs(aaul);
+        Graph.acbu(ResourceKeys.zjr(-250850322), ChartSeriesSix);
+        Graph.acbu(ResourceKeys.zjr(-250850357), aaur);
+        Graph.acbu(ResourceKeys.zjr(-250850372), aaus);
+        Graph.acbu(ResourceKeys.zjr(-250850394), aaut);
+        Graph.acbq(abfy.yyn());
+        Graph.acca();
+    }
+
+    private void ClearVoltageSeries()
+    {
+        ChartSeriesSix.adbk().yno();
+        aaur.adbk().yno();
+        aaus.adbk().yno();
+        aaut.adbk().yno();
+        Graph.acbw(ResourceKeys.zjr(-250850322));
+        Graph.acbw(ResourceKeys.zjr(-250850357));
+        Graph.acbw(ResourceKeys.zjr(-250850372));
+        Graph.acbw(ResourceKeys.zjr(-250850394));
+        RefreshChart();
+    }
+
+    private void StopMapping(bool releaseStuckEcu, bool stopProcessesOnBtnStart)
+    {
+        if (ChartWorker.acyy())
+        {
+            // Stop async
+            ChartWorker.aczj();
+            // Release Stuck ECU
+            if (releaseStuckEcu)
+                Config.StartMapping = false;
+
+            if (stopProcessesOnBtnStart)
+                SetMapMode(ConnectionMode.Idle, true, true, false);
+        }
+    }
+
+    /// <summary>
+    /// Mirrors StartSelfControl but uses the wideband monitoring mode and raises only the
+    /// StartMapping flag.
+    /// </summary>
+    private void StartMappingMode(bool autorunMapTuning, bool stopProcessesOnBtnDisable)
+    {
+        if (aaue.acyy() || GraphRefreshWorker.acyy() || Config.OBDAts)
+        {
+            var res = MessageBox.Show(resources.GetString(ResourceKeys.zjr(-250844740)),
+                resources.GetString(ResourceKeys.zjr(-250841360)),
+                MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+            if (res == DialogResult.No)
+                return;
+
+            // Stop other processes
+            if (aaue.acyy())
+                StopSampleRunner(false);
+            if (GraphRefreshWorker.acyy())
+                StopSelfControl(true, false);
+            if (Config.OBDAts)
+                EndSession(true, true);
+        }
+        if (ChartWorker.acyy())
+        {
+            // already started. Do nothing
+        }
+        else
+        {
+            if (!HasSession && !HasSamples)
+                return;
+
+            if (stopProcessesOnBtnDisable)
+                if (!SetMapMode(ConnectionMode.WidebandMonitoring, true, true, true))
+                    return;
+
+            if (autorunMapTuning)
+                Config.StartMapping = true;
+
+            PrepareVoltageSeries();
+            ChartWorker.__n3d6f5b790b4fd66a5d34bf12();
+        }
+    }
+}
