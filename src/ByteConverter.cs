@@ -188,9 +188,9 @@ static class ByteConverter
                 }
 
                 code.Append((data[i] >> 4) & 3);
-                code.Append(data[i] & 15);
-                code.Append((data[i + 1] >> 4) & 15);
-                code.Append(data[i + 1] & 15);
+                code.Append((data[i] & 15).ToString("X"));
+                code.Append(((data[i + 1] >> 4) & 15).ToString("X"));
+                code.Append((data[i + 1] & 15).ToString("X"));
 
                 parsedCodes.Add(code.ToString());
             }

@@ -109,6 +109,6 @@ internal static class Program
 	{
 		Application.EnableVisualStyles();
 		Application.SetCompatibleTextRenderingDefault(false);
-		Application.Run(new MainForm());
+		Application.Run(new MainForm2());
 	}
 }
