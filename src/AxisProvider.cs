@@ -28,9 +28,9 @@ sealed class AxisProvider : CommandBase<DataSection>
         {
             AxisProvider other = (AxisProvider)obj;
 
-            fixed (byte* own = &ConfigStore2.Block.First)
+            fixed (byte* own = ConfigStore2.Block)
             {
-                fixed (byte* theirs = &other.ConfigStore2.Block.First)
+                fixed (byte* theirs = other.ConfigStore2.Block)
                 {
                     for (int i = 0; i < 34; i++)
                     {
@@ -53,15 +53,15 @@ sealed class AxisProvider : CommandBase<DataSection>
     public void ResetInjectorDefaults()
     {
         int length = 38;
-        RequestBlock(ByteTables.Code72Step4, length, ByteTables.Code72Step4);
+        zcj(ByteTables.Code72Step4, length, ByteTables.Code72Step4);
     }
 
     /// <summary>
     /// Stores the received data, swapping each byte pair (big-endian).
     /// </summary>
-    protected override unsafe void SetRawBytes(byte[] data)
+    protected override unsafe void ParseResponse(byte[] data)
     {
-        fixed (byte* start = &ConfigStore2.Block.First)
+        fixed (byte* start = ConfigStore2.Block)
         {
             byte* target = start;
 
@@ -95,8 +95,8 @@ sealed class AxisProvider : CommandBase<DataSection>
         request[ByteTables.Code68Step4.Length + 1] = valueBytes[1];
         request[ByteTables.Code68Step4.Length + 2] = valueBytes[0];
 
-        SetRequest(request);
-        SendRequest();
+        zci(request);
+        zce();
     }
 
     /// <summary>
@@ -106,9 +106,9 @@ sealed class AxisProvider : CommandBase<DataSection>
     {
         // Sends 6 rpm points, then 11 injector times, with no check for unchanged values. progress
         // is invoked 17 times.
-        fixed (ushort* pRpmPoint = &ConfigStore2.RpmPoints.First)
+        fixed (ushort* pRpmPoint = ConfigStore2.RpmPoints)
         {
-            fixed (ushort* pInjectorTime = &ConfigStore2.InjectorTimes.First)
+            fixed (ushort* pInjectorTime = ConfigStore2.InjectorTimes)
             {
                 for (byte point = 0; point < RpmPointsCount; point++)
                 {
@@ -161,7 +161,7 @@ sealed class AxisProvider : CommandBase<DataSection>
 
         ushort result;
 
-        fixed (ushort* pRpmPoint = &ConfigStore2.RpmPoints.First)
+        fixed (ushort* pRpmPoint = ConfigStore2.RpmPoints)
         {
             // The result depends on multiplier, so reads and writes must use the same multiplier.
             result = BitHelper.RawToRpm(pRpmPoint[point], multiplier);
@@ -204,7 +204,7 @@ sealed class AxisProvider : CommandBase<DataSection>
 
         value = BitHelper.RpmToRaw(value, multiplier);
 
-        fixed (ushort* pRpmPoint = &ConfigStore2.RpmPoints.First)
+        fixed (ushort* pRpmPoint = ConfigStore2.RpmPoints)
         {
             pRpmPoint[point] = value;
         }
@@ -224,7 +224,7 @@ sealed class AxisProvider : CommandBase<DataSection>
 
         float result;
 
-        fixed (ushort* pInjectorTime = &ConfigStore2.InjectorTimes.First)
+        fixed (ushort* pInjectorTime = ConfigStore2.InjectorTimes)
         {
             // Unlike GetShift, no factor of 4 is applied here.
             result = BitHelper.RawToVoltage(pInjectorTime[point]);
@@ -266,7 +266,7 @@ sealed class AxisProvider : CommandBase<DataSection>
 
         ushort multipledValue = BitHelper.VoltageToRaw(value);
 
-        fixed (ushort* pInjectorTime = &ConfigStore2.InjectorTimes.First)
+        fixed (ushort* pInjectorTime = ConfigStore2.InjectorTimes)
         {
             pInjectorTime[point] = multipledValue;
         }

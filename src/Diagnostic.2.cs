@@ -7,31 +7,13 @@ using System.Runtime.InteropServices;
 /// take bytes 0 to 63, with ExtendedBlock as the last 38.
 /// </summary>
 [StructLayout(LayoutKind.Explicit)]
-internal struct ConfigRecordOverlay
+internal unsafe struct ConfigRecordOverlay
 {
-    /// <summary>
-    /// Only the first byte is declared; Size pads the struct to 64 bytes, and the rest is reached
-    /// through the fixed layout.
-    /// </summary>
-    [StructLayout(LayoutKind.Sequential, Size = 64)]
-    [UnsafeValueType]
-    public struct ConfigBlock64
-    {
-        public byte Data;
-    }
-
-    [StructLayout(LayoutKind.Sequential, Size = 38)]
-    [UnsafeValueType]
-    public struct ConfigBlock38
-    {
-        public ushort Data;
-    }
-
     /// <summary>
     /// Must stay 64 bytes so that the record and its byte image keep the same size.
     /// </summary>
     [FieldOffset(0)]
-    public ConfigBlock64 RawBytes;
+    public fixed byte RawBytes[64];
     [FieldOffset(0)]
     public CounterWord CounterA;
     [FieldOffset(2)]
@@ -65,75 +47,40 @@ internal struct ConfigRecordOverlay
     /// Offsets 26 to 63 are 38 bytes, the same as the Size of ConfigBlock38.
     /// </summary>
     [FieldOffset(26)]
-    public ConfigBlock38 ExtendedBlock;
+    public fixed ushort ExtendedBlock[19];
 }
 
 [StructLayout(LayoutKind.Explicit)]
-internal struct BlockHolder
+internal unsafe struct BlockHolder
 {
-    [UnsafeValueType]
-    [StructLayout(LayoutKind.Sequential, Size = 12)]
-    public struct ByteBlock12
-    {
-        public byte Data;
-    }
-
     [FieldOffset(0)]
-    public ByteBlock12 Payload;
+    public fixed byte Payload[12];
 }
 
 [StructLayout(LayoutKind.Explicit)]
-internal struct OverlayBlock
+internal unsafe struct OverlayBlock
 {
-    [UnsafeValueType]
-    [StructLayout(LayoutKind.Sequential, Size = 16)]
-    public struct Buffer16
-    {
-        public byte Data;
-    }
-
-    [StructLayout(LayoutKind.Sequential, Size = 8)]
-    [UnsafeValueType]
-    public struct Buffer8B
-    {
-        public byte Data;
-    }
-
-    [UnsafeValueType]
-    [StructLayout(LayoutKind.Sequential, Size = 8)]
-    public struct Buffer8A
-    {
-        public byte Data;
-    }
-
     /// <summary>
     /// Medium covers bytes 0 to 7 and Narrow bytes 8 to 15, so together they split the 16 bytes of
     /// Wide into two halves.
     /// </summary>
     [FieldOffset(0)]
-    public Buffer16 Wide;
+    public fixed byte Wide[16];
     [FieldOffset(0)]
-    public Buffer8A Medium;
+    public fixed byte Medium[8];
     [FieldOffset(8)]
-    public Buffer8B Narrow;
+    public fixed byte Narrow[8];
 }
 
 [StructLayout(LayoutKind.Explicit)]
-internal struct ShortRecordOverlay
+internal unsafe struct ShortRecordOverlay
 {
-    [StructLayout(LayoutKind.Sequential, Size = 8)]
-    [UnsafeValueType]
-    public struct RecordBlock8
-    {
-        public byte Data;
-    }
-
     /// <summary>
     /// The four words cover bytes 0, 2, 4 and 6 and fill the 8-byte block, so each word aliases two
     /// of its bytes.
     /// </summary>
     [FieldOffset(0)]
-    public RecordBlock8 RecordBytes;
+    public fixed byte RecordBytes[8];
     [FieldOffset(0)]
     public ushort Word0;
     [FieldOffset(2)]
@@ -145,24 +92,10 @@ internal struct ShortRecordOverlay
 }
 
 [StructLayout(LayoutKind.Explicit)]
-internal struct MixedBlockOverlay
+internal unsafe struct MixedBlockOverlay
 {
-    [UnsafeValueType]
-    [StructLayout(LayoutKind.Sequential, Size = 38)]
-    public struct ByteBlock38
-    {
-        public byte Data;
-    }
-
-    [StructLayout(LayoutKind.Sequential, Size = 32)]
-    [UnsafeValueType]
-    public struct ByteBlock32
-    {
-        public byte Data;
-    }
-
     [FieldOffset(0)]
-    public ByteBlock38 BlockBytes;
+    public fixed byte BlockBytes[38];
     /// <summary>
     /// StatusWord at 0 and ModeWord at 2 take the bytes before TailBlock; TailBlock at 6 plus 32
     /// ends at 38, the size of BlockBytes.
@@ -175,60 +108,29 @@ internal struct MixedBlockOverlay
     [FieldOffset(2)]
     public ModeWord ModeWord;
     [FieldOffset(6)]
-    public ByteBlock32 TailBlock;
+    public fixed byte TailBlock[32];
 }
 
 [StructLayout(LayoutKind.Explicit)]
-internal struct BlockWrapper
+internal unsafe struct BlockWrapper
 {
-    [StructLayout(LayoutKind.Sequential, Size = 84)]
-    [UnsafeValueType]
-    public struct ByteBlock84
-    {
-        public byte Data;
-    }
-
     [FieldOffset(0)]
-    public ByteBlock84 Payload;
+    public fixed byte Payload[84];
 }
 
 [StructLayout(LayoutKind.Explicit)]
-internal struct MemoryOverlay
+internal unsafe struct MemoryOverlay
 {
-    [StructLayout(LayoutKind.Sequential, Size = 512)]
-    [UnsafeValueType]
-    public struct Buffer512
-    {
-        public byte Data;
-    }
-
-    /// <summary>
-    /// Size counts bytes, so each word buffer holds 128 ushorts, not 256.
-    /// </summary>
-    [UnsafeValueType]
-    [StructLayout(LayoutKind.Sequential, Size = 256)]
-    public struct WordBuffer256B
-    {
-        public ushort Data;
-    }
-
-    [StructLayout(LayoutKind.Sequential, Size = 256)]
-    [UnsafeValueType]
-    public struct WordBuffer256A
-    {
-        public ushort Data;
-    }
-
     [FieldOffset(0)]
-    public Buffer512 Bytes512;
+    public fixed byte Bytes512[512];
     /// <summary>
     /// Words256 covers bytes 0 to 255 and WordsUpper256 covers bytes 256 to 511, which together
     /// alias all of Bytes512.
     /// </summary>
     [FieldOffset(256)]
-    public WordBuffer256B WordsUpper256;
+    public fixed ushort WordsUpper256[128];
     [FieldOffset(0)]
-    public WordBuffer256A Words256;
+    public fixed ushort Words256[128];
 }
 
 [Flags]
@@ -271,21 +173,14 @@ internal delegate void EyEventHandler(object sender, ReadingEventArgs e);
 /// RawBytes.
 /// </summary>
 [StructLayout(LayoutKind.Explicit)]
-internal struct StatusRecord
+internal unsafe struct StatusRecord
 {
-    [UnsafeValueType]
-    [StructLayout(LayoutKind.Sequential, Size = 152)]
-    public struct RawRecordBlock
-    {
-        public byte Data;
-    }
-
     /// <summary>
     /// Fields are volatile so that reads see the latest value when another thread fills the record;
     /// each field is read on its own, not as one copy of the whole record.
     /// </summary>
     [FieldOffset(0)]
-    public RawRecordBlock RawBytes;
+    public fixed byte RawBytes[152];
     [FieldOffset(0)]
     public volatile DeviceCondition Condition;
     [FieldOffset(2)]
@@ -447,37 +342,292 @@ internal delegate void EbEventHandler(object sender, MeasurementEventArgs e);
 internal delegate void PEventHandler(object sender, ResultEventArgs e);
 
 [StructLayout(LayoutKind.Explicit)]
-internal struct MixedFieldOverlay
+internal unsafe struct MixedFieldOverlay
 {
-    [StructLayout(LayoutKind.Sequential, Size = 11)]
-    [UnsafeValueType]
-    public struct ByteBlock11
-    {
-        public byte Data;
-    }
-
-    [StructLayout(LayoutKind.Sequential, Size = 6)]
-    [UnsafeValueType]
-    public struct ByteBlock6
-    {
-        public byte Data;
-    }
-
-    [StructLayout(LayoutKind.Sequential, Size = 5)]
-    [UnsafeValueType]
-    public struct ByteBlock5
-    {
-        public byte Data;
-    }
-
     [FieldOffset(0)]
-    public ByteBlock11 Whole;
+    public fixed byte Whole[11];
     /// <summary>
     /// Head is bytes 0 to 4 and Tail bytes 5 to 10, so together they fill the 11 bytes of Whole
     /// with no overlap between them.
     /// </summary>
     [FieldOffset(0)]
-    public ByteBlock5 Head;
+    public fixed byte Head[5];
     [FieldOffset(5)]
-    public ByteBlock6 Tail;
+    public fixed byte Tail[6];
 }
+
+/// <summary>
+/// The ECU's settings cells as the program keeps them: cell i is the 16-bit word at offset 2i,
+/// named in cell order from yoo (cell 0, FirstKomEep) to yrs (cell 89); cells 9 to 16 are the
+/// offset table yox. yon is the whole 256-byte image.
+/// </summary>
+[StructLayout(LayoutKind.Explicit)]
+internal unsafe struct HeaderSection
+{
+    [FieldOffset(0)]
+    public fixed byte yon[256];
+    [FieldOffset(0)]
+    public ushort yoo;
+    [FieldOffset(2)]
+    public EngineOptions yop;
+    [FieldOffset(4)]
+    public InstallFlagBitsB yoq;
+    [FieldOffset(6)]
+    public ConfigFlags yor;
+    [FieldOffset(8)]
+    public SensorFlagBits yos;
+    [FieldOffset(10)]
+    public InjectorFlagBits yot;
+    [FieldOffset(12)]
+    public OutputFlagBits you;
+    [FieldOffset(14)]
+    public ushort yov;
+    [FieldOffset(16)]
+    public short yow;
+    [FieldOffset(18)]
+    public fixed short yox[8];
+    [FieldOffset(34)]
+    public ushort yoy;
+    [FieldOffset(36)]
+    public ushort yoz;
+    [FieldOffset(38)]
+    public ushort ypa;
+    [FieldOffset(40)]
+    public short ypb;
+    [FieldOffset(42)]
+    public ushort ypc;
+    [FieldOffset(44)]
+    public ushort ypd;
+    [FieldOffset(46)]
+    public short ype;
+    [FieldOffset(48)]
+    public short ypf;
+    [FieldOffset(50)]
+    public short ypg;
+    [FieldOffset(52)]
+    public ushort yph;
+    [FieldOffset(54)]
+    public ushort ypi;
+    [FieldOffset(56)]
+    public ushort ypj;
+    [FieldOffset(58)]
+    public ushort ypk;
+    [FieldOffset(60)]
+    public ushort ypl;
+    [FieldOffset(62)]
+    public ushort ypm;
+    [FieldOffset(64)]
+    public ushort ypn;
+    [FieldOffset(66)]
+    public ushort ypo;
+    [FieldOffset(68)]
+    public ushort ypp;
+    [FieldOffset(70)]
+    public ushort ypq;
+    [FieldOffset(72)]
+    public ushort ypr;
+    [FieldOffset(74)]
+    public ushort yps;
+    [FieldOffset(76)]
+    public ushort ypt;
+    [FieldOffset(78)]
+    public ushort ypu;
+    [FieldOffset(80)]
+    public ushort ypv;
+    [FieldOffset(82)]
+    public ushort ypw;
+    [FieldOffset(84)]
+    public ushort ypx;
+    [FieldOffset(86)]
+    public ushort ypy;
+    [FieldOffset(88)]
+    public ushort ypz;
+    [FieldOffset(90)]
+    public ushort yqa;
+    [FieldOffset(92)]
+    public ushort yqb;
+    [FieldOffset(94)]
+    public ushort yqc;
+    [FieldOffset(96)]
+    public ushort yqd;
+    [FieldOffset(98)]
+    public ushort yqe;
+    [FieldOffset(100)]
+    public ushort yqf;
+    [FieldOffset(102)]
+    public ushort yqg;
+    [FieldOffset(104)]
+    public ushort yqh;
+    [FieldOffset(106)]
+    public ushort yqi;
+    [FieldOffset(108)]
+    public ushort yqj;
+    [FieldOffset(110)]
+    public ushort yqk;
+    [FieldOffset(112)]
+    public ushort yql;
+    [FieldOffset(114)]
+    public ushort yqm;
+    [FieldOffset(116)]
+    public ushort yqn;
+    [FieldOffset(118)]
+    public ushort yqo;
+    [FieldOffset(120)]
+    public ushort yqp;
+    [FieldOffset(122)]
+    public ushort yqq;
+    [FieldOffset(124)]
+    public ushort yqr;
+    [FieldOffset(126)]
+    public ushort yqs;
+    [FieldOffset(128)]
+    public ushort yqt;
+    [FieldOffset(130)]
+    public ushort yqu;
+    [FieldOffset(132)]
+    public ushort yqv;
+    [FieldOffset(134)]
+    public ushort yqw;
+    [FieldOffset(136)]
+    public ushort yqx;
+    [FieldOffset(138)]
+    public ushort yqy;
+    [FieldOffset(140)]
+    public ushort yqz;
+    [FieldOffset(142)]
+    public ushort yra;
+    [FieldOffset(144)]
+    public ushort yrb;
+    [FieldOffset(146)]
+    public ushort yrc;
+    [FieldOffset(148)]
+    public ushort yrd;
+    [FieldOffset(150)]
+    public ushort yre;
+    [FieldOffset(152)]
+    public ushort yrf;
+    [FieldOffset(154)]
+    public ushort yrg;
+    [FieldOffset(156)]
+    public ushort yrh;
+    [FieldOffset(158)]
+    public ushort yri;
+    [FieldOffset(160)]
+    public ushort yrj;
+    [FieldOffset(162)]
+    public ushort yrk;
+    [FieldOffset(164)]
+    public ushort yrl;
+    [FieldOffset(166)]
+    public short yrm;
+    [FieldOffset(168)]
+    public ushort yrn;
+    [FieldOffset(170)]
+    public ushort yro;
+    [FieldOffset(172)]
+    public ushort yrp;
+    [FieldOffset(174)]
+    public ushort yrq;
+    [FieldOffset(176)]
+    public ushort yrr;
+    [FieldOffset(178)]
+    public ushort yrs;
+}
+
+/// <summary>
+/// The map axes: 6 rpm points, then 11 injector times, as 16-bit words.
+/// </summary>
+[StructLayout(LayoutKind.Explicit)]
+internal unsafe struct DataSection
+{
+    [FieldOffset(0)]
+    public fixed byte Block[34];
+    [FieldOffset(0)]
+    public fixed ushort RpmPoints[6];
+    [FieldOffset(12)]
+    public fixed ushort InjectorTimes[11];
+}
+
+/// <summary>
+/// The eight actuator-test values.
+/// </summary>
+[StructLayout(LayoutKind.Explicit)]
+internal unsafe struct PaletteSection
+{
+    [FieldOffset(0)]
+    public fixed byte wc[8];
+}
+
+/// <summary>
+/// The ECU's OBD record: the supported (op) and selected (oq) PID masks, the OBD status, the
+/// oxygen sensors (high byte voltage, low byte trim), MAF, rpm and fuel-system status as words,
+/// then the one-byte values, the DTC bytes and the PID count; oo is the whole 80-byte image.
+/// </summary>
+[StructLayout(LayoutKind.Explicit)]
+internal unsafe struct CommandArgs
+{
+    [FieldOffset(0)]
+    public fixed byte oo[80];
+    [FieldOffset(0)]
+    public PidMask op;
+    [FieldOffset(4)]
+    public PidMask oq;
+    [FieldOffset(8)]
+    public ushort or;
+    [FieldOffset(10)]
+    public ObdStatusFlags os;
+    [FieldOffset(12)]
+    public ushort ot;
+    [FieldOffset(14)]
+    public ushort ou;
+    [FieldOffset(16)]
+    public ushort ov;
+    [FieldOffset(18)]
+    public ushort ow;
+    [FieldOffset(20)]
+    public ushort ox;
+    [FieldOffset(22)]
+    public ushort oy;
+    [FieldOffset(24)]
+    public ushort oz;
+    [FieldOffset(26)]
+    public ushort pa;
+    [FieldOffset(28)]
+    public ushort pb;
+    [FieldOffset(30)]
+    public ushort pc;
+    [FieldOffset(32)]
+    public ushort pd;
+    [FieldOffset(34)]
+    public byte pe;
+    [FieldOffset(35)]
+    public byte pf;
+    [FieldOffset(36)]
+    public byte pg;
+    [FieldOffset(37)]
+    public byte ph;
+    [FieldOffset(38)]
+    public byte pi;
+    [FieldOffset(39)]
+    public byte pj;
+    [FieldOffset(40)]
+    public byte pk;
+    [FieldOffset(41)]
+    public byte pl;
+    [FieldOffset(42)]
+    public byte pm;
+    [FieldOffset(43)]
+    public byte pn;
+    [FieldOffset(44)]
+    public byte po;
+    [FieldOffset(45)]
+    public byte pp;
+    [FieldOffset(46)]
+    public fixed byte pq[32];
+    [FieldOffset(78)]
+    public short pr;
+}
+
+internal delegate void FieldChangedHandler(object sender, NameValueEventArgs e);
+
+internal delegate void BitChangedHandler(object sender, BitChangedArgs e);

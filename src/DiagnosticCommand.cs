@@ -11,9 +11,9 @@ internal sealed class DiagnosticCommand : CommandBase<MixedBlockOverlay>
         var READ_DIAGNOSTIC_DATA = 42;
         zcj(ByteTables.Code72Step7, READ_DIAGNOSTIC_DATA, ByteTables.Code72Step7);
     }
-    protected override unsafe void CopyReversedBytes(byte[] value)
+    protected override unsafe void ParseResponse(byte[] value)
     {
-        fixed (byte* data = &zbs.BlockBytes.aaqs)
+        fixed (byte* data = ConfigStore2.BlockBytes)
         {
             var ptr = data;
             // Copies value[39] down to value[2] in reverse order, 38 bytes, into the block
@@ -32,12 +32,12 @@ internal sealed class DiagnosticCommand : CommandBase<MixedBlockOverlay>
     /// </summary>
     public bool HasErrors()
     {
-        return zbs.StatusWord > 0 || zbs.ModeWord > 0;
+        return ConfigStore2.StatusWord > 0 || ConfigStore2.ModeWord > 0;
     }
     public List<ErrorEntry> GetErrors()
     {
         var ret = new List<ErrorEntry>();
-        var num = (int)zbs.StatusWord;
+        var num = (int)ConfigStore2.StatusWord;
 
         // The low DefaultPadding bits of StatusWord are gas injectors. The next DefaultPadding
         // bits are petrol injectors, renumbered from zero, so bit DefaultPadding + 2 gives petrol
@@ -50,7 +50,7 @@ internal sealed class DiagnosticCommand : CommandBase<MixedBlockOverlay>
                     else
                         ret.Add(new ErrorEntry(ErrorCode.PetrolInjectorError, i - LayoutDefaults.DefaultPadding));
 
-        num = (int)zbs.ModeWord;
+        num = (int)ConfigStore2.ModeWord;
 
         // Bit i of ModeWord maps to the ErrorCode whose numeric value is i. Only as many bits as
         // ErrorCode has members are tested.
@@ -74,20 +74,20 @@ internal sealed class DiagnosticCommand : CommandBase<MixedBlockOverlay>
             // Slot byte 0 leaves the entry unset. 1 to 8 is gas injector byte - 1, so 1 gives 0
             // and 8 gives 7. 9 to 16 is petrol injector byte - 9. 17 and up is the ErrorCode with
             // value byte - 17.
-            fixed (byte* ptr = &zbs.TailBlock.aaqr)
+            fixed (byte* ptr = ConfigStore2.TailBlock)
                 if (ptr[errorIdx] > 0)
                     if (ptr[errorIdx] < 9)
                     {
-                        ret.sj(ErrorCode.GasInjectorError);
-                        ret.sl(ptr[errorIdx] - 1);
+                        ret.SetErrorCode(ErrorCode.GasInjectorError);
+                        ret.SetIndex(ptr[errorIdx] - 1);
                     }
                     else if (ptr[errorIdx] < 17)
                     {
-                        ret.sj(ErrorCode.PetrolInjectorError);
-                        ret.sl(ptr[errorIdx] - 9);
+                        ret.SetErrorCode(ErrorCode.PetrolInjectorError);
+                        ret.SetIndex(ptr[errorIdx] - 9);
                     }
                     else
-                        ret.sj((ErrorCode)(ptr[errorIdx] - 17));
+                        ret.SetErrorCode((ErrorCode)(ptr[errorIdx] - 17));
         }
         return ret;
     }
@@ -101,7 +101,7 @@ internal sealed class DiagnosticCommand : CommandBase<MixedBlockOverlay>
 
             // The list ends at the first entry whose code is None, so later slots are ignored. The
             // result has at most 32 entries.
-            if (error.si() == ErrorCode.None)
+            if (error.GetErrorCode() == ErrorCode.None)
                 break;
 
             ret.Add(error);

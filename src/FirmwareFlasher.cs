@@ -46,11 +46,11 @@ internal sealed class FirmwareFlasher : UpdaterBase
     {
         this.connection = value;
 
-        this.connection.xsy().yhq(200);
-        this.connection.xsy().yhs(200);
+        this.connection.GetSettings().SetReadTimeout(200);
+        this.connection.GetSettings().SetWriteTimeout(200);
 
-        this.connection.xtd(5);
-        this.connection.xth();
+        this.connection.SetMaxErrors(5);
+        this.connection.Open();
     }
 
     public void AddProgressChanged(ProgressChangedEventHandler eventHandler)
@@ -123,19 +123,19 @@ internal sealed class FirmwareFlasher : UpdaterBase
         this.filePath = value;
     }
 
-    public void HandleIncoming(Byte[] value)
+    public override void HandleResponse(Byte[] value)
     {
         if (value != null)
         {
             if (this.abortRequested)
             {
-                this.connection.xti();
+                this.connection.Close();
                 throw new AbortedException();
             }
             else if (this.IsValidResponse(value))
             {
                 this.retryCount = 0;
-                this.connection.xtf();
+                this.connection.ResetErrorCount();
                 if (this.waitingForInfo)
                 {
                     this.typeCode = System.BitConverter.ToUInt16(value, 2);
@@ -157,7 +157,7 @@ internal sealed class FirmwareFlasher : UpdaterBase
             {
                 if (this.retryCount == 10)
                 {
-                    this.connection.xti();
+                    this.connection.Close();
                     throw new ProtocolException("Problem with receiving firmware version, to many attemps");
                 }
 
@@ -174,10 +174,10 @@ internal sealed class FirmwareFlasher : UpdaterBase
                             this.ResendLastCommand(this.blockBuffer);
                             break;
                         case 0x02:
-                            this.connection.xti();
+                            this.connection.Close();
                             throw new DeviceErrorException();
                         case 0x03:
-                            this.connection.xti();
+                            this.connection.Close();
                             throw new DeviceErrorException();
                     }
                     return;
@@ -286,7 +286,7 @@ internal sealed class FirmwareFlasher : UpdaterBase
 
         bytes[packetSize - 1] = ProtocolCommands.Terminator;
 
-        if (!this.connection.xta())
+        if (!this.connection.IsOpen())
         {
             if (this.isLocked)
             {
@@ -301,11 +301,11 @@ internal sealed class FirmwareFlasher : UpdaterBase
                 this.expectedResponse = command;
                 if (responseSize > 0)
                 {
-                    this.connection.xtk(bytes, responseSize, this);
+                    this.connection.SendAndReceive(bytes, responseSize, this);
                 }
                 else
                 {
-                    this.connection.xtj(bytes);
+                    this.connection.Send(bytes);
                 }
             }
         }
@@ -421,7 +421,7 @@ internal sealed class FirmwareFlasher : UpdaterBase
 
     public DeviceVersion ConnectDevice()
     {
-        if (this.connection.xta())
+        if (this.connection.IsOpen())
         {
             this.SendHandshake();
 
@@ -442,7 +442,7 @@ internal sealed class FirmwareFlasher : UpdaterBase
     {
         Byte[] bootloaderIsReadyToSwitchJump = new Byte[7] { 0x46, 0x73, 0x44, 0x61, 0x00, 0x5E, 0x3A };
 
-        this.connection.xtj(bootloaderIsReadyToSwitchJump);
+        this.connection.Send(bootloaderIsReadyToSwitchJump);
     }
 
     public void Abort()
@@ -481,11 +481,11 @@ internal sealed class FirmwareFlasher : UpdaterBase
 
         Byte[] assignDeviceWithIDMsg;
 
-        this.connection.xtf();
+        this.connection.ResetErrorCount();
 
         do
         {
-            if (this.connection.xtb() == 0)
+            if (this.connection.GetErrorCount() == 0)
             {
                 this.RequestBlock();
             }
@@ -496,16 +496,16 @@ internal sealed class FirmwareFlasher : UpdaterBase
                 this.Retransmit(assignDeviceWithIDMsg, this.expectedResponse);
             }
         }
-        while (!this.blockAcknowledged && !this.connection.xte() && !this.abortRequested);
+        while (!this.blockAcknowledged && !this.connection.HasExceededErrors() && !this.abortRequested);
 
-        if (this.connection.xte())
+        if (this.connection.HasExceededErrors())
         {
-            this.connection.xti();
+            this.connection.Close();
             throw new ProtocolException(ResourceKeys.zjr(-250807959));
         }
         else if (this.abortRequested)
         {
-            this.connection.xti();
+            this.connection.Close();
             throw new AbortedException();
         }
 
@@ -524,19 +524,19 @@ internal sealed class FirmwareFlasher : UpdaterBase
         }
         catch
         {
-            this.connection.xti();
+            this.connection.Close();
             throw;
         }
 
         if (!this.VerifyChecksum(value, data))
         {
-            this.connection.xti();
+            this.connection.Close();
             throw new InvalidFirmwareException();
         }
 
         while (true)
         {
-            if (this.connection.xtb() == 0 && this.blockAcknowledged)
+            if (this.connection.GetErrorCount() == 0 && this.blockAcknowledged)
             {
                 if (blockIndex == numberOfBlocks)
                 {
@@ -560,26 +560,26 @@ internal sealed class FirmwareFlasher : UpdaterBase
                 this.Retransmit(assignDeviceWithIDMsg, this.expectedResponse);
             }
 
-            if (this.connection.xte() || this.abortRequested)
+            if (this.connection.HasExceededErrors() || this.abortRequested)
             {
                 break;
             }
         }
 
-        if (this.connection.xte())
+        if (this.connection.HasExceededErrors())
         {
-            this.connection.xti();
+            this.connection.Close();
             throw new ProtocolException("Internal problem, can not perform command.");
         }
         else if (this.abortRequested)
         {
-            this.connection.xti();
+            this.connection.Close();
             throw new AbortedException();
         }
 
         do
         {
-            if (this.connection.xtb() == 0)
+            if (this.connection.GetErrorCount() == 0)
             {
                 this.SendEndRequest();
             }
@@ -590,21 +590,21 @@ internal sealed class FirmwareFlasher : UpdaterBase
                 this.Retransmit(assignDeviceWithIDMsg, this.expectedResponse);
             }
 
-            if (this.endAcknowledged || this.connection.xte() || this.abortRequested)
+            if (this.endAcknowledged || this.connection.HasExceededErrors() || this.abortRequested)
             {
                 break;
             }
         }
         while (true);
 
-        if (this.connection.xte())
+        if (this.connection.HasExceededErrors())
         {
-            this.connection.xti();
+            this.connection.Close();
             throw new ProtocolException("Internal problem, can not perform command.");
         }
         else if (this.abortRequested)
         {
-            this.connection.xti();
+            this.connection.Close();
             throw new AbortedException();
         }
     }

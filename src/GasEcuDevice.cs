@@ -340,7 +340,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
         // order.
         unsafe
         {
-            fixed (byte* ptr = &ConfigStore2.yon.yrv)
+            fixed (byte* ptr = ConfigStore2.yon)
             {
                 byte* ptrCopy = ptr;
 
@@ -979,7 +979,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
         get
         {
             // Reads the two-bit field under mask 3 (bits 0..1), so the range is 0..3.
-            return BitHelper.adce((ushort)((ushort)ConfigStore2.yop & 3), 3);
+            return BitHelper.ExtractField((ushort)((ushort)ConfigStore2.yop & 3), 3);
         }
         set
         {
@@ -992,7 +992,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
             // adcf merges value into the masked bits and leaves the other flags as they are. The
             // result goes out as one FlagsInstal write.
-            FlagsInstal = (EngineOptions)BitHelper.adcf((ushort)ConfigStore2.yop, 3, value);
+            FlagsInstal = (EngineOptions)BitHelper.InsertField((ushort)ConfigStore2.yop, 3, value);
         }
     }
 
@@ -1406,7 +1406,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
         get
         {
             // Reads the two-bit field under mask 3 of the second flag word.
-            ushort result = BitHelper.adce((ushort)((ushort)ConfigStore2.yoq & 3), 3);
+            ushort result = BitHelper.ExtractField((ushort)((ushort)ConfigStore2.yoq & 3), 3);
 
             // Stored codes 1 and 2 swap meaning on the way out, so stored 2 reads as 1 and stored
             // 1 reads as 2. Codes 0 and 3 pass through unchanged.
@@ -1440,7 +1440,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 value = 2;
             }
 
-            FlagsInstal2 = (InstallFlagBitsB)BitHelper.adcf((ushort)ConfigStore2.yoq, 3, value);
+            FlagsInstal2 = (InstallFlagBitsB)BitHelper.InsertField((ushort)ConfigStore2.yoq, 3, value);
         }
     }
 
@@ -1686,7 +1686,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
         get
         {
             // Mask 96 is bits 5..6, so the range is 0..3.
-            return BitHelper.adce((ushort)((ushort)ConfigStore2.yor & 96), 96);
+            return BitHelper.ExtractField((ushort)((ushort)ConfigStore2.yor & 96), 96);
         }
         set
         {
@@ -1695,7 +1695,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 return;
             }
 
-            FlagsInstal3 = (ConfigFlags)BitHelper.adcf((ushort)ConfigStore2.yor, 96, value);
+            FlagsInstal3 = (ConfigFlags)BitHelper.InsertField((ushort)ConfigStore2.yor, 96, value);
         }
     }
 
@@ -1734,7 +1734,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
         get
         {
             // Mask 3840 (0x0F00) is bits 8..11, so the range is 0..15.
-            return BitHelper.adce((ushort)((ushort)ConfigStore2.yor & 3840), 3840);
+            return BitHelper.ExtractField((ushort)((ushort)ConfigStore2.yor & 3840), 3840);
         }
         set
         {
@@ -1742,7 +1742,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
             {
                 return;
             }
-            FlagsInstal3 = (ConfigFlags)BitHelper.adcf((ushort)ConfigStore2.yor, 3840, value);
+            FlagsInstal3 = (ConfigFlags)BitHelper.InsertField((ushort)ConfigStore2.yor, 3840, value);
         }
     }
 
@@ -2527,7 +2527,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
         get
         {
-            return BitHelper.adbu(ConfigStore2.yow);
+            return BitHelper.SignedRawToVoltage(ConfigStore2.yow);
         }
         set
         {
@@ -2538,7 +2538,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
             // Uses the same signed codec pair as the per-level offsets in ReadOffsetValue and
             // WriteOffsetValue.
-            ConfigStore2.yow = BitHelper.adbv(value);
+            ConfigStore2.yow = BitHelper.VoltageToSignedRaw(value);
 
             SetSettingSingle(ResourceKeys.zjr(-250818777), (ushort)ConfigStore2.yow);
         }
@@ -2552,7 +2552,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
         get
         {
-            return BitHelper.adbs(ConfigStore2.yoy);
+            return BitHelper.RawToVoltage(ConfigStore2.yoy);
         }
         set
         {
@@ -2561,7 +2561,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 return;
             }
 
-            ConfigStore2.yoy = BitHelper.adbt(value);
+            ConfigStore2.yoy = BitHelper.VoltageToRaw(value);
 
             SetSettingSingle(ResourceKeys.zjr(-250818820), ConfigStore2.yoy);
         }
@@ -2606,7 +2606,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
         {
             // The engine-speed cells are stored relative to COIL (ypm). Each rpm property decodes
             // through adbw with the current COIL, and encodes through adbx with it.
-            return BitHelper.adbw(ConfigStore2.ypa, ConfigStore2.ypm);
+            return BitHelper.RawToRpm(ConfigStore2.ypa, ConfigStore2.ypm);
         }
         set
         {
@@ -2615,7 +2615,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 return;
             }
 
-            ConfigStore2.ypa = BitHelper.adbx(value, ConfigStore2.ypm);
+            ConfigStore2.ypa = BitHelper.RpmToRaw(value, ConfigStore2.ypm);
 
             SetSettingSingle(ResourceKeys.zjr(-250818864), ConfigStore2.ypa);
         }
@@ -2720,7 +2720,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
         {
             // The pressure codec depends on POD, so changing POD changes how the stored word reads
             // even when the cell itself is unchanged.
-            return BitHelper.adby(ConfigStore2.ypi, POD);
+            return BitHelper.RawToReading(ConfigStore2.ypi, POD);
         }
         set
         {
@@ -2729,7 +2729,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 return;
             }
 
-            ConfigStore2.ypi = BitHelper.adbz(value, POD);
+            ConfigStore2.ypi = BitHelper.ReadingToRaw(value, POD);
 
             SetSettingSingle(ResourceKeys.zjr(-250818987), ConfigStore2.ypi);
         }
@@ -2742,7 +2742,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return BitHelper.adby(ConfigStore2.ypj, POD);
+            return BitHelper.RawToReading(ConfigStore2.ypj, POD);
         }
         set
         {
@@ -2755,7 +2755,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
             // rounding, so a reread value does not trigger a write.
             if (Math.Abs(PressureOnIdle - value) > 0.02f)
             {
-                ConfigStore2.ypj = BitHelper.adbz(value, POD);
+                ConfigStore2.ypj = BitHelper.ReadingToRaw(value, POD);
 
                 SetSettingSingle(ResourceKeys.zjr(-250819008), ConfigStore2.ypj);
             }
@@ -2872,14 +2872,14 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
             // Each rpm word is re-encoded with the new COIL, so the decoded engine speeds stay as
             // they were.
-            ConfigStore2.yqv = BitHelper.adbx(oldROT, value);
-            ConfigStore2.yrb = BitHelper.adbx(oldMaxRpm, value);
-            ConfigStore2.yqx = BitHelper.adbx(oldMinRpm, value);
-            ConfigStore2.yrc = BitHelper.adbx(oldMinRpmBack, value);
-            ConfigStore2.yqa = BitHelper.adbx(oldFildTRpm, value);
-            ConfigStore2.ypa = BitHelper.adbx(oldRpmMapIdle, value);
-            ConfigStore2.yqz = BitHelper.adbx(oldRpmMapMin, value);
-            ConfigStore2.yra = BitHelper.adbx(oldRpmMapMax, value);
+            ConfigStore2.yqv = BitHelper.RpmToRaw(oldROT, value);
+            ConfigStore2.yrb = BitHelper.RpmToRaw(oldMaxRpm, value);
+            ConfigStore2.yqx = BitHelper.RpmToRaw(oldMinRpm, value);
+            ConfigStore2.yrc = BitHelper.RpmToRaw(oldMinRpmBack, value);
+            ConfigStore2.yqa = BitHelper.RpmToRaw(oldFildTRpm, value);
+            ConfigStore2.ypa = BitHelper.RpmToRaw(oldRpmMapIdle, value);
+            ConfigStore2.yqz = BitHelper.RpmToRaw(oldRpmMapMin, value);
+            ConfigStore2.yra = BitHelper.RpmToRaw(oldRpmMapMax, value);
 
             // COIL goes out first, then the eight re-encoded rpm cells. The cell names match those
             // used by the individual rpm setters.
@@ -2969,7 +2969,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return BitHelper.adbs(ConfigStore2.ypq);
+            return BitHelper.RawToVoltage(ConfigStore2.ypq);
         }
         set
         {
@@ -2978,7 +2978,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 return;
             }
 
-            ConfigStore2.ypq = BitHelper.adbt(value);
+            ConfigStore2.ypq = BitHelper.VoltageToRaw(value);
 
             SetSettingSingle(ResourceKeys.zjr(-250819124), ConfigStore2.ypq);
         }
@@ -3015,7 +3015,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return BitHelper.adbs(ConfigStore2.yps);
+            return BitHelper.RawToVoltage(ConfigStore2.yps);
         }
         set
         {
@@ -3024,7 +3024,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 return;
             }
 
-            ConfigStore2.yps = BitHelper.adbt(value);
+            ConfigStore2.yps = BitHelper.VoltageToRaw(value);
 
             SetSettingSingle(ResourceKeys.zjr(-250819154), ConfigStore2.yps);
         }
@@ -3037,7 +3037,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return BitHelper.adbs(ConfigStore2.ypt);
+            return BitHelper.RawToVoltage(ConfigStore2.ypt);
         }
         set
         {
@@ -3046,7 +3046,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 return;
             }
 
-            ConfigStore2.ypt = BitHelper.adbt(value);
+            ConfigStore2.ypt = BitHelper.VoltageToRaw(value);
 
             SetSettingSingle(ResourceKeys.zjr(-250819170), ConfigStore2.ypt);
         }
@@ -3059,7 +3059,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return BitHelper.adbs(ConfigStore2.ypu);
+            return BitHelper.RawToVoltage(ConfigStore2.ypu);
         }
         set
         {
@@ -3071,7 +3071,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
             // Changes of 0.05 or less are ignored.
             if (Math.Abs(value - FiltrInj) > 0.05f)
             {
-                ConfigStore2.ypu = BitHelper.adbt(value);
+                ConfigStore2.ypu = BitHelper.VoltageToRaw(value);
 
                 SetSettingSingle(ResourceKeys.zjr(-250819191), ConfigStore2.ypu);
             }
@@ -3086,7 +3086,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
         get
         {
-            return BitHelper.adbs(ConfigStore2.ypw);
+            return BitHelper.RawToVoltage(ConfigStore2.ypw);
         }
         set
         {
@@ -3095,7 +3095,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 return;
             }
 
-            ConfigStore2.ypw = BitHelper.adbt(value);
+            ConfigStore2.ypw = BitHelper.VoltageToRaw(value);
 
             SetSettingSingle(ResourceKeys.zjr(-250819211), ConfigStore2.ypw);
         }
@@ -3156,7 +3156,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return BitHelper.adbs(ConfigStore2.ypz);
+            return BitHelper.RawToVoltage(ConfigStore2.ypz);
         }
         set
         {
@@ -3168,7 +3168,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
             // Changes of 0.1 or less are ignored.
             if (Math.Abs(value - FILdT) > 0.1f)
             {
-                ConfigStore2.ypz = BitHelper.adbt(value);
+                ConfigStore2.ypz = BitHelper.VoltageToRaw(value);
 
                 SetSettingSingle(ResourceKeys.zjr(-250819273), ConfigStore2.ypz);
             }
@@ -3183,7 +3183,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
         get
         {
-            return BitHelper.adbw(ConfigStore2.yqa, ConfigStore2.ypm);
+            return BitHelper.RawToRpm(ConfigStore2.yqa, ConfigStore2.ypm);
         }
         set
         {
@@ -3192,7 +3192,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 return;
             }
 
-            ConfigStore2.yqa = BitHelper.adbx(value, ConfigStore2.ypm);
+            ConfigStore2.yqa = BitHelper.RpmToRaw(value, ConfigStore2.ypm);
 
             SetSettingSingle(ResourceKeys.zjr(-250819293), ConfigStore2.yqa);
         }
@@ -3206,7 +3206,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
         get
         {
-            return BitHelper.adbs(ConfigStore2.yqb);
+            return BitHelper.RawToVoltage(ConfigStore2.yqb);
         }
         set
         {
@@ -3218,7 +3218,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
             // Changes of 0.1 or less are ignored.
             if (Math.Abs(value - FiLinTime) > 0.1f)
             {
-                ConfigStore2.yqb = BitHelper.adbt(value);
+                ConfigStore2.yqb = BitHelper.VoltageToRaw(value);
 
                 SetSettingSingle(ResourceKeys.zjr(-250819300), ConfigStore2.yqb);
             }
@@ -3233,7 +3233,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
         get
         {
-            return BitHelper.adbs(ConfigStore2.yqc);
+            return BitHelper.RawToVoltage(ConfigStore2.yqc);
 
         }
         set
@@ -3243,7 +3243,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 return;
             }
 
-            ConfigStore2.yqc = BitHelper.adbt(value);
+            ConfigStore2.yqc = BitHelper.VoltageToRaw(value);
 
             SetSettingSingle(ResourceKeys.zjr(-250819316), ConfigStore2.yqc);
         }
@@ -3281,7 +3281,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return BitHelper.adby(ConfigStore2.yqf, POD);
+            return BitHelper.RawToReading(ConfigStore2.yqf, POD);
         }
         set
         {
@@ -3296,7 +3296,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
             {
                 PsysBeep = value;
 
-                ConfigStore2.yqf = BitHelper.adbz(value, POD);
+                ConfigStore2.yqf = BitHelper.ReadingToRaw(value, POD);
 
                 SetSettingSingle(ResourceKeys.zjr(-250819381), ConfigStore2.yqf);
             }
@@ -3336,7 +3336,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
         get
         {
-            return BitHelper.adby(ConfigStore2.yqi, POD);
+            return BitHelper.RawToReading(ConfigStore2.yqi, POD);
         }
         set
         {
@@ -3348,7 +3348,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
             // Changes of 0.02 or less are ignored.
             if (Math.Abs(value - PsysBeep) > 0.02f)
             {
-                ConfigStore2.yqi = BitHelper.adbz(value, POD);
+                ConfigStore2.yqi = BitHelper.ReadingToRaw(value, POD);
 
                 SetSettingSingle(ResourceKeys.zjr(-250819439), ConfigStore2.yqi);
             }
@@ -3571,7 +3571,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return BitHelper.adbs(ConfigStore2.yqs);
+            return BitHelper.RawToVoltage(ConfigStore2.yqs);
         }
         set
         {
@@ -3583,7 +3583,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
             // Changes of 0.1 or less are ignored.
             if (Math.Abs(value - ColdInjms) > 0.1f)
             {
-                ConfigStore2.yqs = BitHelper.adbt(value);
+                ConfigStore2.yqs = BitHelper.VoltageToRaw(value);
 
                 SetSettingSingle(ResourceKeys.zjr(-250825776), ConfigStore2.yqs);
             }
@@ -3648,7 +3648,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return BitHelper.adbs(ConfigStore2.yqu);
+            return BitHelper.RawToVoltage(ConfigStore2.yqu);
         }
         set
         {
@@ -3657,7 +3657,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 return;
             }
 
-            ConfigStore2.yqu = BitHelper.adbt(value);
+            ConfigStore2.yqu = BitHelper.VoltageToRaw(value);
 
             SetSettingSingle(ResourceKeys.zjr(-250825816), ConfigStore2.yqu);
         }
@@ -3670,7 +3670,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return BitHelper.adbw(ConfigStore2.yqv, ConfigStore2.ypm);
+            return BitHelper.RawToRpm(ConfigStore2.yqv, ConfigStore2.ypm);
         }
         set
         {
@@ -3679,7 +3679,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 return;
             }
 
-            ConfigStore2.yqv = BitHelper.adbx(value, ConfigStore2.ypm);
+            ConfigStore2.yqv = BitHelper.RpmToRaw(value, ConfigStore2.ypm);
 
             SetSettingSingle(ResourceKeys.zjr(-250825831), ConfigStore2.yqv);
         }
@@ -3715,7 +3715,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
         get
         {
-            return BitHelper.adbw(ConfigStore2.yqx, ConfigStore2.ypm);
+            return BitHelper.RawToRpm(ConfigStore2.yqx, ConfigStore2.ypm);
         }
         set
         {
@@ -3724,7 +3724,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 return;
             }
 
-            ConfigStore2.yqx = BitHelper.adbx(value, ConfigStore2.ypm);
+            ConfigStore2.yqx = BitHelper.RpmToRaw(value, ConfigStore2.ypm);
 
             SetSettingSingle(ResourceKeys.zjr(-250825852), ConfigStore2.yqx);
         }
@@ -3760,7 +3760,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
         get
         {
-            return BitHelper.adbw(ConfigStore2.yqz, ConfigStore2.ypm);
+            return BitHelper.RawToRpm(ConfigStore2.yqz, ConfigStore2.ypm);
         }
         set
         {
@@ -3769,7 +3769,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 return;
             }
 
-            ConfigStore2.yqz = BitHelper.adbx(value, ConfigStore2.ypm);
+            ConfigStore2.yqz = BitHelper.RpmToRaw(value, ConfigStore2.ypm);
 
             SetSettingSingle(ResourceKeys.zjr(-250825881), ConfigStore2.yqz);
         }
@@ -3783,7 +3783,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
         get
         {
-            return BitHelper.adbw(ConfigStore2.yra, ConfigStore2.ypm);
+            return BitHelper.RawToRpm(ConfigStore2.yra, ConfigStore2.ypm);
         }
         set
         {
@@ -3792,7 +3792,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 return;
             }
 
-            ConfigStore2.yra = BitHelper.adbx(value, ConfigStore2.ypm);
+            ConfigStore2.yra = BitHelper.RpmToRaw(value, ConfigStore2.ypm);
 
             SetSettingSingle(ResourceKeys.zjr(-250825897), ConfigStore2.yra);
         }
@@ -3805,7 +3805,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return BitHelper.adbw(ConfigStore2.yrb, ConfigStore2.ypm);
+            return BitHelper.RawToRpm(ConfigStore2.yrb, ConfigStore2.ypm);
         }
         set
         {
@@ -3814,7 +3814,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 return;
             }
 
-            ConfigStore2.yrb = BitHelper.adbx(value, ConfigStore2.ypm);
+            ConfigStore2.yrb = BitHelper.RpmToRaw(value, ConfigStore2.ypm);
 
             SetSettingSingle(ResourceKeys.zjr(-250825913), ConfigStore2.yrb);
         }
@@ -3828,7 +3828,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
         get
         {
-            return BitHelper.adbw(ConfigStore2.yrc, ConfigStore2.ypm);
+            return BitHelper.RawToRpm(ConfigStore2.yrc, ConfigStore2.ypm);
         }
         set
         {
@@ -3837,7 +3837,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 return;
             }
 
-            ConfigStore2.yrc = BitHelper.adbx(value, ConfigStore2.ypm);
+            ConfigStore2.yrc = BitHelper.RpmToRaw(value, ConfigStore2.ypm);
 
             SetSettingSingle(ResourceKeys.zjr(-250825934), ConfigStore2.yrc);
         }
@@ -3875,7 +3875,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
         get
         {
-            return BitHelper.adbs(ConfigStore2.yre);
+            return BitHelper.RawToVoltage(ConfigStore2.yre);
         }
         set
         {
@@ -3884,7 +3884,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 return;
             }
 
-            ConfigStore2.yre = BitHelper.adbt(value);
+            ConfigStore2.yre = BitHelper.VoltageToRaw(value);
 
             SetSettingSingle(ResourceKeys.zjr(-250825956), ConfigStore2.yre);
         }
@@ -3897,7 +3897,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return BitHelper.adbs(ConfigStore2.yrg);
+            return BitHelper.RawToVoltage(ConfigStore2.yrg);
         }
         set
         {
@@ -3906,7 +3906,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 return;
             }
 
-            ConfigStore2.yrg = BitHelper.adbt(value);
+            ConfigStore2.yrg = BitHelper.VoltageToRaw(value);
 
             SetSettingSingle(ResourceKeys.zjr(-250826000), ConfigStore2.yrg);
         }
@@ -3919,7 +3919,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return BitHelper.adbs(ConfigStore2.yrh);
+            return BitHelper.RawToVoltage(ConfigStore2.yrh);
         }
         set
         {
@@ -3928,7 +3928,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 return;
             }
 
-            ConfigStore2.yrh = BitHelper.adbt(value);
+            ConfigStore2.yrh = BitHelper.VoltageToRaw(value);
 
             SetSettingSingle(ResourceKeys.zjr(-250826022), ConfigStore2.yrh);
         }
@@ -4009,7 +4009,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
         get
         {
-            return BitHelper.adbu(ConfigStore2.yrm);
+            return BitHelper.SignedRawToVoltage(ConfigStore2.yrm);
         }
         set
         {
@@ -4020,7 +4020,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 return;
             }
 
-            ConfigStore2.yrm = BitHelper.adbv(value);
+            ConfigStore2.yrm = BitHelper.VoltageToSignedRaw(value);
 
             SetSettingSingle(ResourceKeys.zjr(-250826114), (ushort)ConfigStore2.yrm);
         }
@@ -4230,9 +4230,9 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
             // The offsets are a short array starting at field yru. level indexes it directly, so
             // the valid range is 0..DefaultPadding.
-            fixed (short* ptr = &ConfigStore2.yox.yru)
+            fixed (short* ptr = ConfigStore2.yox)
             {
-                return BitHelper.adbu(ptr[level]);
+                return BitHelper.SignedRawToVoltage(ptr[level]);
             }
         }
     }
@@ -4260,13 +4260,13 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 return;
             }
 
-            short tmp = BitHelper.adbv(value);
+            short tmp = BitHelper.VoltageToSignedRaw(value);
 
             // The stored word changes only when the move exceeds 0.01, but the cell write below
             // runs for any unequal value.
             if (Math.Abs(value - orgVal) > 0.01f)
             {
-                fixed (short* ptr = &ConfigStore2.yox.yru)
+                fixed (short* ptr = ConfigStore2.yox)
                 {
                     ptr[level] = tmp;
                 }                    
@@ -4360,21 +4360,21 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
             throw new ArgumentException(string.Format(ResourceKeys.zjr(-250819801), lys), ResourceKeys.zjr(-250809196));
         }
 
-        // The two words encode three states per bit. Zero sets both bits, Neutralna clears both,
-        // and Jeden sets the bit in rot and clears it in sysMin.
+        // The two words encode three states per bit. Condition sets both bits, None clears both,
+        // and State sets the bit in rot and clears it in sysMin.
         switch (value)
         {
-            case BitState.Zero:
+            case BitState.Condition:
                 rot = (ushort)(rot | 1 << lys);
                 sysMin = (ushort)(sysMin | 1 << lys);
                 break;
 
-            case BitState.Neutralna:
+            case BitState.None:
                 rot = (ushort)(rot & ~(1 << lys));
                 sysMin = (ushort)(sysMin & ~(1 << lys));
                 break;
 
-            case BitState.Jeden:
+            case BitState.State:
                 rot = (ushort)(rot | 1 << lys);
                 sysMin = (ushort)(sysMin & ~(1 << lys));
                 break;
@@ -4399,20 +4399,20 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
             throw new ArgumentException(string.Format(ResourceKeys.zjr(-250819801), lys), ResourceKeys.zjr(-250809196));
         }
 
-        // In this variant Zero sets only the sysMin bit and leaves rot unchanged. Neutralna and
-        // Jeden match ApplyBitMode. Nothing is sent.
+        // In this variant Condition sets only the sysMin bit and leaves rot unchanged. None and
+        // State match ApplyBitMode. Nothing is sent.
         switch (value)
         {
-            case BitState.Neutralna:
+            case BitState.None:
                 rot = (ushort)(rot & ~(1 << lys));
                 sysMin = (ushort)(sysMin & ~(1 << lys));
                 break;
 
-            case BitState.Zero:
+            case BitState.Condition:
                 sysMin = (ushort)(sysMin | 1 << lys);
                 break;
 
-            case BitState.Jeden:
+            case BitState.State:
                 rot = (ushort)(rot | 1 << lys);
                 sysMin = (ushort)(sysMin & ~(1 << lys));
                 break;

@@ -26,9 +26,9 @@ sealed class IgnitionService : CommandBase<OverlayBlock>
         {
             IgnitionService other = (IgnitionService)obj;
 
-            fixed (byte* own = &ConfigStore2.Wide.First)
+            fixed (byte* own = ConfigStore2.Wide)
             {
-                fixed (byte* theirs = &other.ConfigStore2.Wide.First)
+                fixed (byte* theirs = other.ConfigStore2.Wide)
                 {
                     for (int i = 0; i < 16; i++)
                     {
@@ -51,16 +51,16 @@ sealed class IgnitionService : CommandBase<OverlayBlock>
     public void ResetDefaults()
     {
         int length = 20;
-        RequestBlock(ByteTables.Code72Step9, length, ByteTables.Code72Step9);
+        zcj(ByteTables.Code72Step9, length, ByteTables.Code72Step9);
     }
 
     /// <summary>
     /// Copies data[17] down to data[2] in reverse order: data[17] lands at offset 0 and data[2] at
     /// offset 15. data needs at least 18 bytes, and its first two bytes are ignored.
     /// </summary>
-    protected override unsafe void SetRawBytes(byte[] data)
+    protected override unsafe void ParseResponse(byte[] data)
     {
-        fixed (byte* start = &ConfigStore2.Wide.First)
+        fixed (byte* start = ConfigStore2.Wide)
         {
             byte* target = start;
 
@@ -89,8 +89,8 @@ sealed class IgnitionService : CommandBase<OverlayBlock>
         // The byte between the point and the value stays zero.
         request[ByteTables.Code68Step9.Length + 2] = value;
 
-        SetRequest(request);
-        SendRequest();
+        zci(request);
+        zce();
     }
 
     /// <summary>
@@ -98,9 +98,9 @@ sealed class IgnitionService : CommandBase<OverlayBlock>
     /// </summary>
     public unsafe void WriteAll(Delegate progress)
     {
-        fixed (byte* pTiming = &ConfigStore2.Medium.First)
+        fixed (byte* pTiming = ConfigStore2.Medium)
         {
-            fixed (byte* pEnrichment = &ConfigStore2.Narrow.First)
+            fixed (byte* pEnrichment = ConfigStore2.Narrow)
             {
                 for (byte point = 0; point < ShiftValuesCount; point++)
                 {
@@ -153,7 +153,7 @@ sealed class IgnitionService : CommandBase<OverlayBlock>
 
         float result;
 
-        fixed (byte* pTiming = &ConfigStore2.Medium.First)
+        fixed (byte* pTiming = ConfigStore2.Medium)
         {
             // Stored raw values are a quarter of the shown value; SetShift multiplies by 0.25
             // before converting back.
@@ -187,7 +187,7 @@ sealed class IgnitionService : CommandBase<OverlayBlock>
         // The cast keeps only the low 8 bits of the converted value.
         byte modifiedValue = (byte)BitHelper.VoltageToRaw(value * 0.25f);
 
-        fixed (byte* pTiming = &ConfigStore2.Medium.First)
+        fixed (byte* pTiming = ConfigStore2.Medium)
         {
             pTiming[point] = modifiedValue;
         }
@@ -207,7 +207,7 @@ sealed class IgnitionService : CommandBase<OverlayBlock>
 
         byte result;
 
-        fixed (byte* pEnrichment = &ConfigStore2.Narrow.First)
+        fixed (byte* pEnrichment = ConfigStore2.Narrow)
         {
             result = pEnrichment[point];
         }
@@ -231,7 +231,7 @@ sealed class IgnitionService : CommandBase<OverlayBlock>
             throw new ArgumentException(string.Format(ResourceKeys.GetString(-250819801), value), ResourceKeys.GetString(-250819845));
         }
 
-        fixed (byte* pEnrichment = &ConfigStore2.Narrow.First)
+        fixed (byte* pEnrichment = ConfigStore2.Narrow)
         {
             pEnrichment[point] = value;
         }

@@ -36,8 +36,8 @@ sealed class LogReader : CommandBase<MemoryOverlay>
             LogReader a = (LogReader)this;
             LogReader b = (LogReader)obj;
 
-            fixed (byte* aa = &a.zbs.Bytes512.zhh,
-                bb = &b.zbs.Bytes512.zhh)
+            fixed (byte* aa = a.ConfigStore2.Bytes512,
+                bb = b.ConfigStore2.Bytes512)
             {
                 for (int i = 0; i < 512; i++)
                 {
@@ -130,7 +130,7 @@ sealed class LogReader : CommandBase<MemoryOverlay>
 
     public unsafe void WriteAllEntries(Delegate del)
     {
-        fixed (byte* p = &(this.zbs.Bytes512.zhh))
+        fixed (byte* p = this.ConfigStore2.Bytes512)
         {
             if (del != null)
             {
@@ -156,9 +156,9 @@ sealed class LogReader : CommandBase<MemoryOverlay>
     /// 128–255 and 384–511. val needs at least 257 bytes, and the offset uses ledPos as it is when
     /// the reply is read.
     /// </summary>
-    protected override unsafe void ReadFromBytes(byte[] val)
+    protected override unsafe void ParseResponse(byte[] val)
     {
-        fixed (byte* p = &(this.zbs.Bytes512.zhh))
+        fixed (byte* p = this.ConfigStore2.Bytes512)
         {
             int start = 256;
             int i = 1;
@@ -237,7 +237,7 @@ sealed class LogReader : CommandBase<MemoryOverlay>
             throw new ArgumentException(string.Format(Localization.GetString(DiagnosticResource.Error_IdInRangeArgument), id), Localization.GetString(DiagnosticResource.Error_IdInRange));
         }
 
-        fixed (ushort* p = &(this.zbs.Words256.zhj))
+        fixed (ushort* p = this.ConfigStore2.Words256)
         {
             return BitHelper.RawToMeasurement(p[id]);
         }
@@ -250,7 +250,7 @@ sealed class LogReader : CommandBase<MemoryOverlay>
             throw new ArgumentException(string.Format(Localization.GetString(DiagnosticResource.Error_IdInRangeArgument), id), Localization.GetString(DiagnosticResource.Error_IdInRange));
         }
 
-        fixed (ushort* p = &(this.zbs.WordsUpper256.zhi))
+        fixed (ushort* p = this.ConfigStore2.WordsUpper256)
         {
             return BitHelper.RawToVoltage(p[id]);
         }

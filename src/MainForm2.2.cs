@@ -31,7 +31,7 @@ public sealed partial class MainForm2 : Form
 		InitializeComponent();
 		// The scheduler is given to every device component before any worker starts, so all of
 		// them share one connection.
-		PollScheduler.SetInterval(20);
+		PollScheduler.SetMaxErrors(20);
 		ignitionService.SetConnection(PollScheduler);
 		VehicleInfoPanel.SetConnection(PollScheduler);
 		Axes.SetConnection(PollScheduler);
@@ -44,7 +44,7 @@ public sealed partial class MainForm2 : Form
 		DiagnosticLog.SetConnection(PollScheduler);
 		Correction.SetConnection(PollScheduler);
 		GraphSource.SetConnection(PollScheduler);
-		obdMonitor.SetConnection(PollScheduler);
+		obdMonitor.SetTransport(PollScheduler);
 		Reader.SetConnection(PollScheduler);
 		injectorPinMap = new InjectorStatusPanel(deviceConnection);
 		// Combo box slots are filled in reverse display order: slot 0 gets the fourth display,
@@ -72,7 +72,7 @@ public sealed partial class MainForm2 : Form
 				}
 				// Stops on its own when no samples are held and the connection is closing or lost;
 				// while samples are held it keeps running.
-				if (!HasSamples && (PollScheduler.IsStopping() || !PollScheduler.IsConnected()))
+				if (!HasSamples && (PollScheduler.HasExceededErrors() || !PollScheduler.IsOpen()))
 				{
 					return;
 				}
@@ -114,7 +114,7 @@ public sealed partial class MainForm2 : Form
 				// the worker, and the completion handler then shows an error unless the worker was
 				// cancelled.
 				FuelState state = obdMonitor.ReadControlState();
-				if (state != FuelState.ClosedLoop)
+				if (state != FuelState.OBDII_ISO)
 				{
 					return;
 				}

@@ -94,7 +94,7 @@ public sealed partial class MainForm2 : Form
 			{
 				// прошивка прибора актуальна
 				connected = true;
-				statusLabel.Text = resources.GetString("AdapterStateConnect") + ": " + PollScheduler.GetPort().GetPortName() + ".";
+				statusLabel.Text = resources.GetString("AdapterStateConnect") + ": " + PollScheduler.GetSettings().GetPortName() + ".";
 				deviceStatusLabel.Text = string.Format("HID: {0}.  SID: {1}.", Config.HardwareID, Config.SoftwareID);
 				deviceStatusLabel.Visible = true;
 				HasSession = true;
@@ -137,7 +137,7 @@ public sealed partial class MainForm2 : Form
 				// корректная перезагрузка устройства
 				DisconnectAndReset();
 				// выбор текущего пункта
-				PollScheduler.GetPort().SetPortName(((ToolStripMenuItem)whoiam).Text);
+				PollScheduler.GetSettings().SetPortName(((ToolStripMenuItem)whoiam).Text);
 				// попытка подключения к устройству
 				if (AutodetectPort(false))
 				{
@@ -146,7 +146,7 @@ public sealed partial class MainForm2 : Form
 				}
 			};
 			// установка сигнального пункта меню
-			if ((connected) && (some[co] == PollScheduler.GetPort().GetPortName()))
+			if ((connected) && (some[co] == PollScheduler.GetSettings().GetPortName()))
 			{
 				// на входе индикатор на известный COM
 				((ToolStripMenuItem)connectMenuItem.DropDownItems[co + 2]).Checked = true;
@@ -763,23 +763,23 @@ public sealed partial class MainForm2 : Form
 
 
 		// обновление драйвера устройства - диагностики
-		Config.LoadData(bui.GetStructBytes(ModuleKind.Diagnostic));
+		Config.LoadData(bui.GetStructBytes(ModuleKind.MEM));
 		// обновление драйвера устройства - калибровок
-		LiveDataReader.LoadData(bui.GetStructBytes(ModuleKind.Calibrator));
+		LiveDataReader.LoadData(bui.GetStructBytes(ModuleKind.POWER));
 		// обновление драйвера устройства - тестера
-		Axes.LoadData(bui.GetStructBytes(ModuleKind.Tester));
+		Axes.LoadData(bui.GetStructBytes(ModuleKind.DCI));
 		// обновление драйвера устройства - программатора
-		valueTable.LoadData(bui.GetStructBytes(ModuleKind.Programmer));
+		valueTable.LoadData(bui.GetStructBytes(ModuleKind.VREF));
 		// обновление драйвера устройства - ДПКВ
-		Correction.LoadData(bui.GetStructBytes(ModuleKind.Shape));
+		Correction.LoadData(bui.GetStructBytes(ModuleKind.ROM));
 		// обновление драйвера устройства - проверка доработок
-		VehicleInfoPanel.LoadData(bui.GetStructBytes(ModuleKind.Pedal));
+		VehicleInfoPanel.LoadData(bui.GetStructBytes(ModuleKind.EEPROM));
 		// обновление драйвера устройства - стенда
-		testService.LoadData(bui.GetStructBytes(ModuleKind.Simulator));
+		testService.LoadData(bui.GetStructBytes(ModuleKind.RELAY));
 		// обновление драйвера устройства - снифера
-		ignitionService.LoadData(bui.GetStructBytes(ModuleKind.Watcher));
+		ignitionService.LoadData(bui.GetStructBytes(ModuleKind.UART));
 		// обновление драйвера устройства - загрузчика
-		GraphSource.LoadData(bui.GetStructBytes(ModuleKind.Datasetter));
+		GraphSource.LoadData(bui.GetStructBytes(ModuleKind.DCU));
 
 		// The slots are restored and the settings cycle re-run only when no samples are loaded.
 		if (!HasSamples)
@@ -812,20 +812,20 @@ public sealed partial class MainForm2 : Form
 
 		// Each section is saved under the same ModuleKind that LoadConfiguration reads it back
 		// from.
-		address.CopySection(ModuleKind.Diagnostic, Config.GetData());
-		address.CopySection(ModuleKind.Calibrator, LiveDataReader.GetData());
-		address.CopySection(ModuleKind.Tester, Axes.GetData());
-		address.CopySection(ModuleKind.Programmer, valueTable.GetData());
-		address.CopySection(ModuleKind.Shape, Correction.GetData());
-		address.CopySection(ModuleKind.Pedal, VehicleInfoPanel.GetData());
-		address.CopySection(ModuleKind.Simulator, testService.GetData());
-		address.CopySection(ModuleKind.Watcher, ignitionService.GetData());
+		address.CopySection(ModuleKind.MEM, Config.GetData());
+		address.CopySection(ModuleKind.POWER, LiveDataReader.GetData());
+		address.CopySection(ModuleKind.DCI, Axes.GetData());
+		address.CopySection(ModuleKind.VREF, valueTable.GetData());
+		address.CopySection(ModuleKind.ROM, Correction.GetData());
+		address.CopySection(ModuleKind.EEPROM, VehicleInfoPanel.GetData());
+		address.CopySection(ModuleKind.RELAY, testService.GetData());
+		address.CopySection(ModuleKind.UART, ignitionService.GetData());
 
 		for (int co = 0; co < GraphSource.GetCount(); co++)
 		{
 			GraphSource.RemoveOldest();
 		}
-		address.CopySection(ModuleKind.Datasetter, GraphSource.GetData());
+		address.CopySection(ModuleKind.DCU, GraphSource.GetData());
 
 		try
 		{
@@ -1103,7 +1103,7 @@ public sealed partial class MainForm2 : Form
 		// текущее состояние
 		BitState yi = batteryMonitor.GetBitState(vid);
 
-		// The state cycles None → Adaptation → Firmware → None; any other state leaves the bit
+		// The state cycles None → Condition → State → None; any other state leaves the bit
 		// unchanged.
 		switch (yi)
 		{
@@ -1111,15 +1111,15 @@ public sealed partial class MainForm2 : Form
 			return;
 		case BitState.None:
 			// настройка режима работы с данными
-			Config.ApplyBitMode(batteryMonitor.GetStatus2(), batteryMonitor.GetStatus1(), vid, BitState.Adaptation);
+			Config.ApplyBitMode(batteryMonitor.GetStatus2(), batteryMonitor.GetStatus1(), vid, BitState.Condition);
 			break;
-		case BitState.Firmware:
+		case BitState.State:
 			// настройка режима работы с данными
 			Config.ApplyBitMode(batteryMonitor.GetStatus2(), batteryMonitor.GetStatus1(), vid, BitState.None);
 			break;
-		case BitState.Adaptation:
+		case BitState.Condition:
 			// настройка режима работы с данными
-			Config.ApplyBitMode(batteryMonitor.GetStatus2(), batteryMonitor.GetStatus1(), vid, BitState.Firmware);
+			Config.ApplyBitMode(batteryMonitor.GetStatus2(), batteryMonitor.GetStatus1(), vid, BitState.State);
 			break;
 		}
 	}

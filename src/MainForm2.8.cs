@@ -555,7 +555,7 @@ public sealed partial class MainForm2 : Form
 
         if (HasSession)
         {
-            statusLabel.Text = resources.GetString(ResourceKeys.Get(-250845771)) + ResourceKeys.Get(-250845788) + PollScheduler.GetPort().GetName() + ResourceKeys.Get(-250643681);
+            statusLabel.Text = resources.GetString(ResourceKeys.Get(-250845771)) + ResourceKeys.Get(-250845788) + PollScheduler.GetSettings().GetPortName() + ResourceKeys.Get(-250643681);
         }
         else
         {

@@ -79,7 +79,7 @@ public abstract class MonitorBase : UpdaterBase, FramedResponseHandler
         return 0;
     }
 
-    public void StoreIfValid(byte[] val)
+    public override void HandleResponse(byte[] val)
     {
         // A reply that fails the check leaves the previously stored reply in place.
         if (!CheckLastCmd(val))

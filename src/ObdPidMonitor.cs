@@ -45,7 +45,7 @@ public sealed class ObdPidMonitor : MonitorBase
 		object dataLocker = this.dataStore.GetSyncRoot();
 		lock (dataLocker)
 		{
-			this.dataStore.Clear();
+			this.dataStore.Reset();
 		}
 		this.protocolDetectTryCount = 0;
 		this.isFuelControlActive = false;
@@ -86,7 +86,7 @@ public sealed class ObdPidMonitor : MonitorBase
 	/// </summary>
 	private bool DetectIfPIDIsCommon(PIDCode pID)
 	{
-		return pID == PIDCode.SupportedPIDs1 || pID == PIDCode.MonitorStatus || pID == PIDCode.OxygenSensorPresent || pID == PIDCode.ClearError || pID == PIDCode.ReadError || pID == PIDCode.VIN || pID == PIDCode.FreezeFrames;
+		return pID == PIDCode.PIDsSupported || pID == PIDCode.MonitorStatus || pID == PIDCode.OxygenSensorPresent || pID == PIDCode.ClearError || pID == PIDCode.ReadError || pID == PIDCode.VIN || pID == PIDCode.FreezeFrames;
 	}
 
 	public bool IsPidAvailable(PIDCode pID)
@@ -154,11 +154,11 @@ public sealed class ObdPidMonitor : MonitorBase
 		array[0] = ProtocolBytes.ControlCommand;
 		array[1] = ProtocolBytes.ResetCommand;
 		byte[] data = array;
-		this.SendData(data);
+		this.SendRequest(data);
 		// The fixed delay after each command gives the adapter time before the next send.
-		Thread.Sleep(this.CommandDelay);
-		this.isOBDModeSupported = false;
-		this.supportedOBDProtocolType = FuelState.None;
+		Thread.Sleep(this.retryLimit);
+		this.isListening = false;
+		this.currentState = FuelState.None;
 		this.protocolDetectTryCount = 0;
 	}
 
@@ -168,7 +168,7 @@ public sealed class ObdPidMonitor : MonitorBase
 	/// </summary>
 	public bool TryReadStatus()
 	{
-		if (this.isOBDModeSupported)
+		if (this.isListening)
 		{
 			this.SendReset();
 		}
@@ -178,22 +178,22 @@ public sealed class ObdPidMonitor : MonitorBase
 		byte[] pidData = array;
 		byte[] expected = new byte[1];
 		expected[0] = ProtocolBytes.StartPidCommand;
-		byte[] package = this.SendDataAndGetResponse(pidData, 7, expected);
+		byte[] package = this.SendAndReceive(pidData, 7, expected);
 		if (package != null)
 		{
 			// Byte 1 of the reply selects OBD mode; bytes 2 to 4 are kept as status bytes only
 			// when a reply came back.
-			this.isOBDModeSupported = package[1] == 32;
+			this.isListening = package[1] == 32;
 			this.statusByteA = package[2];
 			this.statusByteB = package[3];
 			this.statusByteC = package[4];
 		}
 		else
 		{
-			this.isOBDModeSupported = false;
+			this.isListening = false;
 		}
-		this.isHaveActualData = this.isOBDModeSupported;
-		return this.isOBDModeSupported;
+		this.isPolling = this.isListening;
+		return this.isListening;
 	}
 
 	public FuelState ReadControlState()
@@ -205,7 +205,7 @@ public sealed class ObdPidMonitor : MonitorBase
 		expected[0] = ProtocolBytes.StartPidCommand;
 		// A reply of code 25 carries two 4-byte masks, enable bits at offset 2 and support bits at
 		// offset 6.
-		byte[] package = this.SendDataAndGetResponse(array, 12, expected);
+		byte[] package = this.SendAndReceive(array, 12, expected);
 		if (package != null)
 		{
 			byte b = package[1];
@@ -215,14 +215,14 @@ public sealed class ObdPidMonitor : MonitorBase
 				{
 					if (b == 34)
 					{
-						this.supportedOBDProtocolType = FuelState.NoOBD;
-						return this.supportedOBDProtocolType;
+						this.currentState = FuelState.NoOBD;
+						return this.currentState;
 					}
 				}
 				else
 				{
-					this.supportedOBDProtocolType = FuelState.OBDII_PWM;
-					return this.supportedOBDProtocolType;
+					this.currentState = FuelState.OBDII_PWM;
+					return this.currentState;
 				}
 			}
 			else
@@ -233,8 +233,8 @@ public sealed class ObdPidMonitor : MonitorBase
 				Array.Copy(package, 6, array3, 0, 4);
 				this.ApplyEnableBits(array2);
 				this.ApplySupportBits(array3);
-				this.supportedOBDProtocolType = FuelState.OBDII_ISO;
-				return this.supportedOBDProtocolType;
+				this.currentState = FuelState.OBDII_ISO;
+				return this.currentState;
 			}
 		}
 		// A missing or unknown reply keeps the last protocol type. Only after more than 20 such
@@ -242,10 +242,10 @@ public sealed class ObdPidMonitor : MonitorBase
 		this.protocolDetectTryCount++;
 		if (this.protocolDetectTryCount > 20)
 		{
-			this.supportedOBDProtocolType = FuelState.None;
-			return this.supportedOBDProtocolType;
+			this.currentState = FuelState.None;
+			return this.currentState;
 		}
-		return this.supportedOBDProtocolType;
+		return this.currentState;
 	}
 
 	public void SendCommand(ObdProtocol protocol)
@@ -254,8 +254,8 @@ public sealed class ObdPidMonitor : MonitorBase
 		array[0] = ProtocolBytes.ControlCommand;
 		array[1] = (byte)protocol;
 		byte[] data = array;
-		this.SendData(data);
-		Thread.Sleep(this.CommandDelay);
+		this.SendRequest(data);
+		Thread.Sleep(this.retryLimit);
 	}
 
 	public void RequestPid(PIDCode pid)
@@ -264,8 +264,8 @@ public sealed class ObdPidMonitor : MonitorBase
 		array[0] = ProtocolBytes.StartPidCommand;
 		array[1] = (byte)pid;
 		byte[] data = array;
-		this.SendData(data);
-		Thread.Sleep(this.CommandDelay);
+		this.SendRequest(data);
+		Thread.Sleep(this.retryLimit);
 	}
 
 	public void RefreshPid(PIDCode pid)
@@ -286,8 +286,8 @@ public sealed class ObdPidMonitor : MonitorBase
 		array[0] = ProtocolBytes.StopPidCommand;
 		array[1] = (byte)pid;
 		byte[] data = array;
-		this.SendData(data);
-		Thread.Sleep(this.CommandDelay);
+		this.SendRequest(data);
+		Thread.Sleep(this.retryLimit);
 	}
 
 	public void DropPid(PIDCode pid)
@@ -396,7 +396,7 @@ public sealed class ObdPidMonitor : MonitorBase
 		byte[] pidData = array;
 		byte[] expected = new byte[1];
 		expected[0] = ProtocolBytes.ReadPidCommand;
-		byte[] package = this.SendDataAndGetPidResponse(pidData, ProtocolBytes.ResponseLength, expected);
+		byte[] package = this.SendAsync(pidData, ProtocolBytes.ResponseLength, expected);
 		if (package != null)
 		{
 			this.supportedPIDsDic[pid].SetData(ObdPidMonitor.ReceiveData(package));
@@ -433,7 +433,7 @@ public sealed class ObdPidMonitor : MonitorBase
 		byte[] pidData = array;
 		byte[] expected = new byte[1];
 		expected[0] = ProtocolBytes.ReadPidCommand;
-		byte[] array2 = this.SendDataAndGetPidResponse(pidData, ProtocolBytes.ResponseLength, expected);
+		byte[] array2 = this.SendAsync(pidData, ProtocolBytes.ResponseLength, expected);
 		if (array2 != null)
 		{
 			// A reply with a length of zero means the vehicle has no data for this PID, so it is
@@ -499,7 +499,7 @@ public sealed class ObdPidMonitor : MonitorBase
 		byte[] pidData = array;
 		byte[] expected = new byte[1];
 		expected[0] = ProtocolBytes.ReadPidCommand;
-		byte[] package = this.SendDataAndGetPidResponse(pidData, ProtocolBytes.ResponseLength, expected);
+		byte[] package = this.SendAsync(pidData, ProtocolBytes.ResponseLength, expected);
 		if (package != null)
 		{
 			byte[] intDatas = ObdPidMonitor.ReceiveData(package);
@@ -522,7 +522,7 @@ public sealed class ObdPidMonitor : MonitorBase
 		bool result;
 		lock (dataLocker)
 		{
-			this.dataStore.Clear();
+			this.dataStore.Reset();
 			bool success;
 			int frameCount = this.GetFreezeFrameCount(out success);
 			if (!success)
@@ -537,8 +537,8 @@ public sealed class ObdPidMonitor : MonitorBase
 					RecordReader item = this.BuildFreezeFrame(i);
 					list.Add(item);
 				}
-				this.dataStore.SetFreezeFrames(list);
-				this.dataStore.SetIsValid(true);
+				this.dataStore.AddRange(list);
+				this.dataStore.SetEnabled(true);
 				result = true;
 			}
 		}
@@ -562,11 +562,11 @@ public sealed class ObdPidMonitor : MonitorBase
 				success = true;
 				if (isPIDFirst)
 				{
-					result = ByteConverter2.GetFuelSystemStatus(intData[0]);
+					result = ByteConverter.DescribeByteFlags(intData[0]);
 				}
 				else
 				{
-					result = ByteConverter2.GetFuelSystemStatus(intData[1]);
+					result = ByteConverter.DescribeByteFlags(intData[1]);
 				}
 				return result;
 			}
@@ -585,7 +585,7 @@ public sealed class ObdPidMonitor : MonitorBase
 			if (intData.Length == 1)
 			{
 				success = true;
-				result = ByteConverter2.GetColculatedEngineLoad(intData[0]);
+				result = ByteConverter.ToPercent(intData[0]);
 				return result;
 			}
 		}
@@ -603,7 +603,7 @@ public sealed class ObdPidMonitor : MonitorBase
 			if (intData.Length == 1)
 			{
 				success = true;
-				result = ByteConverter2.GetCoolTemperature(intData[0]);
+				result = ByteConverter.ToTemperature(intData[0]);
 				return result;
 			}
 		}
@@ -621,7 +621,7 @@ public sealed class ObdPidMonitor : MonitorBase
 			if (intData.Length == 1)
 			{
 				success = true;
-				result = ByteConverter2.GetShortTermFuelTrim(intData[0]);
+				result = ByteConverter.ToSignedPercent(intData[0]);
 				return result;
 			}
 		}
@@ -641,7 +641,7 @@ public sealed class ObdPidMonitor : MonitorBase
 				success = true;
 				// The long-term trims, and the trim byte of the oxygen sensors, are decoded with
 				// the short-term trim converter.
-				result = ByteConverter2.GetShortTermFuelTrim(intData[0]);
+				result = ByteConverter.ToSignedPercent(intData[0]);
 				return result;
 			}
 		}
@@ -659,7 +659,7 @@ public sealed class ObdPidMonitor : MonitorBase
 			if (intData.Length == 1)
 			{
 				success = true;
-				result = ByteConverter2.GetShortTermFuelTrim(intData[0]);
+				result = ByteConverter.ToSignedPercent(intData[0]);
 				return result;
 			}
 		}
@@ -677,7 +677,7 @@ public sealed class ObdPidMonitor : MonitorBase
 			if (intData.Length == 1)
 			{
 				success = true;
-				result = ByteConverter2.GetShortTermFuelTrim(intData[0]);
+				result = ByteConverter.ToSignedPercent(intData[0]);
 				return result;
 			}
 		}
@@ -695,7 +695,7 @@ public sealed class ObdPidMonitor : MonitorBase
 			if (intData.Length == 1)
 			{
 				success = true;
-				result = ByteConverter2.GetFuelpressure(intData[0]);
+				result = ByteConverter.ScaleByThree(intData[0]);
 				return result;
 			}
 		}
@@ -713,7 +713,7 @@ public sealed class ObdPidMonitor : MonitorBase
 			if (intData.Length == 1)
 			{
 				success = true;
-				result = ByteConverter2.GetIntakeManipoldPressure(intData[0]);
+				result = ByteConverter.ToInt(intData[0]);
 				return result;
 			}
 		}
@@ -731,7 +731,7 @@ public sealed class ObdPidMonitor : MonitorBase
 			if (intData.Length == 2)
 			{
 				success = true;
-				result = ByteConverter2.GetEngineRPM(intData);
+				result = ByteConverter.ToQuarterWord(intData);
 				return result;
 			}
 		}
@@ -749,7 +749,7 @@ public sealed class ObdPidMonitor : MonitorBase
 			if (intData.Length == 1)
 			{
 				success = true;
-				result = ByteConverter2.GetVehicleSpeed(intData[0]);
+				result = ByteConverter.ToByteValue(intData[0]);
 				return result;
 			}
 		}
@@ -767,7 +767,7 @@ public sealed class ObdPidMonitor : MonitorBase
 			if (intData.Length == 1)
 			{
 				success = true;
-				result = ByteConverter2.GetTimingAdvance(intData[0]);
+				result = ByteConverter.ToHalfOffset(intData[0]);
 				return result;
 			}
 		}
@@ -786,7 +786,7 @@ public sealed class ObdPidMonitor : MonitorBase
 			{
 				success = true;
 				// Intake air temperature uses the coolant temperature conversion.
-				result = ByteConverter2.GetCoolTemperature(intData[0]);
+				result = ByteConverter.ToTemperature(intData[0]);
 				return result;
 			}
 		}
@@ -804,7 +804,7 @@ public sealed class ObdPidMonitor : MonitorBase
 			if (intData.Length == 2)
 			{
 				success = true;
-				result = ByteConverter2.GetMAFAirFlowRate(intData);
+				result = ByteConverter.ToTwoByteFloat(intData);
 				return result;
 			}
 		}
@@ -822,7 +822,7 @@ public sealed class ObdPidMonitor : MonitorBase
 			if (intData.Length == 1)
 			{
 				success = true;
-				result = ByteConverter2.GetThrottlePosition(intData[0]);
+				result = ByteConverter.ToPercentOfFullScale(intData[0]);
 				return result;
 			}
 		}
@@ -840,7 +840,7 @@ public sealed class ObdPidMonitor : MonitorBase
 			if (intData.Length == 1)
 			{
 				success = true;
-				result = ByteConverter2.GetCommandedSecondaryAirStatus(intData[0]);
+				result = ByteConverter.DescribeHighBits(intData[0]);
 				return result;
 			}
 		}
@@ -855,8 +855,8 @@ public sealed class ObdPidMonitor : MonitorBase
 			byte[] intData = this.supportedPIDsDic[PIDCode.OxygenSensorBank1Sensor1].TakeData();
 			if (intData.Length == 2)
 			{
-				voltage = ByteConverter2.GetOxygenSensorVoltage(intData[0]);
-				trim = ByteConverter2.GetShortTermFuelTrim(intData[1]);
+				voltage = ByteConverter.ToScaledFloat(intData[0]);
+				trim = ByteConverter.ToSignedPercent(intData[1]);
 				return true;
 			}
 		}
@@ -872,8 +872,8 @@ public sealed class ObdPidMonitor : MonitorBase
 			byte[] intData = this.supportedPIDsDic[PIDCode.OxygenSensorBank1Sensor2].TakeData();
 			if (intData.Length == 2)
 			{
-				voltage = ByteConverter2.GetOxygenSensorVoltage(intData[0]);
-				trim = ByteConverter2.GetShortTermFuelTrim(intData[1]);
+				voltage = ByteConverter.ToScaledFloat(intData[0]);
+				trim = ByteConverter.ToSignedPercent(intData[1]);
 				return true;
 			}
 		}
@@ -889,8 +889,8 @@ public sealed class ObdPidMonitor : MonitorBase
 			byte[] intData = this.supportedPIDsDic[PIDCode.OxygenSensorBank1Sensor3].TakeData();
 			if (intData.Length == 2)
 			{
-				voltage = ByteConverter2.GetOxygenSensorVoltage(intData[0]);
-				trim = ByteConverter2.GetShortTermFuelTrim(intData[1]);
+				voltage = ByteConverter.ToScaledFloat(intData[0]);
+				trim = ByteConverter.ToSignedPercent(intData[1]);
 				return true;
 			}
 		}
@@ -906,8 +906,8 @@ public sealed class ObdPidMonitor : MonitorBase
 			byte[] intData = this.supportedPIDsDic[PIDCode.OxygenSensorBank1Sensor4].TakeData();
 			if (intData.Length == 2)
 			{
-				voltage = ByteConverter2.GetOxygenSensorVoltage(intData[0]);
-				trim = ByteConverter2.GetShortTermFuelTrim(intData[1]);
+				voltage = ByteConverter.ToScaledFloat(intData[0]);
+				trim = ByteConverter.ToSignedPercent(intData[1]);
 				return true;
 			}
 		}
@@ -923,8 +923,8 @@ public sealed class ObdPidMonitor : MonitorBase
 			byte[] intData = this.supportedPIDsDic[PIDCode.OxygenSensorBank2Sensor1].TakeData();
 			if (intData.Length == 2)
 			{
-				voltage = ByteConverter2.GetOxygenSensorVoltage(intData[0]);
-				trim = ByteConverter2.GetShortTermFuelTrim(intData[1]);
+				voltage = ByteConverter.ToScaledFloat(intData[0]);
+				trim = ByteConverter.ToSignedPercent(intData[1]);
 				return true;
 			}
 		}
@@ -940,8 +940,8 @@ public sealed class ObdPidMonitor : MonitorBase
 			byte[] intData = this.supportedPIDsDic[PIDCode.OxygenSensorBank2Sensor2].TakeData();
 			if (intData.Length == 2)
 			{
-				voltage = ByteConverter2.GetOxygenSensorVoltage(intData[0]);
-				trim = ByteConverter2.GetShortTermFuelTrim(intData[1]);
+				voltage = ByteConverter.ToScaledFloat(intData[0]);
+				trim = ByteConverter.ToSignedPercent(intData[1]);
 				return true;
 			}
 		}
@@ -957,8 +957,8 @@ public sealed class ObdPidMonitor : MonitorBase
 			byte[] intData = this.supportedPIDsDic[PIDCode.OxygenSensorBank2Sensor3].TakeData();
 			if (intData.Length == 2)
 			{
-				voltage = ByteConverter2.GetOxygenSensorVoltage(intData[0]);
-				trim = ByteConverter2.GetShortTermFuelTrim(intData[1]);
+				voltage = ByteConverter.ToScaledFloat(intData[0]);
+				trim = ByteConverter.ToSignedPercent(intData[1]);
 				return true;
 			}
 		}
@@ -974,8 +974,8 @@ public sealed class ObdPidMonitor : MonitorBase
 			byte[] intData = this.supportedPIDsDic[PIDCode.OxygenSensorBank2Sensor4].TakeData();
 			if (intData.Length == 2)
 			{
-				voltage = ByteConverter2.GetOxygenSensorVoltage(intData[0]);
-				trim = ByteConverter2.GetShortTermFuelTrim(intData[1]);
+				voltage = ByteConverter.ToScaledFloat(intData[0]);
+				trim = ByteConverter.ToSignedPercent(intData[1]);
 				return true;
 			}
 		}
@@ -996,7 +996,7 @@ public sealed class ObdPidMonitor : MonitorBase
 				return null;
 			}
 			success = true;
-			return ByteConverter2.GetStoredDiagnostikTroubleCodes(intData);
+			return ByteConverter.ParseDtcCodes(intData);
 		}
 		else
 		{
@@ -1014,7 +1014,7 @@ public sealed class ObdPidMonitor : MonitorBase
 			if (intData.Length == 20)
 			{
 				success = true;
-				return ByteConverter2.GetVIN(intData);
+				return ByteConverter.DecodeAsciiString(intData);
 			}
 		}
 		success = false;
@@ -1187,7 +1187,7 @@ public sealed class ObdPidMonitor : MonitorBase
 		/// </summary>
 		public bool IsProtected(PIDCode pID)
 		{
-			return pID == PIDCode.SupportedPIDs1 || pID == PIDCode.MonitorStatus || pID == PIDCode.OxygenSensorPresent || pID == PIDCode.ClearError || pID == PIDCode.ReadError || pID == PIDCode.VIN || pID == PIDCode.FreezeFrames;
+			return pID == PIDCode.PIDsSupported || pID == PIDCode.MonitorStatus || pID == PIDCode.OxygenSensorPresent || pID == PIDCode.ClearError || pID == PIDCode.ReadError || pID == PIDCode.VIN || pID == PIDCode.FreezeFrames;
 		}
 
 		private readonly int maxPIDCount;

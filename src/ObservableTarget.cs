@@ -255,13 +255,13 @@ internal class ObservableTarget<T> where T : struct
                     {
                         var fixedLengthArrayValueItem = new DescriptorItem();
 
-                        fixedLengthArrayValueItem.SetArrayIndex((uint) j);
+                        fixedLengthArrayValueItem.SetRawValue((uint) j);
 
                         // Elements of other types than Byte, Int16 and UInt16 still get an index
                         // entry, but no value is set on it.
-                        if (t == typeof (Byte)) fixedLengthArrayValueItem.SetValue(*((Byte*) ptBuff + j));
-                        if (t == typeof (Int16)) fixedLengthArrayValueItem.SetValue(*((Int16*) ptBuff + j));
-                        if (t == typeof (UInt16)) fixedLengthArrayValueItem.SetValue(*((UInt16*) ptBuff + j));
+                        if (t == typeof (Byte)) fixedLengthArrayValueItem.SetLockObject(*((Byte*) ptBuff + j));
+                        if (t == typeof (Int16)) fixedLengthArrayValueItem.SetLockObject(*((Int16*) ptBuff + j));
+                        if (t == typeof (UInt16)) fixedLengthArrayValueItem.SetLockObject(*((UInt16*) ptBuff + j));
 
                         fixedLengthArrayItems.GetItems().Add(fixedLengthArrayValueItem);
                     }

@@ -45,13 +45,13 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <para>сетевой метод</para>
     /// </summary>
     /// <param name="bmessage">буфер сообщения</param>
-    protected override unsafe void FillSwappedBuffer(byte[] bmessage)
+    protected override unsafe void ParseResponse(byte[] bmessage)
     {
         // Copies 80 bytes into pt, taking bmessage from the end backwards in pairs with each pair
         // swapped. bmessage must hold at least 81 bytes, and its index 0 is never copied. For
         // example, bmessage[80] and bmessage[79] land in pt[0] and pt[1], and bmessage[2] and
         // bmessage[1] land in pt[78] and pt[79].
-        fixed (byte* buffer = ConfigStore2.oo.pt)
+        fixed (byte* buffer = ConfigStore2.oo)
         {
             byte* dest = buffer;
             // i steps 80, 78, ... 2. Each pass reads i and i - 1, so the lowest index read is 1.
@@ -853,7 +853,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     {
         // Masks keep only the bits named in the summary, for example 15 = 0x000F for bits 0-3. The
         // mask is passed again as the second argument.
-        return BitHelper.adce((ushort)((ushort)ConfigStore2.os & 15), 15);
+        return BitHelper.ExtractField((ushort)((ushort)ConfigStore2.os & 15), 15);
     }
     /// <summary>
     /// <para>возвращает биты 4-6 слова состояния</para>
@@ -862,7 +862,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     public ushort GetStatusBits4To6()
     {
         // 112 = 0x0070, which covers bits 4-6.
-        return BitHelper.adce((ushort)((ushort)ConfigStore2.os & 112), 112);
+        return BitHelper.ExtractField((ushort)((ushort)ConfigStore2.os & 112), 112);
     }
 
     /// <summary>
@@ -925,7 +925,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     public ushort GetStatusBits10To11()
     {
         // 3072 = 0x0C00, which covers bits 10-11.
-        return BitHelper.adce((ushort)((ushort)ConfigStore2.os & 3072), 3072);
+        return BitHelper.ExtractField((ushort)((ushort)ConfigStore2.os & 3072), 3072);
     }
 
     #endregion
@@ -941,7 +941,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
         // example, 0x1234 gives data[0] = 0x34 and data[1] = 0x12. High bytes go through ti and
         // low bytes through sz throughout this region.
         byte[] data = BitConverter.GetBytes(ConfigStore2.ot);
-        return ByteConverter.ti(data[1]);
+        return ByteConverter.ToScaledFloat(data[1]);
     }
 
     /// <summary>
@@ -951,7 +951,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     public float ReadFieldOtLowByte()
     {
         byte[] data = BitConverter.GetBytes(ConfigStore2.ot);
-        return ByteConverter.sz(data[0]);
+        return ByteConverter.ToSignedPercent(data[0]);
     }
 
     /// <summary>
@@ -961,18 +961,17 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     public float ReadFieldOuHighByte()
     {
         byte[] data = BitConverter.GetBytes(ConfigStore2.ou);
-        return ByteConverter.ti(data[1]);
+        return ByteConverter.ToScaledFloat(data[1]);
     }
 
     /// <summary>
-    /// <para>Возвращает младший байт поля ot</para>
+    /// <para>Возвращает младший байт поля ou</para>
     /// </summary>
     /// <returns>float</returns>
     public float ReadFieldOtLowByteAlt()
     {
-        // This reads ot again, the same as ReadFieldOtLowByte.
-        byte[] data = BitConverter.GetBytes(ConfigStore2.ot);
-        return ByteConverter.sz(data[0]);
+        byte[] data = BitConverter.GetBytes(ConfigStore2.ou);
+        return ByteConverter.ToSignedPercent(data[0]);
     }
 
     /// <summary>
@@ -982,7 +981,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     public float ReadFieldOvHighByte()
     {
         byte[] data = BitConverter.GetBytes(ConfigStore2.ov);
-        return ByteConverter.ti(data[1]);
+        return ByteConverter.ToScaledFloat(data[1]);
     }
 
     /// <summary>
@@ -992,7 +991,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     public float ReadFieldOvLowByte()
     {
         byte[] data = BitConverter.GetBytes(ConfigStore2.ov);
-        return ByteConverter.sz(data[0]);
+        return ByteConverter.ToSignedPercent(data[0]);
     }
 
     /// <summary>
@@ -1002,7 +1001,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     public float ReadFieldOwHighByte()
     {
         byte[] data = BitConverter.GetBytes(ConfigStore2.ow);
-        return ByteConverter.ti(data[1]);
+        return ByteConverter.ToScaledFloat(data[1]);
     }
 
     /// <summary>
@@ -1012,7 +1011,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     public float ReadFieldOwLowByte()
     {
         byte[] data = BitConverter.GetBytes(ConfigStore2.ow);
-        return ByteConverter.sz(data[0]);
+        return ByteConverter.ToSignedPercent(data[0]);
     }
 
     /// <summary>
@@ -1022,7 +1021,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     public float ReadFieldOxHighByte()
     {
         byte[] data = BitConverter.GetBytes(ConfigStore2.ox);
-        return ByteConverter.ti(data[1]);
+        return ByteConverter.ToScaledFloat(data[1]);
     }
 
     /// <summary>
@@ -1032,7 +1031,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     public float ReadFieldOxLowByte()
     {
         byte[] data = BitConverter.GetBytes(ConfigStore2.ox);
-        return ByteConverter.sz(data[0]);
+        return ByteConverter.ToSignedPercent(data[0]);
     }
 
     /// <summary>
@@ -1042,18 +1041,17 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     public float ReadFieldOyHighByte()
     {
         byte[] data = BitConverter.GetBytes(ConfigStore2.oy);
-        return ByteConverter.ti(data[1]);
+        return ByteConverter.ToScaledFloat(data[1]);
     }
 
     /// <summary>
-    /// <para>Возвращает младший байт поля ox</para>
+    /// <para>Возвращает младший байт поля oy</para>
     /// </summary>
     /// <returns>float</returns>
     public float ReadFieldOxLowByteAlt()
     {
-        // This reads ox again, the same as ReadFieldOxLowByte.
-        byte[] data = BitConverter.GetBytes(ConfigStore2.ox);
-        return ByteConverter.sz(data[0]);
+        byte[] data = BitConverter.GetBytes(ConfigStore2.oy);
+        return ByteConverter.ToSignedPercent(data[0]);
     }
 
     /// <summary>
@@ -1063,7 +1061,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     public float ReadFieldOzHighByte()
     {
         byte[] data = BitConverter.GetBytes(ConfigStore2.oz);
-        return ByteConverter.ti(data[1]);
+        return ByteConverter.ToScaledFloat(data[1]);
     }
 
     /// <summary>
@@ -1073,7 +1071,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     public float ReadFieldOzLowByte()
     {
         byte[] data = BitConverter.GetBytes(ConfigStore2.oz);
-        return ByteConverter.sz(data[0]);
+        return ByteConverter.ToSignedPercent(data[0]);
     }
 
     /// <summary>
@@ -1083,7 +1081,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     public float ReadFieldPaHighByte()
     {
         byte[] data = BitConverter.GetBytes(ConfigStore2.pa);
-        return ByteConverter.ti(data[1]);
+        return ByteConverter.ToScaledFloat(data[1]);
     }
 
     /// <summary>
@@ -1093,7 +1091,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     public float ReadFieldPaLowByte()
     {
         byte[] data = BitConverter.GetBytes(ConfigStore2.pa);
-        return ByteConverter.sz(data[0]);
+        return ByteConverter.ToSignedPercent(data[0]);
     }
 
     /// <summary>
@@ -1103,7 +1101,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     public float ReadFieldPbFloat()
     {
         // The whole pb value is passed as a byte array in machine order.
-        return ByteConverter.tf(BitConverter.GetBytes(ConfigStore2.pb));
+        return ByteConverter.ToTwoByteFloat(BitConverter.GetBytes(ConfigStore2.pb));
     }
 
     /// <summary>
@@ -1112,7 +1110,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns>int</returns>
     public int ReadFieldPcInt()
     {
-        return ByteConverter.tc(BitConverter.GetBytes(ConfigStore2.pc));
+        return ByteConverter.ToQuarterWord(BitConverter.GetBytes(ConfigStore2.pc));
     }
 
     /// <summary>
@@ -1123,7 +1121,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     {
         // Each byte of pd is converted to text separately, with data[1] as the high byte.
         byte[] data = BitConverter.GetBytes(ConfigStore2.pd);
-        return ByteConverter.sw(data[1]);
+        return ByteConverter.DescribeByteFlags(data[1]);
     }
 
     /// <summary>
@@ -1133,7 +1131,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     public string ReadFieldPdLowString()
     {
         byte[] data = BitConverter.GetBytes(ConfigStore2.pd);
-        return ByteConverter.sw(data[0]);
+        return ByteConverter.DescribeByteFlags(data[0]);
     }
 
     /// <summary>
@@ -1142,7 +1140,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns>float</returns>
     public float ReadFieldPeFloat()
     {
-        return ByteConverter.sz(ConfigStore2.pe);
+        return ByteConverter.ToSignedPercent(ConfigStore2.pe);
     }
 
     /// <summary>
@@ -1151,7 +1149,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns>float</returns>
     public float ReadFieldPgFloat()
     {
-        return ByteConverter.sz(ConfigStore2.pg);
+        return ByteConverter.ToSignedPercent(ConfigStore2.pg);
     }
 
     /// <summary>
@@ -1160,7 +1158,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns>float</returns>
     public float ReadFieldPfFloat()
     {
-        return ByteConverter.sz(ConfigStore2.pf);
+        return ByteConverter.ToSignedPercent(ConfigStore2.pf);
     }
 
     /// <summary>
@@ -1169,7 +1167,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns>float</returns>
     public float ReadFieldPhFloat()
     {
-        return ByteConverter.sz(ConfigStore2.ph);
+        return ByteConverter.ToSignedPercent(ConfigStore2.ph);
     }
 
     /// <summary>
@@ -1178,7 +1176,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns>float</returns>
     public float ReadFieldPiFloat()
     {
-        return ByteConverter.sx(ConfigStore2.pi);
+        return ByteConverter.ToPercent(ConfigStore2.pi);
     }
 
     /// <summary>
@@ -1187,7 +1185,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns>float</returns>
     public float ReadFieldPjFloat()
     {
-        return ByteConverter.sy(ConfigStore2.pj);
+        return ByteConverter.ToTemperature(ConfigStore2.pj);
     }
 
     /// <summary>
@@ -1205,7 +1203,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns>float</returns>
     public float ReadFieldPlFloat()
     {
-        return ByteConverter.td(ConfigStore2.pl);
+        return ByteConverter.ToByteValue(ConfigStore2.pl);
     }
 
     /// <summary>
@@ -1214,7 +1212,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns>float</returns>
     public float ReadFieldPmFloat()
     {
-        return ByteConverter.te(ConfigStore2.pm);
+        return ByteConverter.ToHalfOffset(ConfigStore2.pm);
     }
 
     /// <summary>
@@ -1223,7 +1221,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns>float</returns>
     public float ReadFieldPnFloat()
     {
-        return ByteConverter.sy(ConfigStore2.pn);
+        return ByteConverter.ToTemperature(ConfigStore2.pn);
     }
 
     /// <summary>
@@ -1232,7 +1230,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns>float</returns>
     public float ReadFieldPoFloat()
     {
-        return ByteConverter.tg(ConfigStore2.po);
+        return ByteConverter.ToPercentOfFullScale(ConfigStore2.po);
     }
 
     /// <summary>
@@ -1254,7 +1252,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
         // The copy is made so that tj gets a managed array instead of a pointer into ConfigStore2.
         byte[] data = new byte[32];
 
-        fixed (byte* source = ConfigStore2.pq.pv)
+        fixed (byte* source = ConfigStore2.pq)
         {
             for (int i = 0; i < data.Length; i++)
             {
@@ -1262,7 +1260,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
             }
         }
 
-        return ByteConverter.tj(data);
+        return ByteConverter.ParseDtcCodes(data);
     }
 
     /// <summary>

@@ -54,7 +54,7 @@ public sealed class RecordReader
         // BitConverter uses machine byte order, which is little-endian on the .NET Framework on
         // Windows, so bytes[0] is the low byte.
         byte[] bytes = BitConverter.GetBytes(record.LabelValue);
-        return ByteConverter2.acam(bytes)[0];
+        return ByteConverter.ParseDtcCodes(bytes)[0];
     }
 
     public string GetCode(bool first)
@@ -62,84 +62,84 @@ public sealed class RecordReader
         byte[] bytes = BitConverter.GetBytes(record.CodeValue);
         if (first)
         {
-            return ByteConverter2.abzz(bytes[0]);
+            return ByteConverter.DescribeByteFlags(bytes[0]);
         }
-        return ByteConverter2.abzz(bytes[1]);
+        return ByteConverter.DescribeByteFlags(bytes[1]);
     }
 
     public float GetOffset()
     {
-        return ByteConverter2.acaa(record.ParamA);
+        return ByteConverter.ToPercent(record.ParamA);
     }
 
     public int GetTimeout()
     {
-        return ByteConverter2.acab(record.ParamB);
+        return ByteConverter.ToTemperature(record.ParamB);
     }
 
     public float GetFactorA()
     {
-        return ByteConverter2.acac(record.ParamC);
+        return ByteConverter.ToSignedPercent(record.ParamC);
     }
 
     public float GetFactorB()
     {
-        return ByteConverter2.acac(record.ParamD);
+        return ByteConverter.ToSignedPercent(record.ParamD);
     }
 
     public float GetFactorC()
     {
-        return ByteConverter2.acac(record.ParamE);
+        return ByteConverter.ToSignedPercent(record.ParamE);
     }
 
     public float GetFactorD()
     {
-        return ByteConverter2.acac(record.ParamF);
+        return ByteConverter.ToSignedPercent(record.ParamF);
     }
 
     public int GetStatusCode()
     {
-        return ByteConverter2.acad(record.ParamG);
+        return ByteConverter.ScaleByThree(record.ParamG);
     }
 
     public int GetLevel()
     {
-        return ByteConverter2.acae(record.ParamH);
+        return ByteConverter.ToInt(record.ParamH);
     }
 
     public int GetCounter()
     {
-        return ByteConverter2.acaf(BitConverter.GetBytes(record.Checksum));
+        return ByteConverter.ToQuarterWord(BitConverter.GetBytes(record.Checksum));
     }
 
     public int GetFlags()
     {
-        return ByteConverter2.acag(record.ModeA);
+        return ByteConverter.ToByteValue(record.ModeA);
     }
 
     public float GetThreshold()
     {
-        return ByteConverter2.acah(record.ModeB);
+        return ByteConverter.ToHalfOffset(record.ModeB);
     }
 
     public int GetDelay()
     {
-        return ByteConverter2.acab(record.ModeC);
+        return ByteConverter.ToTemperature(record.ModeC);
     }
 
     public float GetRange()
     {
-        return ByteConverter2.acai(BitConverter.GetBytes(record.Gain));
+        return ByteConverter.ToTwoByteFloat(BitConverter.GetBytes(record.Gain));
     }
 
     public float GetLimit()
     {
-        return ByteConverter2.acaj(record.ModeD);
+        return ByteConverter.ToPercentOfFullScale(record.ModeD);
     }
 
     public string GetTag()
     {
-        return ByteConverter2.acak(record.ModeE);
+        return ByteConverter.DescribeHighBits(record.ModeE);
     }
 
     /// <summary>
@@ -207,8 +207,8 @@ public sealed class RecordReader
         // The low byte of the selected level gives the first value and the high byte gives the
         // second, each converted by a different routine.
         byte[] bytes = BitConverter.GetBytes(raw);
-        first = ByteConverter2.acal(bytes[0]);
-        second = ByteConverter2.acac(bytes[1]);
+        first = ByteConverter.ToScaledFloat(bytes[0]);
+        second = ByteConverter.ToSignedPercent(bytes[1]);
     }
 
     /// <summary>

@@ -30,8 +30,8 @@ sealed class TestService : CommandBase<PaletteSection>
             TestService a = (TestService)this;
             TestService b = (TestService)obj;
 
-            fixed (byte* aa = &a.zbs.wc.wd,
-                bb = &b.zbs.wc.wd)
+            fixed (byte* aa = a.ConfigStore2.wc,
+                bb = b.ConfigStore2.wc)
             {
                 for (int i = 0; i < 8; i++)
                 {
@@ -61,9 +61,9 @@ sealed class TestService : CommandBase<PaletteSection>
     /// Reply bytes 9 down to 2 fill the values in reverse order: value 0 takes val[9] and value 7
     /// takes val[2].
     /// </summary>
-    protected override unsafe void ReadFromBytes(byte[] val)
+    protected override unsafe void ParseResponse(byte[] val)
     {
-        fixed (byte* p = &(this.zbs.wc.wd))
+        fixed (byte* p = this.ConfigStore2.wc)
         {
             byte* t = p;
             for (int i = 9; i > 1; i--)
@@ -94,7 +94,7 @@ sealed class TestService : CommandBase<PaletteSection>
     /// </summary>
     public unsafe void WriteAll(Delegate del)
     {
-        fixed (byte* p = &(this.zbs.wc.wd))
+        fixed (byte* p = this.ConfigStore2.wc)
         {
             if (del != null)
             {
@@ -127,7 +127,7 @@ sealed class TestService : CommandBase<PaletteSection>
                 string.Format(Localization.GetString(DiagnosticResource.Error_IdInRangeArgument), id),
                 Localization.GetString(DiagnosticResource.Error_IdInRange));
         }
-        fixed (byte* p = &(this.zbs.wc.wd))
+        fixed (byte* p = this.ConfigStore2.wc)
         {
             // Stored bytes carry an offset of 100, so a stored 95 reads as -5.
             return p[id] - 100;
@@ -159,7 +159,7 @@ sealed class TestService : CommandBase<PaletteSection>
         // Unchanged values have already returned without sending. This reverses GetValue: -5 is
         // stored and sent as 95, and the local copy changes before the command goes out.
         value += 100;
-        fixed (byte* p = &(this.zbs.wc.wd))
+        fixed (byte* p = this.ConfigStore2.wc)
         {
             p[id] = (byte)value;
         }

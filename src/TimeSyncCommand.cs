@@ -12,9 +12,9 @@ internal sealed class TimeSyncCommand : CommandBase<ShortRecordOverlay>
     /// Copies data[2..9] as four byte pairs, last pair first with each pair swapped: data[9],
     /// data[8], data[7] … data[2]. The array needs at least 10 bytes.
     /// </summary>
-    protected override unsafe void WriteReversedPayload(byte[] data)
+    protected override unsafe void ParseResponse(byte[] data)
     {
-        fixed (byte* numRef = &zbs.RecordBytes.aapv)
+        fixed (byte* numRef = ConfigStore2.RecordBytes)
         {
             byte* numPtr = numRef;
             for (int i = 9; i > 1; i -= 2)
@@ -34,7 +34,7 @@ internal sealed class TimeSyncCommand : CommandBase<ShortRecordOverlay>
     /// </summary>
     public void ReadTimeSpans(out TimeSpan gridwaitgen, out TimeSpan cpuwaitgen)
     {
-        gridwaitgen = TimeSpan.FromSeconds((double) ((zbs.aapt * 0x8000) + zbs.Word6));
-        cpuwaitgen = TimeSpan.FromSeconds((double) ((zbs.aapr * 0x8000) + zbs.aaps));
+        gridwaitgen = TimeSpan.FromSeconds((double) ((ConfigStore2.Word4 * 0x8000) + ConfigStore2.Word6));
+        cpuwaitgen = TimeSpan.FromSeconds((double) ((ConfigStore2.Word0 * 0x8000) + ConfigStore2.Word2));
     }
 }

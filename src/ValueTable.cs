@@ -30,8 +30,8 @@ internal sealed class ValueTable : CommandBase<BlockHolder>
             {
                 // Compares only the first ValuesCount bytes of both buffers, so bytes past the
                 // twelve settings do not affect equality.
-                fixed (byte* p0 = &my.ConfigStore2.Buffer.Bytes)
-                fixed (byte* p1 = &in_obj.ConfigStore2.Buffer.Bytes)
+                fixed (byte* p0 = my.ConfigStore2.Payload)
+                fixed (byte* p1 = in_obj.ConfigStore2.Payload)
                 {
                     for (int i = 0; i < ValuesCount; i++)
                     {
@@ -58,14 +58,14 @@ internal sealed class ValueTable : CommandBase<BlockHolder>
     public void ResetToDefaults()
     {
         int length = 16;
-        zcj(ByteTables.DefaultTag, length, ByteTables.DefaultTag);
+        zcj(ByteTables.Code72Step3, length, ByteTables.Code72Step3);
     }
 
-    protected override void SetRawBytes(byte[] data)
+    protected override void ParseResponse(byte[] data)
     {
         unsafe
         {
-            fixed (byte* bytes = &ConfigStore2.Buffer.Bytes)
+            fixed (byte* bytes = ConfigStore2.Payload)
             {
                 byte* p0 = bytes;
                 // Copies data[13] down to data[2] into buffer bytes 0..11, so the first setting
@@ -84,9 +84,9 @@ internal sealed class ValueTable : CommandBase<BlockHolder>
         // Packet is DefaultLength - 2 bytes long, with the prefix copied first, the setting index
         // right after it and the value one byte further on.
         byte[] packet = new byte[ByteTables.DefaultLength - 2];
-        Array.Copy(ByteTables.DefaultBytes, packet, ByteTables.DefaultBytes.Length);
-        packet[ByteTables.DefaultBytes.Length] = index;
-        packet[ByteTables.DefaultBytes.Length + 2] = value;
+        Array.Copy(ByteTables.Code68Step3, packet, ByteTables.Code68Step3.Length);
+        packet[ByteTables.Code68Step3.Length] = index;
+        packet[ByteTables.Code68Step3.Length + 2] = value;
         zci(packet);
         zce();
     }
@@ -99,7 +99,7 @@ internal sealed class ValueTable : CommandBase<BlockHolder>
     {
         unsafe
         {
-            fixed (byte* bytes = &ConfigStore2.Buffer.Bytes)
+            fixed (byte* bytes = ConfigStore2.Payload)
             {
                 if (callback != null)
                 {
@@ -145,7 +145,7 @@ internal sealed class ValueTable : CommandBase<BlockHolder>
         }
         unsafe
         {
-            fixed (byte* bytes = &ConfigStore2.Buffer.Bytes)
+            fixed (byte* bytes = ConfigStore2.Payload)
             {
                 // Stored bytes carry an offset of 100: raw 130 reads as 30, raw 0 reads as -100.
                 int value = bytes[index] - 100;
@@ -179,7 +179,7 @@ internal sealed class ValueTable : CommandBase<BlockHolder>
 
         unsafe
         {
-            fixed (byte* bytes = &ConfigStore2.Buffer.Bytes)
+            fixed (byte* bytes = ConfigStore2.Payload)
             {
                 // The local buffer is updated before the command is sent, so the stored value
                 // changes even if sending fails.

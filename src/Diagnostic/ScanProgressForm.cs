@@ -104,11 +104,11 @@ namespace Diagnostic {
 						Thread.Sleep(SLEEP_MS);
 						connectionState = StateProvider();
 						// These two states move to the next protocol. Any other state except
-						// CONNECTED keeps polling until the timeout.
-						if (connectionState == FuelState.NOT_CONNECTED || connectionState == FuelState.NO_RESPONSE) {
+						// OBDII_ISO keeps polling until the timeout.
+						if (connectionState == FuelState.None || connectionState == FuelState.NoOBD) {
 							break; // Failed to connect.
 						}
-						if (connectionState == FuelState.CONNECTED) {
+						if (connectionState == FuelState.OBDII_ISO) {
 							// Test for valid Live PIDs on this protocol.
 							selectedProtocol = (ObdProtocol)i; // Successfully connected.
 							var donePIDs = new List<PIDCode>();
@@ -143,7 +143,7 @@ namespace Diagnostic {
 									}
 									// Check protocol state.
 									connectionState = StateProvider();
-									if (connectionState != FuelState.CONNECTED) {
+									if (connectionState != FuelState.OBDII_ISO) {
 										selectedProtocol = ObdProtocol.None;
 										return; // Lost connection.
 									}
