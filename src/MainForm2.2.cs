@@ -163,12 +163,12 @@ public sealed partial class MainForm2 : Form
 			{
 				if (e.Cancelled)
 				{
-					connectionNotice.Visible = false;
+					infoLabel1.Visible = false;
 				}
 				else if (e.Result != null)
 				{
 					Config.OBDOn = false;
-					connectionNotice.Visible = true;
+					infoLabel1.Visible = true;
 				}
 			}
 			if (e.Error != null)
@@ -182,16 +182,16 @@ public sealed partial class MainForm2 : Form
 		ChartWorker.AddDoWork(new DoWorkEventHandler(UpdateChartsInBackground));
 		ChartWorker.AddProgressChanged(new ProgressChangedEventHandler((sender, e) =>
 		{
-			graphView.CalculateEnrichmentButtonEnabled = GraphData.GetEnrichment() != null;
+			chartPanel.CalculateEnrichmentButtonEnabled = GraphData.GetEnrichment() != null;
 			lock (Graph)
 			{
-				graphView.SetImage(Graph.GetImage());
+				chartPanel.SetImage(Graph.GetImage());
 			}
-			Rectangle bounds = graphView.GetBounds();
+			Rectangle bounds = chartPanel.GetBounds();
 			// Compares sizes before SetBounds overwrites them, so a resize forces the graph to
 			// redraw at the new size.
 			bool resized = bounds.Height != Graph.GetBounds().Height || bounds.Width != Graph.GetBounds().Width;
-			Graph.SetBounds(graphView.GetBounds());
+			Graph.SetBounds(chartPanel.GetBounds());
 			if (resized)
 			{
 				lock (Graph)
@@ -225,8 +225,8 @@ public sealed partial class MainForm2 : Form
 			// move the last map point.
 			float lastBreakpoint = Axes.GetBreakpoint(10) + 1f;
 			QuaternarySeries.SetScale(new PlotScale());
-			QuaternarySeries.GetScale().SetXMin(MapChart.GetScale().GetXMin());
-			QuaternarySeries.GetScale().SetXMax(MapChart.GetScale().GetXMax());
+			QuaternarySeries.GetScale().SetXMin(chartControl.GetScale().GetXMin());
+			QuaternarySeries.GetScale().SetXMax(chartControl.GetScale().GetXMax());
 			QuaternarySeries.GetScale().SetYMin(0f);
 			// The Y range is 0 to 3 with the TURBO flag and 0 to 1.5 without it; the loop below
 			// reapplies this on every pass so a flag change takes effect while running.
@@ -240,10 +240,10 @@ public sealed partial class MainForm2 : Form
 			}
 			SecondaryChartSeries.SetScale(new PlotScale());
 			ReferenceChartSeries.SetScale(new PlotScale());
-			SecondaryChartSeries.GetScale().SetXMin(MapChart.GetScale().GetXMin());
-			ReferenceChartSeries.GetScale().SetXMin(MapChart.GetScale().GetXMin());
-			SecondaryChartSeries.GetScale().SetXMax(MapChart.GetScale().GetXMax());
-			ReferenceChartSeries.GetScale().SetXMax(MapChart.GetScale().GetXMax());
+			SecondaryChartSeries.GetScale().SetXMin(chartControl.GetScale().GetXMin());
+			ReferenceChartSeries.GetScale().SetXMin(chartControl.GetScale().GetXMin());
+			SecondaryChartSeries.GetScale().SetXMax(chartControl.GetScale().GetXMax());
+			ReferenceChartSeries.GetScale().SetXMax(chartControl.GetScale().GetXMax());
 			SecondaryChartSeries.GetScale().SetYMin(0f);
 			ReferenceChartSeries.GetScale().SetYMin(0f);
 			if (Config.TURBO)
@@ -525,8 +525,8 @@ public sealed partial class MainForm2 : Form
 				if (tick % 50 == 0)
 				{
 					valueTable.ResetToDefaults();
-					ChartSeries mapLine = MapChart.Series().FindByName(ResourceKeys.GetText(-250844639));
-					ChartSeries mapMarkers = MapChart.Series().FindByName(ResourceKeys.GetText(-250844609));
+					ChartSeries mapLine = chartControl.Series().FindByName(ResourceKeys.GetText(-250844639));
+					ChartSeries mapMarkers = chartControl.Series().FindByName(ResourceKeys.GetText(-250844609));
 					mapLine.ClearPoints();
 					mapMarkers.ClearPoints();
 					for (int k = 0; k < 11; k++)
@@ -556,8 +556,8 @@ public sealed partial class MainForm2 : Form
 					cycle++;
 				}
 				tick++;
-				MapChart.GetScale().SetYMin(AppInfo.VersionBase);
-				MapChart.GetScale().SetYMax(AppInfo.GetVersionCode());
+				chartControl.GetScale().SetYMin(AppInfo.VersionBase);
+				chartControl.GetScale().SetYMax(AppInfo.GetVersionCode());
 				if (Config.TURBO)
 				{
 					SecondaryChartSeries.GetScale().SetYMax(3f);
@@ -597,11 +597,11 @@ public sealed partial class MainForm2 : Form
 		{
 			lock (Graph)
 			{
-				graphView.SetImage(Graph.GetImage());
+				chartPanel.SetImage(Graph.GetImage());
 			}
-			Rectangle bounds = graphView.GetBounds();
+			Rectangle bounds = chartPanel.GetBounds();
 			bool resized = bounds.Height != Graph.GetBounds().Height || bounds.Width != Graph.GetBounds().Width;
-			Graph.SetBounds(graphView.GetBounds());
+			Graph.SetBounds(chartPanel.GetBounds());
 			if (resized)
 			{
 				lock (Graph)
@@ -620,16 +620,16 @@ public sealed partial class MainForm2 : Form
 		// get empty lists because the shared list was cleared just before.
 		controlsByPid = new Dictionary<PIDCode, List<Control>>();
 		List<Control> list = new List<Control>();
-		list.Add(FuelSystemStatusCheckBox);
-		list.Add(FuelSystem1Text);
-		list.Add(FuelSystem2Text);
+		list.Add(optionCheckBox4);
+		list.Add(dataText4);
+		list.Add(dataText2);
 		controlsByPid.Add(PIDCode.FuelSystemStatus, new List<Control>(list));
 		list.Clear();
-		list.Add(EngineLoadCheckBox);
-		list.Add(EngineLoadText);
+		list.Add(optionCheckBox5);
+		list.Add(dataText1);
 		controlsByPid.Add(PIDCode.CalculatedEngineLoadValue, new List<Control>(list));
 		list.Clear();
-		list.Add(CoolantTempCheckBox);
+		list.Add(optionCheckBox6);
 		list.Add(CoolantTempText);
 		controlsByPid.Add(PIDCode.EngineCoolantTemperature, new List<Control>(list));
 		list.Clear();
@@ -638,51 +638,51 @@ public sealed partial class MainForm2 : Form
 		controlsByPid.Add(PIDCode.ShortTermFuelBank1, new List<Control>(list));
 		list.Clear();
 		list.Add(autoReadCheckBox);
-		list.Add(LongTermFuelBank1Text);
+		list.Add(fuelTrimText2);
 		controlsByPid.Add(PIDCode.LongTermFuelBank1, new List<Control>(list));
 		list.Clear();
-		list.Add(ShortTermFuelBank2CheckBox);
+		list.Add(autoSaveCheckBox);
 		list.Add(ShortTermFuelBank2Text);
 		controlsByPid.Add(PIDCode.ShortTermFuelBank2, new List<Control>(list));
 		list.Clear();
-		list.Add(LongTermFuelBank2CheckBox);
-		list.Add(LongTermFuelBank2Text);
+		list.Add(autoScrollCheckBox);
+		list.Add(fuelTrimText1);
 		controlsByPid.Add(PIDCode.LongTermFuelBank2, new List<Control>(list));
 		list.Clear();
-		list.Add(FuelPressureCheckBox);
+		list.Add(optionCheckBox7);
 		list.Add(dataScaleTextBox);
 		controlsByPid.Add(PIDCode.FuelPressure, new List<Control>(list));
 		list.Clear();
-		list.Add(ManifoldPressureCheckBox);
+		list.Add(optionCheckBox8);
 		list.Add(ManifoldPressureText);
 		controlsByPid.Add(PIDCode.IntakeManifoldAbsPressure, new List<Control>(list));
 		list.Clear();
-		list.Add(EngineRpmCheckBox);
+		list.Add(optionCheckBox9);
 		list.Add(EngineRpmText);
 		controlsByPid.Add(PIDCode.EngineRPM, new List<Control>(list));
 		list.Clear();
-		list.Add(VehicleSpeedCheckBox);
-		list.Add(VehicleSpeedText);
+		list.Add(optionCheckBox10);
+		list.Add(dataText5);
 		controlsByPid.Add(PIDCode.VehicleSpeed, new List<Control>(list));
 		list.Clear();
-		list.Add(TimingAdvanceCheckBox);
+		list.Add(optionCheckBox11);
 		list.Add(TimingAdvanceText);
 		controlsByPid.Add(PIDCode.TimingAdvance, new List<Control>(list));
 		list.Clear();
-		list.Add(IntakeAirTempCheckBox);
-		list.Add(IntakeAirTempText);
+		list.Add(optionCheckBox12);
+		list.Add(dataText6);
 		controlsByPid.Add(PIDCode.IntakeAirTemperature, new List<Control>(list));
 		list.Clear();
-		list.Add(MafAirFlowCheckBox);
+		list.Add(optionCheckBox13);
 		list.Add(MafAirFlowText);
 		controlsByPid.Add(PIDCode.MAFAirFlowRate, new List<Control>(list));
 		list.Clear();
-		list.Add(ThrottlePositionCheckBox);
-		list.Add(ThrottlePositionText);
+		list.Add(optionCheckBox14);
+		list.Add(dataText7);
 		controlsByPid.Add(PIDCode.ThrottlePosition, new List<Control>(list));
 		list.Clear();
-		list.Add(SecondaryAirCheckBox);
-		list.Add(SecondaryAirText);
+		list.Add(optionCheckBox15);
+		list.Add(dataText8);
 		controlsByPid.Add(PIDCode.CommandedSecondaryAirStatus, new List<Control>(list));
 		list.Clear();
 		list.Add(enableLoggingCheckBox);
@@ -700,7 +700,7 @@ public sealed partial class MainForm2 : Form
 		list.Add(Oxygen1Sensor3Trim);
 		controlsByPid.Add(PIDCode.OxygenSensorBank1Sensor3, new List<Control>(list));
 		list.Clear();
-		list.Add(Oxygen1Sensor4CheckBox);
+		list.Add(optionCheckBox2);
 		list.Add(Oxygen1Sensor4Voltage);
 		list.Add(Oxygen1Sensor4Trim);
 		controlsByPid.Add(PIDCode.OxygenSensorBank1Sensor4, new List<Control>(list));
@@ -710,17 +710,17 @@ public sealed partial class MainForm2 : Form
 		list.Add(Oxygen2Sensor1Trim);
 		controlsByPid.Add(PIDCode.OxygenSensorBank2Sensor1, new List<Control>(list));
 		list.Clear();
-		list.Add(Oxygen2Sensor2CheckBox);
+		list.Add(enableFilterCheckBox);
 		list.Add(Oxygen2Sensor2Voltage);
 		list.Add(Oxygen2Sensor2Trim);
 		controlsByPid.Add(PIDCode.OxygenSensorBank2Sensor2, new List<Control>(list));
 		list.Clear();
-		list.Add(Oxygen2Sensor3CheckBox);
+		list.Add(optionCheckBox1);
 		list.Add(Oxygen2Sensor3Voltage);
 		list.Add(Oxygen2Sensor3Trim);
 		controlsByPid.Add(PIDCode.OxygenSensorBank2Sensor3, new List<Control>(list));
 		list.Clear();
-		list.Add(Oxygen2Sensor4CheckBox);
+		list.Add(optionCheckBox3);
 		list.Add(Oxygen2Sensor4Voltage);
 		list.Add(Oxygen2Sensor4Trim);
 		controlsByPid.Add(PIDCode.OxygenSensorBank2Sensor4, new List<Control>(list));

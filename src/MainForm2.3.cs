@@ -29,7 +29,7 @@ public sealed partial class MainForm2 : Form
 	{
 		// The hidden tab is taken out of the tab control once, at setup, so it never shows as a
 		// page.
-		mainTabs.TabPages.Remove(hiddenTab);
+		mainTabControl.TabPages.Remove(summaryTab);
 
 		SetItemsCheckState(diagnosticsFourDisplay, true);
 		SetItemsCheckState(diagnosticsThreeDisplay, true);
@@ -46,9 +46,9 @@ public sealed partial class MainForm2 : Form
 		historyList.Columns.Add(string.Empty, 30, HorizontalAlignment.Center);
 		historyList.Columns.Add(string.Empty, - 2, HorizontalAlignment.Center);
 
-		parameterList.Clear();
-		parameterList.Columns.Add(string.Empty, 0, HorizontalAlignment.Center);
-		parameterList.Columns.Add(string.Empty, - 2, HorizontalAlignment.Center);
+		queueList.Clear();
+		queueList.Columns.Add(string.Empty, 0, HorizontalAlignment.Center);
+		queueList.Columns.Add(string.Empty, - 2, HorizontalAlignment.Center);
 
 		// установка значений переменных
 		UpdateMenuChecks(CultureName);
@@ -184,7 +184,7 @@ public sealed partial class MainForm2 : Form
 
 		if (Config.IsMiniSecE)
 		{
-			rpmPowerLabel.Enabled = false;
+			adjustValueLabel.Enabled = false;
 			RpmPowerBox.Enabled = false;
 			PwmLabel.Enabled = false;
 			PwmRpmSpin.Enabled = false;
@@ -195,7 +195,7 @@ public sealed partial class MainForm2 : Form
 		}
 		else
 		{
-			rpmPowerLabel.Enabled = true;
+			adjustValueLabel.Enabled = true;
 			RpmPowerBox.Enabled = true;
 			PwmLabel.Enabled = true;
 			PwmRpmSpin.Enabled = true;
@@ -331,9 +331,9 @@ public sealed partial class MainForm2 : Form
 			{
 				PollWorker.Stop();
 			}
-			if (auxiliaryWorker.IsRunning())
+			if (SampleWorker.IsRunning())
 			{
-				auxiliaryWorker.Stop();
+				SampleWorker.Stop();
 			}
 			if (ChartWorker.IsRunning())
 			{
@@ -349,10 +349,10 @@ public sealed partial class MainForm2 : Form
 				// The PID monitor is reset only after the fuel-trim worker has been stopped and
 				// given 300 ms. Each pass can therefore take about 400 ms.
 				Thread.Sleep(300);
-				obdPidMonitor.SendReset();
-				obdPidMonitor.ResetSession();
+				obdMonitor.SendReset();
+				obdMonitor.ResetSession();
 			}
-			if (sessionWorker.IsRunning())
+			if (ConnectionWorker.IsRunning())
 			{
 				ResetSession2();
 			}
@@ -361,7 +361,7 @@ public sealed partial class MainForm2 : Form
 			Thread.Sleep(100);
 
 			// продолжение цикла при наличии работающего потока 
-		} while ((co < 10) && ((PollWorker.IsRunning()) || (auxiliaryWorker.IsRunning()) || (ChartWorker.IsRunning()) || (GraphRefreshWorker.IsRunning()) || (FuelTrimWorker.IsRunning()) || (sessionWorker.IsRunning())));
+		} while ((co < 10) && ((PollWorker.IsRunning()) || (SampleWorker.IsRunning()) || (ChartWorker.IsRunning()) || (GraphRefreshWorker.IsRunning()) || (FuelTrimWorker.IsRunning()) || (ConnectionWorker.IsRunning())));
 	}
 
 	/// <summary>
@@ -382,7 +382,7 @@ public sealed partial class MainForm2 : Form
 		// установка состояния прибора по умолчанию
 		statusLabel.Text = resources.GetString("AdapterStateDisconnect");
 		deviceStatusLabel.Visible = false;
-		deviceExtraLabel.Visible = false;
+		versionStatusLabel.Visible = false;
 
 		// This hook is empty, so calling it has no effect.
 		OnResetComplete();
@@ -510,7 +510,7 @@ public sealed partial class MainForm2 : Form
 		// The column-width handlers are detached first, so they do not run while the form is being
 		// torn down.
 		faultList.Resize -= FixSecondaryColumnWidths;
-		parameterList.Resize -= FixThirdColumnWidths;
+		queueList.Resize -= FixThirdColumnWidths;
 
 		// A full disconnect and scheduler disposal run here and again in OnFormClosed.
 		DisconnectAndReset();
@@ -655,7 +655,7 @@ public sealed partial class MainForm2 : Form
 			case Keys.Shift | Keys.Down:
 				if ((chartPanel.GetMode() == ConnectionMode.CAN2) || (chartPanel.GetMode() == ConnectionMode.CAN1))
 				{
-					if (mainTabs.SelectedTabPage == liveDataTab)
+					if (mainTabControl.SelectedTabPage == liveDataTab)
 					{
 						// направление изменения
 						int e = 0 + (keyData == (Keys.Shift | Keys.Up) ? 1 : -1);
@@ -884,7 +884,7 @@ public sealed partial class MainForm2 : Form
 	void OnCanProtocolClicked(object sender, EventArgs e)
 	{
 		// установка потока требуемой диагностики
-		if (obdPidMonitor.TryReadStatus())
+		if (obdMonitor.TryReadStatus())
 		{
 			// The protocol is started only if reading the monitor status succeeds; otherwise the
 			// click does nothing.
@@ -900,7 +900,7 @@ public sealed partial class MainForm2 : Form
 	void OnKwpSlowClicked(object sender, EventArgs e)
 	{
 		// установка потока требуемой диагностики
-		if (obdPidMonitor.TryReadStatus())
+		if (obdMonitor.TryReadStatus())
 		{
 			StartProtocol(ObdProtocol.KWP_2000_SLOW);
 		}
@@ -914,7 +914,7 @@ public sealed partial class MainForm2 : Form
 	void OnIso9141Clicked(object sender, EventArgs e)
 	{
 		// установка потока требуемой диагностики
-		if (obdPidMonitor.TryReadStatus())
+		if (obdMonitor.TryReadStatus())
 		{
 			StartProtocol(ObdProtocol.ISO_9141_2);
 		}
@@ -1071,25 +1071,25 @@ public sealed partial class MainForm2 : Form
 		if (bound.Height > bound.Width)
 		{
 			// настройка под размеры вкладок при портретной ориентации
-			mainLayout.ColumnStyles[0].SizeType = SizeType.Percent;
+			rootLayout.ColumnStyles[0].SizeType = SizeType.Percent;
 			// The two percentages add up to 100 (84.26 + 15.74) for portrait screens.
-			mainLayout.ColumnStyles[0].Width = 84.26f;
+			rootLayout.ColumnStyles[0].Width = 84.26f;
 
 			// настройка под размеры вкладок при портретной ориентации
-			mainLayout.ColumnStyles[1].SizeType = SizeType.Percent;
-			mainLayout.ColumnStyles[1].Width = 15.74f;
+			rootLayout.ColumnStyles[1].SizeType = SizeType.Percent;
+			rootLayout.ColumnStyles[1].Width = 15.74f;
 		}
 		else
 		{
 			// настройка под размеры инструментальных вкладок при альбомной ориентации
-			mainLayout.ColumnStyles[0].SizeType = SizeType.Percent;
-			mainLayout.ColumnStyles[0].Width = 100;
+			rootLayout.ColumnStyles[0].SizeType = SizeType.Percent;
+			rootLayout.ColumnStyles[0].Width = 100;
 
 			// настройка под размеры инструментальных вкладок при альбомной ориентации
-			mainLayout.ColumnStyles[1].SizeType = SizeType.Absolute;
+			rootLayout.ColumnStyles[1].SizeType = SizeType.Absolute;
 			// In landscape, column 1 gets a fixed width scaled from the form height, and the 100%
 			// column takes the remaining space.
-			mainLayout.ColumnStyles[1].Width = LambdaSettings.ScaleValue(Size.Height);
+			rootLayout.ColumnStyles[1].Width = LambdaSettings.ScaleValue(Size.Height);
 		}
 	}
 	#endregion

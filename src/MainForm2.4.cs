@@ -35,9 +35,9 @@ public sealed partial class MainForm2 : Form
         CngBox.SelectedIndex = Convert.ToInt32(Config.CNG);
         // The list index mirrors the stored enum value directly. The setup button is shown only
         // for the custom entry.
-        aaze.SelectedIndex = (int)Config.RodzajWtryskiwaczy;
+        SensorTypeBox.SelectedIndex = (int)Config.RodzajWtryskiwaczy;
 
-        if (aaze.SelectedIndex == Config.CustomInjectorIndex)
+        if (SensorTypeBox.SelectedIndex == Config.CustomInjectorIndex)
             InjectorSetupButton.Visible = true;
         else
             InjectorSetupButton.Visible = false;
@@ -69,7 +69,7 @@ public sealed partial class MainForm2 : Form
         FuelModeBox.SelectedIndex = 0;
         CzTrBox.SelectedIndex = (int)Config.CzTr;
         PsysRedBox.SelectedIndex = Convert.ToInt32(Config.PsysRedPresent);
-        abib.SelectedIndex = (int)Convert.ToInt16(Config.POD);
+        queueModeBox.SelectedIndex = (int)Convert.ToInt16(Config.POD);
 
         
 
@@ -118,50 +118,50 @@ public sealed partial class MainForm2 : Form
         FuelModeBox.Visible = true;
         FuelModeLabel.Visible = true;
 
-        abes.Value = (decimal)Config.MIN_TR;
+        valueEditor1.Value = (decimal)Config.MIN_TR;
        
-        abet.Value = (decimal)Config.rpm_switch;
+        valueEditor2.Value = (decimal)Config.rpm_switch;
         
-        abeu.Value = System.Convert.ToDecimal(Config.Delay_PSYS_LPG);
+        valueEditor3.Value = System.Convert.ToDecimal(Config.Delay_PSYS_LPG);
 
         // A disabled cold injector gives index 0 whatever the power is. When it is enabled, the
         // power value is the index itself. The extra control appears only when the last entry is
         // selected.
         ColdInjectorBox.SelectedIndex = System.Convert.ToInt32(Config.ColdInjectorEn) * Config.RozgrzewaniePower;
         if (ColdInjectorBox.SelectedIndex == ColdInjectorBox.Items.Count - 1)
-            abaa.Visible = true;
+            actuatorTestButton.Visible = true;
         else
-            abaa.Visible = false;
+            actuatorTestButton.Visible = false;
 
         StartModeBox.SelectedIndex = GetSwitchOnTimeIndex();
 
         StartOnGasBox.SelectedIndex = Convert.ToInt32(Config.OdpalanieNaGazie);
 
-        aban.SelectedIndex = Convert.ToInt32(Config.MinRpmON);
-        abev.Value = (decimal)Config.MinRpm;
-        abev.Enabled = Config.MinRpmON;
+        switchBox3.SelectedIndex = Convert.ToInt32(Config.MinRpmON);
+        valueEditor4.Value = (decimal)Config.MinRpm;
+        valueEditor4.Enabled = Config.MinRpmON;
 
-        abal.SelectedIndex = Convert.ToInt32(Config.MaxRpmON);
-        abew.Value = (decimal)Config.MaxRpm;
-        abew.Enabled = Config.MaxRpmON;
+        switchBox1.SelectedIndex = Convert.ToInt32(Config.MaxRpmON);
+        valueEditor5.Value = (decimal)Config.MaxRpm;
+        valueEditor5.Enabled = Config.MaxRpmON;
 
-        abao.Text = string.Format("{0}", Config.PressureOnIdle);
+        switchValueTextBox.Text = string.Format("{0}", Config.PressureOnIdle);
 
         
 
-        abey.Value = System.Convert.ToDecimal(Config.PSYS_LOW_OFF);
+        valueEditor7.Value = System.Convert.ToDecimal(Config.PSYS_LOW_OFF);
 
-        abex.Value = (decimal)Config.Del_PSYS_LOW;
+        valueEditor6.Value = (decimal)Config.Del_PSYS_LOW;
 
         // When frost protection is off, index 0 is used. When it is on, the index is 1 minus
         // TempMrozLpg.
         if (Config.MrozLpg)
         {
-            abam.SelectedIndex = (1 - Config.TempMrozLpg);
+            switchBox2.SelectedIndex = (1 - Config.TempMrozLpg);
         }
         else
         {
-            abam.SelectedIndex = 0;
+            switchBox2.SelectedIndex = 0;
         }
 
         // Grouped mode is turned on if at least one injector selection bit is set. Once it is
@@ -220,52 +220,52 @@ public sealed partial class MainForm2 : Form
 
         if (Config.IsSecEco)
         {
-            abjw.Enabled = (Config.SoftwareID >= 8);
+            logMenuItem.Enabled = (Config.SoftwareID >= 8);
         }
         if (Config.IsSecPro)
         {
-            abjw.Enabled = true;
+            logMenuItem.Enabled = true;
         }
         // The advanced fields are filled only while their page is visible. Otherwise they keep
         // their previous values.
-        if (abfd.PageVisible)
+        if (settingsTab.PageVisible)
         {
-            aber.Checked = Config.JumpKor;
+            optionCheckBox16.Checked = Config.JumpKor;
             RpmSignalSpin.Value = Config.RpmSignal;
-            abgg.Value = (decimal)Config.RpmMapIdle;
+            settingSpin1.Value = (decimal)Config.RpmMapIdle;
             SwitchOffTimeSpin.Value = Config.SwitchOffTime;
-            abgn.Value = (decimal)Config.PrzesIdle;
+            settingSpin2.Value = (decimal)Config.PrzesIdle;
             SwOffsetSpin.Value = (decimal)Config.OffsetSwDT;
             TransitionOffsetSpin.Value = (decimal)Config.OffsetPrzyPrzel;
-            abhe.Value = (decimal)Config.InjBigFlow;
+            alarmSpin.Value = (decimal)Config.InjBigFlow;
             MaxFilterInjSpin.Value = (decimal)Config.FilMaxInj;
             MinRpmMapSpin.Value = (decimal)Config.RpmMapMin;
             MaxRpmMapSpin.Value = (decimal)Config.RpmMapMax;
 
-            abif.Checked = Config.RPMonlyInj;
-            abig.Checked = Config.MaxInjOn;
-            abip.Checked = Config.MrozRed;
-            abio.Checked = Config.MrozLpg;
-            abin.Checked = Config.WylOdWtr;
-            abim.Checked = Config.MaxInjOff;
-            abil.Checked = Config.GTempSensor;
-            abik.Checked = Config.H2OTempSensor;
+            queueCheckBox1.Checked = Config.RPMonlyInj;
+            queueCheckBox2.Checked = Config.MaxInjOn;
+            sensorCheckBox6.Checked = Config.MrozRed;
+            sensorCheckBox5.Checked = Config.MrozLpg;
+            sensorCheckBox4.Checked = Config.WylOdWtr;
+            sensorCheckBox3.Checked = Config.MaxInjOff;
+            sensorCheckBox2.Checked = Config.GTempSensor;
+            sensorCheckBox1.Checked = Config.H2OTempSensor;
             PressureSensorCheck.Checked = Config.PresSensor;
             VacuumSensorCheck.Checked = Config.VacumSensor;
 
 
             PlusInjOnCheck.Checked = Config.PlusInjOn;
-            abje.Checked = Config.FlashOn;
-            abjf.Checked = Config.OBDOn;
-            abjx.Checked = Config.SAS;
+            writeCheckBox1.Checked = Config.FlashOn;
+            writeCheckBox2.Checked = Config.OBDOn;
+            diagnosticsCheckBox.Checked = Config.SAS;
             ObdAtsCheck.Checked = Config.OBDAts;
 
 
-            abke.Value = Config.EngineCyl;
+            diagnosticsSpin.Value = Config.EngineCyl;
 
-            abit.Value = (decimal)Config.PressureOnIdle;
-            abiv.Value = (decimal)Config.MaxPetInj;
-            abjc.Value = (decimal)Config.przesuniecie_G3;
+            calibrationSpin.Value = (decimal)Config.PressureOnIdle;
+            calibrationSpin2.Value = (decimal)Config.MaxPetInj;
+            checksumSizeSpin.Value = (decimal)Config.przesuniecie_G3;
             FlashRSpin.Value = Config.FlashR;
             PulseSpin.Value = Config.Puls;
             GasPulseSensSpin.Value = Config.GasPulsSens;
@@ -316,20 +316,20 @@ public sealed partial class MainForm2 : Form
         // 211.06 becomes 200. With 0.5, 105.5 becomes 100.
         minRpm = (ushort)((ushort)rpm / 50 * 50);
 
-        abet.Properties.MinValue = minRpm;
+        valueEditor2.Properties.MinValue = minRpm;
         // The value is assigned again after MinValue changes, so the editor compares the stored
         // setting with the new lower limit.
-        abet.Value = (decimal)Config.rpm_switch;
-        abew.Properties.MinValue = minRpm;
-        abew.Value = (decimal)Config.MaxRpm;
-        abev.Properties.MinValue = minRpm;
-        abev.Value = (decimal)Config.MinRpm;
+        valueEditor2.Value = (decimal)Config.rpm_switch;
+        valueEditor5.Properties.MinValue = minRpm;
+        valueEditor5.Value = (decimal)Config.MaxRpm;
+        valueEditor4.Properties.MinValue = minRpm;
+        valueEditor4.Value = (decimal)Config.MinRpm;
         // The injector panel gets the same minimum. FildTRpm is pushed again afterwards so it is
         // checked against that minimum.
         InjectorSettings.SetMinRpm((float)minRpm);
         InjectorSettings.SetFilterDtRpm(Config.FildTRpm);
-        abgg.Properties.MinValue = minRpm;
-        abgg.Value = (decimal)Config.RpmMapIdle;
+        settingSpin1.Properties.MinValue = minRpm;
+        settingSpin1.Value = (decimal)Config.RpmMapIdle;
         MinRpmMapSpin.Properties.MinValue = minRpm;
         MinRpmMapSpin.Value = (decimal)Config.RpmMapMin;
         MaxRpmMapSpin.Properties.MinValue = minRpm;
@@ -368,7 +368,7 @@ public sealed partial class MainForm2 : Form
     /// </summary>
     private void OnMinTrChanged(object sender, EventArgs e)
     {
-        short minTr = Convert.ToInt16(abes.Value);
+        short minTr = Convert.ToInt16(valueEditor1.Value);
         Config.MIN_TR = minTr;
         if (minTr <= 0)
         {
@@ -406,7 +406,7 @@ public sealed partial class MainForm2 : Form
     /// </summary>
     private void OnMinRpmEnableChanged(object sender, EventArgs e)
     {
-        abev.Enabled = Config.MinRpmON = Convert.ToBoolean(aban.SelectedIndex);
+        valueEditor4.Enabled = Config.MinRpmON = Convert.ToBoolean(switchBox3.SelectedIndex);
     }
 
     /// <summary>
@@ -415,12 +415,12 @@ public sealed partial class MainForm2 : Form
     /// </summary>
     private void OnPsysLowDelayChanged(object sender, EventArgs e)
     {
-        if ((abex.Value % 10) != 0)
+        if ((valueEditor6.Value % 10) != 0)
         {
-            decimal r = Math.Round(abex.Value / 10) * 10;
-            abex.Value = r;
+            decimal r = Math.Round(valueEditor6.Value / 10) * 10;
+            valueEditor6.Value = r;
         }
-        Config.Del_PSYS_LOW = (ushort)abex.Value;
+        Config.Del_PSYS_LOW = (ushort)valueEditor6.Value;
     }
 
     /// <summary>
@@ -432,16 +432,16 @@ public sealed partial class MainForm2 : Form
     {
         UpdateMapCurve();
         UpdateInjectorCurve();
-        abfy.SetOffset(Config.przesuniecie_G);
-        abfy.SetPetrolVisible(!Config.CNG);
+        chartPanel.SetOffset(Config.przesuniecie_G);
+        chartPanel.SetPetrolVisible(!Config.CNG);
         // The offset limits match the chart's Y range and the clamps in ApplyMapValues and
         // ApplyInjectorValues.
-        abgn.Properties.MinValue = (decimal)AppInfo.MinOffset;
-        abgn.Properties.MaxValue = (decimal)AppInfo.GetVersionCode();
+        settingSpin2.Properties.MinValue = (decimal)AppInfo.MinOffset;
+        settingSpin2.Properties.MaxValue = (decimal)AppInfo.GetVersionCode();
         // Series indexes 0, 1 and 2 must match the order the chart series are created in.
-        abfy.SetMapSeriesIndex(0);
-        abfy.SetInjectorSeriesIndex(1);
-        abfy.SetCorrectionSeriesIndex(2);
+        chartPanel.SetMapSeriesIndex(0);
+        chartPanel.SetInjectorSeriesIndex(1);
+        chartPanel.SetCorrectionSeriesIndex(2);
 
         switch (Config.MAP)
         {
@@ -474,78 +474,78 @@ public sealed partial class MainForm2 : Form
 
     private void UpdateMapCurve()
     {
-        abfy.SetMapCurve(12, Axes.GetXValues(), aato.GetValues());
+        chartPanel.SetMapCurve(12, Axes.GetXValues(), valueTable.GetValues());
         RefreshChart();
     }
 
     private void UpdateInjectorCurve()
     {
-        abfy.SetInjectorTable(12, 7, Axes.GetXValues(), Axes.GetRowValues(Config.COIL), Correction.ToTable());
+        chartPanel.SetInjectorTable(12, 7, Axes.GetXValues(), Axes.GetRowValues(Config.COIL), Correction.ToTable());
     }
 
     #region Brzydkie_Funkcje_do_Edytowania_Wykresu
     private void BuildChart()
     {
-        aaul = new ChartControl();
+        chartControl = new ChartControl();
 
         // The twelfth point is drawn one unit past the X value at index 10, so the last map cell
         // is plotted to the right of the regular axis.
         float GORA_DOL = Axes.GetXValue(10) + 1;
-        aaul.GetGridStyle().SetVisible(true);
-        aaul.SetBackgroundColor(Color.White);
-        aaul.SetBorderColor(Color.White);
-        aaul.SetPlotFillColor(Color.White);
-        aaul.SetPlotBorderColor(Color.Black);
+        chartControl.GetGridStyle().SetVisible(true);
+        chartControl.SetBackgroundColor(Color.White);
+        chartControl.SetBorderColor(Color.White);
+        chartControl.SetPlotFillColor(Color.White);
+        chartControl.SetPlotBorderColor(Color.Black);
 
         // Klasa ramki wykresu
-        aaul.SetScale(new PlotScale());
+        chartControl.SetScale(new PlotScale());
 
         // Rozmiary ramki
-        aaul.GetScale().SetXValues(Axes.GetXValues());
-        aaul.GetScale().SetZoomLevel(GORA_DOL);
+        chartControl.GetScale().SetXValues(Axes.GetXValues());
+        chartControl.GetScale().SetZoomLevel(GORA_DOL);
 
         // Domyślne wielkości ramki
-        aaul.GetScale().SetYMin(AppInfo.MinOffset);
-        aaul.GetScale().SetYMax(AppInfo.GetVersionCode());
+        chartControl.GetScale().SetYMin(AppInfo.MinOffset);
+        chartControl.GetScale().SetYMax(AppInfo.GetVersionCode());
 
-        aaul.SetShowLastTick(true);
+        chartControl.SetShowLastTick(true);
 
-        aaul.SetYStep(10f);
-        aaul.SetLabelFont(new System.Drawing.Font("Tahoma", 7, FontStyle.Regular));
-        aaul.SetShowXLabels(true);
-        aaul.SetShowYLabels(true);
+        chartControl.SetYStep(10f);
+        chartControl.SetLabelFont(new System.Drawing.Font("Tahoma", 7, FontStyle.Regular));
+        chartControl.SetShowXLabels(true);
+        chartControl.SetShowYLabels(true);
 
-        aaul.SetXAxisTitle(this.resources.GetString("WYK_MAP_X_opis"));
-        aaul.SetYAxisTitle(this.resources.GetString("ZIOM_GRAFU"));
-        aaul.SetShowAxisTitles(true);
+        chartControl.SetXAxisTitle(this.resources.GetString("WYK_MAP_X_opis"));
+        chartControl.SetYAxisTitle(this.resources.GetString("ZIOM_GRAFU"));
+        chartControl.SetShowAxisTitles(true);
 
         // dodanie linii
-        aaul.GetSeriesList().Clear();
-        aaul.GetSeriesList().Add(new ChartSeries("Minimalne napełnienie wtryskiwaczy"));
-        ChartSeries pl = aaul.GetSeriesList().Find("Minimalne napełnienie wtryskiwaczy");
+        chartControl.GetSeriesList().Clear();
+        chartControl.GetSeriesList().Add(new ChartSeries("Minimalne napełnienie wtryskiwaczy"));
+        ChartSeries pl = chartControl.GetSeriesList().Find("Minimalne napełnienie wtryskiwaczy");
         pl.GetStyle().SetColor(System.Drawing.Color.Blue);
         pl.GetStyle().SetWidth(4f);
         pl.GetStyle().SetAxis(LineBrush.Y1);
         pl.GetStyle().SetDashStyle(DashStyle.Solid);
 
-        aaul.GetSeriesList().Add(new ChartSeries("Synchronizowane z sercami"));
-        pl = aaul.GetSeriesList().Find("Synchronizowane z sercami");
+        chartControl.GetSeriesList().Add(new ChartSeries("Synchronizowane z sercami"));
+        pl = chartControl.GetSeriesList().Find("Synchronizowane z sercami");
         pl.GetStyle().SetColor(System.Drawing.Color.Red);
         pl.GetStyle().SetWidth(6f);
         pl.GetStyle().SetAxis(LineBrush.Y2);
         pl.GetStyle().SetDashStyle(DashStyle.Solid);
         // Both lookups return the series added just above. The same twelve points go into each.
-        ChartSeries PL_SerceOFF = aaul.GetSeriesList().Find("Synchronizowane z sercami");
-        ChartSeries PL_24H = aaul.GetSeriesList().Find("Minimalne napełnienie wtryskiwaczy");
+        ChartSeries PL_SerceOFF = chartControl.GetSeriesList().Find("Synchronizowane z sercami");
+        ChartSeries PL_24H = chartControl.GetSeriesList().Find("Minimalne napełnienie wtryskiwaczy");
 
         // dodanie punktów do wykresu
         for (int i = 0; i < 11; i++)
         {
-            PL_SerceOFF.AddPoint(new PointF(Axes.GetXValue(i), aato.GetValue(i)));
-            PL_24H.AddPoint(new PointF(Axes.GetXValue(i), aato.GetValue(i)));
+            PL_SerceOFF.AddPoint(new PointF(Axes.GetXValue(i), valueTable.GetValue(i)));
+            PL_24H.AddPoint(new PointF(Axes.GetXValue(i), valueTable.GetValue(i)));
         }
-        PL_SerceOFF.AddPoint(new PointF(GORA_DOL, aato.GetValue(11)));
-        PL_24H.AddPoint(new PointF(GORA_DOL, aato.GetValue(11)));
+        PL_SerceOFF.AddPoint(new PointF(GORA_DOL, valueTable.GetValue(11)));
+        PL_24H.AddPoint(new PointF(GORA_DOL, valueTable.GetValue(11)));
 
     }
 
@@ -565,8 +565,8 @@ public sealed partial class MainForm2 : Form
         {
             RenderChart();
             Graph.SetEnabled(true);
-            abfy.SetChartReady(true);
-            abfy.SetChartImage(Graph.GetImage());
+            chartPanel.SetChartReady(true);
+            chartPanel.SetChartImage(Graph.GetImage());
         }
         finally
         {
@@ -582,8 +582,8 @@ public sealed partial class MainForm2 : Form
     {
         Graph.Reset();
         BuildChart();
-        Graph.SetChart(aaul);
-        Graph.SetBounds(abfy.GetPlotBounds());
+        Graph.SetChart(chartControl);
+        Graph.SetBounds(chartPanel.GetPlotBounds());
         Graph.Render();
     }
 
@@ -596,7 +596,7 @@ public sealed partial class MainForm2 : Form
         int akt_wyszukany_rpm = GetCoilIndex();
         int akt_rpm = GetPressureIndex();
         if (akt_wyszukany_rpm == PreviousRowIndex && akt_rpm == PreviousColumnIndex) return;
-        abfy.MoveCursor(akt_wyszukany_rpm, akt_rpm, PreviousRowIndex, PreviousColumnIndex);
+        chartPanel.MoveCursor(akt_wyszukany_rpm, akt_rpm, PreviousRowIndex, PreviousColumnIndex);
         PreviousRowIndex = akt_wyszukany_rpm;
         PreviousColumnIndex = akt_rpm;
     }
@@ -658,7 +658,7 @@ public sealed partial class MainForm2 : Form
         {
             if (sum)
             {
-                temp = aato.GetValue(rpmList[i]) + offset;
+                temp = valueTable.GetValue(rpmList[i]) + offset;
             }
             else
             {
@@ -668,7 +668,7 @@ public sealed partial class MainForm2 : Form
                 temp = AppInfo.MinOffset;
             else if (temp > AppInfo.GetVersionCode())
                 temp = AppInfo.GetVersionCode();
-            aato.SetValue(rpmList[i], temp, Config.TURBO);
+            valueTable.SetValue(rpmList[i], temp, Config.TURBO);
             progressBar.PerformStep();
         }
         progressBar.Visible = false;
@@ -687,16 +687,16 @@ public sealed partial class MainForm2 : Form
             case ConnectionMode.Map:
                 UpdateMapCurve();
                 if (updateView)
-                    abfy.SetConnectionMode(ConnectionMode2.Map);
-                abfy.SetMode(mode);
+                    chartPanel.SetConnectionMode(ConnectionMode2.Map);
+                chartPanel.SetMode(mode);
                 if (saveMode)
                     Config.MAP = 1;
                 break;
             case ConnectionMode.Injector:
                 UpdateInjectorCurve();
                 if (updateView)
-                    abfy.SetConnectionMode(ConnectionMode2.Injector);
-                abfy.SetMode(mode);
+                    chartPanel.SetConnectionMode(ConnectionMode2.Injector);
+                chartPanel.SetMode(mode);
                 if (saveMode)
                     Config.MAP = 2;
                 break;
@@ -705,8 +705,8 @@ public sealed partial class MainForm2 : Form
             case ConnectionMode.Calibration:
             case ConnectionMode.Sampling:
                 if (updateView)
-                    abfy.SetConnectionMode(ConnectionMode2.Map);
-                abfy.SetMode(mode);
+                    chartPanel.SetConnectionMode(ConnectionMode2.Map);
+                chartPanel.SetMode(mode);
                 if (saveMode)
                     Config.MAP = 1;
                 // Adaptation is offered only when asked for and when live data reading is off. If

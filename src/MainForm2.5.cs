@@ -24,7 +24,7 @@ public sealed partial class MainForm2 : Form
 		Diagnostic.Forms.FormAutoadaptation formAutoadaptation = null;
 		// The connection mode decides which map the dialog works on: the advanced correction table
 		// in mode 3, or the standard values in mode 2.
-		formAutoadaptation = ((abfy.ywr() != 0) ? new Diagnostic.Forms.FormAutoadaptation(Correction.ToTable(), (ConnectionMode)3, Config.SwitchOnTime) : new Diagnostic.Forms.FormAutoadaptation(aato.GetValues(), (ConnectionMode)2, Config.SwitchOnTime));
+		formAutoadaptation = ((chartPanel.ywr() != 0) ? new Diagnostic.Forms.FormAutoadaptation(Correction.ToTable(), (ConnectionMode)3, Config.SwitchOnTime) : new Diagnostic.Forms.FormAutoadaptation(valueTable.GetValues(), (ConnectionMode)2, Config.SwitchOnTime));
 		formAutoadaptation.Owner = this;
 		formAutoadaptation.SetCOIL = delegate(ushort value)
 		{
@@ -52,7 +52,7 @@ public sealed partial class MainForm2 : Form
 		formAutoadaptation.SetAdvancedEnrichmentMapValue = abxl;
 		formAutoadaptation.SetStandardEnrichmentMapValue = delegate(int e, int v)
 		{
-			aato.SetValue(e, v, Config.TURBO);
+			valueTable.SetValue(e, v, Config.TURBO);
 		};
 		formAutoadaptation.ChangeMapType = abxn;
 		formAutoadaptation.SwitchInjectorState = abxo;
@@ -68,7 +68,7 @@ public sealed partial class MainForm2 : Form
 		formAutoadaptation.DeleteECUMappingPoints = abxs;
 		formAutoadaptation.IsOnPetrol = abxt;
 		formAutoadaptation.IsCNG = abxu;
-		formAutoadaptation.CheckDriverError = () => aatt.GetStatus3Bit0() || DiagnosticLog.HasErrors();
+		formAutoadaptation.CheckDriverError = () => batteryMonitor.GetStatus3Bit0() || DiagnosticLog.HasErrors();
 		formAutoadaptation.GetTurbo = () => Config.TURBO;
 		formAutoadaptation.GetDiffPressSensorEnabled = () => Config.POD;
 		formAutoadaptation.GetReducerTemp = abxy;
@@ -76,14 +76,14 @@ public sealed partial class MainForm2 : Form
 		formAutoadaptation.GetAllRPMPoints = abya;
 		formAutoadaptation.GetRPM = abyb;
 		formAutoadaptation.GetInjectorsCount = abyc;
-		formAutoadaptation.GetInjectorTime = (int e, bool b) => aatt.GetChannelValue(e, b);
+		formAutoadaptation.GetInjectorTime = (int e, bool b) => batteryMonitor.GetChannelValue(e, b);
 		formAutoadaptation.GetInjectorSequencePosition = abye;
 		formAutoadaptation.GetCylindersCount = () => Config.Cylinders;
 		formAutoadaptation.GetPressure = abyg;
 		formAutoadaptation.GetDifferentialPressure = abyh;
 		formAutoadaptation.GetEnrichmentMapCurrentValue = abyi;
 		formAutoadaptation.GetAdvancedEnrichmentMapValue = (int e, int v) => Correction.GetCell(e, v);
-		formAutoadaptation.GetStandardEnrichmentMapValue = (int e) => aato.GetValue(e);
+		formAutoadaptation.GetStandardEnrichmentMapValue = (int e) => valueTable.GetValue(e);
 		formAutoadaptation.GetMiniSecEValidation = abyl;
 		DialogResult dialogResult = formAutoadaptation.ShowDialog();
 		// Abort means the adaptation is discarded. The saved configuration is reloaded and
@@ -112,8 +112,8 @@ public sealed partial class MainForm2 : Form
 				break;
 			}
 			CoilTypeBox.SelectedIndex = Config.COIL;
-			Config.MinRpm = Convert.ToUInt16(abev.Value);
-			Config.MaxRpm = Convert.ToUInt16(abew.Value);
+			Config.MinRpm = Convert.ToUInt16(valueEditor4.Value);
+			Config.MaxRpm = Convert.ToUInt16(valueEditor5.Value);
 			RpmPowerBox.SelectedIndex = Config.RPM_POWER;
 			// Only these software levels let the PWM RPM setting depend on RPM power. RPM power
 			// index 2 turns the PWM controls off.
@@ -135,9 +135,9 @@ public sealed partial class MainForm2 : Form
 			InjectorSettings.aabt(Config.SPORT);
 			Config.RpmMapMin = (ushort)MinRpmMapSpin.Value;
 			Config.RpmMapMax = (ushort)MaxRpmMapSpin.Value;
-			abgn.Value = (decimal)Config.PrzesIdle;
-			abao.Text = string.Format(ResourceKeys.zjr(-250770115), Config.PressureOnIdle);
-			abey.Value = Convert.ToDecimal(Config.PSYS_LOW_OFF);
+			settingSpin2.Value = (decimal)Config.PrzesIdle;
+			switchValueTextBox.Text = string.Format(ResourceKeys.zjr(-250770115), Config.PressureOnIdle);
+			valueEditor7.Value = Convert.ToDecimal(Config.PSYS_LOW_OFF);
 			StartModeBox.SelectedIndex = GetSwitchOnTimeIndex();
 		}
 		// Disposed only on the OK/other path; the Abort branch returns before reaching this line.
@@ -149,7 +149,7 @@ public sealed partial class MainForm2 : Form
 	{
 		// The mode read here is the map type being switched to. The old map is converted first,
 		// and only then does SetMapMode change the displayed type.
-		ConnectionMode2 mode = abfy.ywr();
+		ConnectionMode2 mode = chartPanel.ywr();
 		switch (mode)
 		{
 		case (ConnectionMode2)0:
@@ -204,7 +204,7 @@ public sealed partial class MainForm2 : Form
 			{
 				for (byte b2 = 0; b2 < 7; b2++)
 				{
-					if (aato.GetValue(b) != Correction.GetCell(b, b2))
+					if (valueTable.GetValue(b) != Correction.GetCell(b, b2))
 					{
 						return true;
 					}
@@ -216,7 +216,7 @@ public sealed partial class MainForm2 : Form
 		{
 			for (byte b = 0; b < 12; b++)
 			{
-				if (aato.GetValue(b) != Correction.GetCell(b, 0))
+				if (valueTable.GetValue(b) != Correction.GetCell(b, 0))
 				{
 					return true;
 				}
@@ -243,7 +243,7 @@ public sealed partial class MainForm2 : Form
 			{
 				for (byte b2 = 0; b2 < 7; b2++)
 				{
-					Correction.SetCell(b, b2, aato.GetValue(b), Config.TURBO);
+					Correction.SetCell(b, b2, valueTable.GetValue(b), Config.TURBO);
 					progressBar.PerformStep();
 				}
 			}
@@ -265,7 +265,7 @@ public sealed partial class MainForm2 : Form
 			progressBar.Visible = true;
 			for (int b = 0; b < 12; b++)
 			{
-				aato.SetValue(b, Correction.GetCell(b, 0), Config.TURBO);
+				valueTable.SetValue(b, Correction.GetCell(b, 0), Config.TURBO);
 				progressBar.PerformStep();
 			}
 			progressBar.Visible = false;
@@ -434,16 +434,16 @@ public sealed partial class MainForm2 : Form
 
 	private void OnDiagnosticsShown(object sender, EventArgs e)
 	{
-		abie.Items.Clear();
+		queueList.Items.Clear();
 		// In fuel state 2 the start, freeze-frame and clear controls are disabled, then a
 		// clear-error request is sent and the queue and PID selection are reset.
-		if (aaty.aapi() == (FuelState)2)
+		if (obdMonitor.aapi() == (FuelState)2)
 		{
 			StartButton.Enabled = false;
 			freezeFramesButton.Enabled = false;
 			clearButton2.Enabled = false;
-			aaty.RequestPid(CynoRel.Data.Access.Enums.PIDCode.ClearError);
-			aaty.ResetQueueAndErrors();
+			obdMonitor.RequestPid(CynoRel.Data.Access.Enums.PIDCode.ClearError);
+			obdMonitor.ResetQueueAndErrors();
 			ResetPidSelection();
 		}
 		// Status bits 10..11 both set: the form is marked as closing before the reset command is
@@ -475,25 +475,25 @@ public sealed partial class MainForm2 : Form
 	}
 
 	/// <summary>
-	/// Each OBD checkbox handler has the same shape: it adds or drops the PID in the aaty queue
+	/// Each OBD checkbox handler has the same shape: it adds or drops the PID in the obdMonitor queue
 	/// when aaph() holds, resets the selection, and mirrors the checked state to Reader when acyy()
 	/// holds. The two branches are independent, so both can run.
 	/// </summary>
 	private void OnEngineLoadChecked(object sender, EventArgs e)
 	{
-		if (aaty.aaph())
+		if (obdMonitor.aaph())
 		{
 			if (((CheckBox)sender).Checked)
 			{
-				aaty.RefreshPid(CynoRel.Data.Access.Enums.PIDCode.CalculatedEngineLoadValue);
+				obdMonitor.RefreshPid(CynoRel.Data.Access.Enums.PIDCode.CalculatedEngineLoadValue);
 			}
 			else
 			{
-				aaty.DropPid(CynoRel.Data.Access.Enums.PIDCode.CalculatedEngineLoadValue);
+				obdMonitor.DropPid(CynoRel.Data.Access.Enums.PIDCode.CalculatedEngineLoadValue);
 			}
 			ResetPidSelection();
 		}
-		if (aaud.acyy())
+		if (ConnectionWorker.acyy())
 		{
 			Reader.SetPidActive(CynoRel.Data.Access.Enums.PIDCode.CalculatedEngineLoadValue, ((CheckBox)sender).Checked);
 		}
@@ -501,19 +501,19 @@ public sealed partial class MainForm2 : Form
 
 	private void OnCoolantTempChecked(object sender, EventArgs e)
 	{
-		if (aaty.aaph())
+		if (obdMonitor.aaph())
 		{
 			if (((CheckBox)sender).Checked)
 			{
-				aaty.RefreshPid(CynoRel.Data.Access.Enums.PIDCode.EngineCoolantTemperature);
+				obdMonitor.RefreshPid(CynoRel.Data.Access.Enums.PIDCode.EngineCoolantTemperature);
 			}
 			else
 			{
-				aaty.DropPid(CynoRel.Data.Access.Enums.PIDCode.EngineCoolantTemperature);
+				obdMonitor.DropPid(CynoRel.Data.Access.Enums.PIDCode.EngineCoolantTemperature);
 			}
 			ResetPidSelection();
 		}
-		if (aaud.acyy())
+		if (ConnectionWorker.acyy())
 		{
 			Reader.SetPidActive(CynoRel.Data.Access.Enums.PIDCode.EngineCoolantTemperature, ((CheckBox)sender).Checked);
 		}
@@ -521,22 +521,22 @@ public sealed partial class MainForm2 : Form
 
 	private void OnShortTermFuelChecked(object sender, EventArgs e)
 	{
-		if (aaty.aaph())
+		if (obdMonitor.aaph())
 		{
 			if (((CheckBox)sender).Checked)
 			{
-				aaty.RefreshPid(CynoRel.Data.Access.Enums.PIDCode.ShortTermFuelBank1);
+				obdMonitor.RefreshPid(CynoRel.Data.Access.Enums.PIDCode.ShortTermFuelBank1);
 			}
 			else
 			{
-				aaty.DropPid(CynoRel.Data.Access.Enums.PIDCode.ShortTermFuelBank1);
+				obdMonitor.DropPid(CynoRel.Data.Access.Enums.PIDCode.ShortTermFuelBank1);
 				// The reading stays on screen after its PID is dropped, so the label is
 				// overwritten.
-				abfs.Text = ResourceKeys.zjr(-250841860);
+				fuelSummaryText2.Text = ResourceKeys.zjr(-250841860);
 			}
 			ResetPidSelection();
 		}
-		if (aaud.acyy())
+		if (ConnectionWorker.acyy())
 		{
 			Reader.SetPidActive(CynoRel.Data.Access.Enums.PIDCode.ShortTermFuelBank1, ((CheckBox)sender).Checked);
 		}
@@ -544,20 +544,20 @@ public sealed partial class MainForm2 : Form
 
 	private void OnLongTermFuelChecked(object sender, EventArgs e)
 	{
-		if (aaty.aaph())
+		if (obdMonitor.aaph())
 		{
 			if (((CheckBox)sender).Checked)
 			{
-				aaty.RefreshPid(CynoRel.Data.Access.Enums.PIDCode.LongTermFuelBank1);
+				obdMonitor.RefreshPid(CynoRel.Data.Access.Enums.PIDCode.LongTermFuelBank1);
 			}
 			else
 			{
-				aaty.DropPid(CynoRel.Data.Access.Enums.PIDCode.LongTermFuelBank1);
-				abfr.Text = ResourceKeys.zjr(-250841860);
+				obdMonitor.DropPid(CynoRel.Data.Access.Enums.PIDCode.LongTermFuelBank1);
+				fuelSummaryText1.Text = ResourceKeys.zjr(-250841860);
 			}
 			ResetPidSelection();
 		}
-		if (aaud.acyy())
+		if (ConnectionWorker.acyy())
 		{
 			Reader.SetPidActive(CynoRel.Data.Access.Enums.PIDCode.LongTermFuelBank1, ((CheckBox)sender).Checked);
 		}
@@ -565,19 +565,19 @@ public sealed partial class MainForm2 : Form
 
 	private void OnVehicleSpeedChecked(object sender, EventArgs e)
 	{
-		if (aaty.aaph())
+		if (obdMonitor.aaph())
 		{
 			if (((CheckBox)sender).Checked)
 			{
-				aaty.RefreshPid(CynoRel.Data.Access.Enums.PIDCode.VehicleSpeed);
+				obdMonitor.RefreshPid(CynoRel.Data.Access.Enums.PIDCode.VehicleSpeed);
 			}
 			else
 			{
-				aaty.DropPid(CynoRel.Data.Access.Enums.PIDCode.VehicleSpeed);
+				obdMonitor.DropPid(CynoRel.Data.Access.Enums.PIDCode.VehicleSpeed);
 			}
 			ResetPidSelection();
 		}
-		if (aaud.acyy())
+		if (ConnectionWorker.acyy())
 		{
 			Reader.SetPidActive(CynoRel.Data.Access.Enums.PIDCode.VehicleSpeed, ((CheckBox)sender).Checked);
 		}
@@ -585,19 +585,19 @@ public sealed partial class MainForm2 : Form
 
 	private void OnMafChecked(object sender, EventArgs e)
 	{
-		if (aaty.aaph())
+		if (obdMonitor.aaph())
 		{
 			if (((CheckBox)sender).Checked)
 			{
-				aaty.RefreshPid(CynoRel.Data.Access.Enums.PIDCode.MAFAirFlowRate);
+				obdMonitor.RefreshPid(CynoRel.Data.Access.Enums.PIDCode.MAFAirFlowRate);
 			}
 			else
 			{
-				aaty.DropPid(CynoRel.Data.Access.Enums.PIDCode.MAFAirFlowRate);
+				obdMonitor.DropPid(CynoRel.Data.Access.Enums.PIDCode.MAFAirFlowRate);
 			}
 			ResetPidSelection();
 		}
-		if (aaud.acyy())
+		if (ConnectionWorker.acyy())
 		{
 			Reader.SetPidActive(CynoRel.Data.Access.Enums.PIDCode.MAFAirFlowRate, ((CheckBox)sender).Checked);
 		}
@@ -605,19 +605,19 @@ public sealed partial class MainForm2 : Form
 
 	private void OnThrottleChecked(object sender, EventArgs e)
 	{
-		if (aaty.aaph())
+		if (obdMonitor.aaph())
 		{
 			if (((CheckBox)sender).Checked)
 			{
-				aaty.RefreshPid(CynoRel.Data.Access.Enums.PIDCode.ThrottlePosition);
+				obdMonitor.RefreshPid(CynoRel.Data.Access.Enums.PIDCode.ThrottlePosition);
 			}
 			else
 			{
-				aaty.DropPid(CynoRel.Data.Access.Enums.PIDCode.ThrottlePosition);
+				obdMonitor.DropPid(CynoRel.Data.Access.Enums.PIDCode.ThrottlePosition);
 			}
 			ResetPidSelection();
 		}
-		if (aaud.acyy())
+		if (ConnectionWorker.acyy())
 		{
 			Reader.SetPidActive(CynoRel.Data.Access.Enums.PIDCode.ThrottlePosition, ((CheckBox)sender).Checked);
 		}
@@ -625,22 +625,22 @@ public sealed partial class MainForm2 : Form
 
 	private void OnO2Bank1Sensor1Checked(object sender, EventArgs e)
 	{
-		if (aaty.aaph())
+		if (obdMonitor.aaph())
 		{
 			if (((CheckBox)sender).Checked)
 			{
-				aaty.RefreshPid(CynoRel.Data.Access.Enums.PIDCode.OxygenSensorBank1Sensor1);
+				obdMonitor.RefreshPid(CynoRel.Data.Access.Enums.PIDCode.OxygenSensorBank1Sensor1);
 			}
 			else
 			{
-				aaty.DropPid(CynoRel.Data.Access.Enums.PIDCode.OxygenSensorBank1Sensor1);
+				obdMonitor.DropPid(CynoRel.Data.Access.Enums.PIDCode.OxygenSensorBank1Sensor1);
 			}
 			ResetPidSelection();
 			// The oxygen sensor handlers also sync the related sensor checkboxes after the queue
 			// changes.
 			SyncSensorCheckState((CheckBox)sender, true);
 		}
-		if (aaud.acyy())
+		if (ConnectionWorker.acyy())
 		{
 			Reader.SetPidActive(CynoRel.Data.Access.Enums.PIDCode.OxygenSensorBank1Sensor1, ((CheckBox)sender).Checked);
 		}
@@ -648,20 +648,20 @@ public sealed partial class MainForm2 : Form
 
 	private void OnO2Bank1Sensor3Checked(object sender, EventArgs e)
 	{
-		if (aaty.aaph())
+		if (obdMonitor.aaph())
 		{
 			if (((CheckBox)sender).Checked)
 			{
-				aaty.RefreshPid(CynoRel.Data.Access.Enums.PIDCode.OxygenSensorBank1Sensor3);
+				obdMonitor.RefreshPid(CynoRel.Data.Access.Enums.PIDCode.OxygenSensorBank1Sensor3);
 			}
 			else
 			{
-				aaty.DropPid(CynoRel.Data.Access.Enums.PIDCode.OxygenSensorBank1Sensor3);
+				obdMonitor.DropPid(CynoRel.Data.Access.Enums.PIDCode.OxygenSensorBank1Sensor3);
 			}
 			ResetPidSelection();
 			SyncSensorCheckState((CheckBox)sender, true);
 		}
-		if (aaud.acyy())
+		if (ConnectionWorker.acyy())
 		{
 			Reader.SetPidActive(CynoRel.Data.Access.Enums.PIDCode.OxygenSensorBank1Sensor3, ((CheckBox)sender).Checked);
 		}
@@ -669,20 +669,20 @@ public sealed partial class MainForm2 : Form
 
 	private void OnO2Bank2Sensor1Checked(object sender, EventArgs e)
 	{
-		if (aaty.aaph())
+		if (obdMonitor.aaph())
 		{
 			if (((CheckBox)sender).Checked)
 			{
-				aaty.RefreshPid(CynoRel.Data.Access.Enums.PIDCode.OxygenSensorBank2Sensor1);
+				obdMonitor.RefreshPid(CynoRel.Data.Access.Enums.PIDCode.OxygenSensorBank2Sensor1);
 			}
 			else
 			{
-				aaty.DropPid(CynoRel.Data.Access.Enums.PIDCode.OxygenSensorBank2Sensor1);
+				obdMonitor.DropPid(CynoRel.Data.Access.Enums.PIDCode.OxygenSensorBank2Sensor1);
 			}
 			ResetPidSelection();
 			SyncSensorCheckState((CheckBox)sender, true);
 		}
-		if (aaud.acyy())
+		if (ConnectionWorker.acyy())
 		{
 			Reader.SetPidActive(CynoRel.Data.Access.Enums.PIDCode.OxygenSensorBank2Sensor1, ((CheckBox)sender).Checked);
 		}
@@ -690,20 +690,20 @@ public sealed partial class MainForm2 : Form
 
 	private void OnO2Bank2Sensor2Checked(object sender, EventArgs e)
 	{
-		if (aaty.aaph())
+		if (obdMonitor.aaph())
 		{
 			if (((CheckBox)sender).Checked)
 			{
-				aaty.RefreshPid(CynoRel.Data.Access.Enums.PIDCode.OxygenSensorBank2Sensor2);
+				obdMonitor.RefreshPid(CynoRel.Data.Access.Enums.PIDCode.OxygenSensorBank2Sensor2);
 			}
 			else
 			{
-				aaty.DropPid(CynoRel.Data.Access.Enums.PIDCode.OxygenSensorBank2Sensor2);
+				obdMonitor.DropPid(CynoRel.Data.Access.Enums.PIDCode.OxygenSensorBank2Sensor2);
 			}
 			ResetPidSelection();
 			SyncSensorCheckState((CheckBox)sender, true);
 		}
-		if (aaud.acyy())
+		if (ConnectionWorker.acyy())
 		{
 			Reader.SetPidActive(CynoRel.Data.Access.Enums.PIDCode.OxygenSensorBank2Sensor2, ((CheckBox)sender).Checked);
 		}

@@ -36,13 +36,13 @@ public sealed partial class MainForm2 : Form
                 }
             }
         }
-        // keptText is added to the exception list, so its text survives the clearing below along
+        // dataText3 is added to the exception list, so its text survives the clearing below along
         // with the queued PIDs' boxes.
-        textBoxes.Add(keptText);
+        textBoxes.Add(dataText3);
         
-        ControlUtils.SetCheckBoxes(mainValuesTable, false);
+        ControlUtils.SetCheckBoxes(dataLayout, false);
         ControlUtils.SetCheckBoxes(fuelTrimsTable, false);
-        ControlUtils.SetCheckBoxes(oxygenSensorsTable, false);
+        ControlUtils.SetCheckBoxes(oxygenLayout, false);
 
 
         foreach (var o in indicatorses)
@@ -51,14 +51,14 @@ public sealed partial class MainForm2 : Form
         }
         // Every text box that is not in the list is reset to the same placeholder that
         // RefreshLiveValues writes for unavailable PIDs.
-        ControlUtils.ClearTextBoxesExcept(mainValuesTable, ResourceKeys.GetText(-250845034), textBoxes);
+        ControlUtils.ClearTextBoxesExcept(dataLayout, ResourceKeys.GetText(-250845034), textBoxes);
         ControlUtils.ClearTextBoxesExcept(fuelTrimsTable, ResourceKeys.GetText(-250845034), textBoxes);
-        ControlUtils.ClearTextBoxesExcept(oxygenSensorsTable, ResourceKeys.GetText(-250845034), textBoxes);
+        ControlUtils.ClearTextBoxesExcept(oxygenLayout, ResourceKeys.GetText(-250845034), textBoxes);
     }
 
     /// <summary>
     /// Makes the right gauge visibility follow an oxygen sensor checkbox, but only for checkboxes
-    /// inside oxygenSensorsTable.
+    /// inside oxygenLayout.
     /// </summary>
     private void SyncSensorCheckState(CheckBox checkbox, bool state)
     {
@@ -66,17 +66,17 @@ public sealed partial class MainForm2 : Form
             return;
 
         // Block checkbox is not in the table and not make decision.
-        if(!oxygenSensorsTable.Controls.Contains(checkbox))
+        if(!oxygenLayout.Controls.Contains(checkbox))
             return;
 
 		// When a box is being turned on and another sensor box is already checked, the gauge is
 		// left as it is. In that case the earlier selection keeps control.
 		if (state)
 		{
-			for (int i = 0; i < oxygenSensorsTable.Controls.Count; ++i)
+			for (int i = 0; i < oxygenLayout.Controls.Count; ++i)
 			{
-				if (oxygenSensorsTable.Controls[i] is CheckBox && ((CheckBox)oxygenSensorsTable.Controls[i]).Checked &&
-					oxygenSensorsTable.Controls[i] != checkbox)
+				if (oxygenLayout.Controls[i] is CheckBox && ((CheckBox)oxygenLayout.Controls[i]).Checked &&
+					oxygenLayout.Controls[i] != checkbox)
 				{
 					return;
 				}
@@ -230,18 +230,18 @@ public sealed partial class MainForm2 : Form
                         string s = obdMonitor.GetFuelSystemStatus(out flag, true);
                         if (flag)
                         {
-                            FuelSystem1Text.Text = s;
+                            dataText4.Text = s;
                         }
                         s = obdMonitor.GetFuelSystemStatus(out flag, false);
                         if (flag)
                         {
-                            FuelSystem2Text.Text = s;
+                            dataText2.Text = s;
                         }
                     }
                     else
                     {
-                        FuelSystem1Text.Text = empty;
-                        FuelSystem2Text.Text = empty;
+                        dataText4.Text = empty;
+                        dataText2.Text = empty;
                     }
                     break;
 
@@ -251,12 +251,12 @@ public sealed partial class MainForm2 : Form
                             float f1 = obdMonitor.GetEngineLoad(out flag);
                             if (flag)
                             {
-                                EngineLoadText.Text = f1.ToString(ResourceKeys.GetText(-250844917));
+                                dataText1.Text = f1.ToString(ResourceKeys.GetText(-250844917));
                             }
                         }
                         else
                         {
-                            EngineLoadText.Text = empty;
+                            dataText1.Text = empty;
                         }
                         break;
 
@@ -287,7 +287,7 @@ public sealed partial class MainForm2 : Form
                             ShortTermFuelBank1Text.Text = b.ToString(ResourceKeys.GetText(-250844917));
                             // The bank 1 trims also feed the summary group. The bank 2 trims do
                             // not.
-                            ShortTermFuelSummaryText.Text = b.ToString(ResourceKeys.GetText(-250844917));
+                            fuelSummaryText2.Text = b.ToString(ResourceKeys.GetText(-250844917));
                         }
                     }
                     else
@@ -303,13 +303,13 @@ public sealed partial class MainForm2 : Form
                         b = obdMonitor.GetLongTermFuelTrimBank1(out flag);
                         if (flag)
                         {
-                            LongTermFuelBank1Text.Text = b.ToString(ResourceKeys.GetText(-250844917));
-                            LongTermFuelSummaryText.Text = b.ToString(ResourceKeys.GetText(-250844917));
+                            fuelTrimText2.Text = b.ToString(ResourceKeys.GetText(-250844917));
+                            fuelSummaryText1.Text = b.ToString(ResourceKeys.GetText(-250844917));
                         }
                     }
                     else
                     {
-                        LongTermFuelBank1Text.Text = empty;
+                        fuelTrimText2.Text = empty;
                     }
                     break;
 
@@ -336,12 +336,12 @@ public sealed partial class MainForm2 : Form
                         b = obdMonitor.GetLongTermFuelTrimBank2(out flag);
                         if (flag)
                         {
-                            LongTermFuelBank2Text.Text = b.ToString(ResourceKeys.GetText(-250844917));
+                            fuelTrimText1.Text = b.ToString(ResourceKeys.GetText(-250844917));
                         }
                     }
                     else
                     {
-                        LongTermFuelBank2Text.Text = empty;
+                        fuelTrimText1.Text = empty;
                     }
                     break;
 
@@ -396,12 +396,12 @@ public sealed partial class MainForm2 : Form
                         int i5 = obdMonitor.GetVehicleSpeed(out flag);
                         if (flag)
                         {
-                            VehicleSpeedText.Text = i5.ToString();
+                            dataText5.Text = i5.ToString();
                         }
                     }
                     else
                     {
-                        VehicleSpeedText.Text = empty;
+                        dataText5.Text = empty;
                     }
                     break;
 
@@ -426,12 +426,12 @@ public sealed partial class MainForm2 : Form
                         int i6 = obdMonitor.GetIntakeAirTemperature(out flag);
                         if (flag)
                         {
-                            IntakeAirTempText.Text = i6.ToString();
+                            dataText6.Text = i6.ToString();
                         }
                     }
                     else
                     {
-                        IntakeAirTempText.Text = empty;
+                        dataText6.Text = empty;
                     }
                     break;
 
@@ -456,12 +456,12 @@ public sealed partial class MainForm2 : Form
                         float f4 = obdMonitor.GetThrottlePosition(out flag);
                         if (flag)
                         {
-                            ThrottlePositionText.Text = f4.ToString(ResourceKeys.GetText(-250844917));
+                            dataText7.Text = f4.ToString(ResourceKeys.GetText(-250844917));
                         }
                     }
                     else
                     {
-                        ThrottlePositionText.Text = empty;
+                        dataText7.Text = empty;
                     }
                     break;
 
@@ -471,12 +471,12 @@ public sealed partial class MainForm2 : Form
                         string s = obdMonitor.GetCommandedSecondaryAirStatus(out flag);
                         if (flag)
                         {
-                            SecondaryAirText.Text = s;
+                            dataText8.Text = s;
                         }
                     }
                     else
                     {
-                        SecondaryAirText.Text = empty;
+                        dataText8.Text = empty;
                     }
                     break;
 
@@ -644,12 +644,12 @@ public sealed partial class MainForm2 : Form
                         string[] errors = obdMonitor.GetReadErrors(out flag);
                         if (flag)
                         {
-                            errorsListView.Items.Clear();
+                            queueList.Items.Clear();
                             if (errors.Length == 0)
                             {
                                 // An empty code list still produces one row, carrying the "no
                                 // errors" text.
-                                errorsListView.Items.Add(new ListViewItem(new[] {string.Empty, resources.GetString(ResourceKeys.GetText(-250844826))}));
+                                queueList.Items.Add(new ListViewItem(new[] {string.Empty, resources.GetString(ResourceKeys.GetText(-250844826))}));
                             }
                             else
                             {
@@ -660,7 +660,7 @@ public sealed partial class MainForm2 : Form
                                                                           this.GetType().Assembly);
                                 for (int j = 0; j < errors.Length; j++)
                                 {
-                                    errorsListView.Items.Add(new ListViewItem(new[] {string.Empty, man.GetString(errors[j])}));
+                                    queueList.Items.Add(new ListViewItem(new[] {string.Empty, man.GetString(errors[j])}));
                                 }
                             }
                             obdMonitor.DropPid(PIDCode.ReadError);
@@ -668,8 +668,8 @@ public sealed partial class MainForm2 : Form
                     }
                     else
                     {
-                        errorsListView.Items.Clear();
-                        errorsListView.Items.Add(new ListViewItem(new[] { string.Empty, resources.GetString(ResourceKeys.GetText(-250844826)) }));
+                        queueList.Items.Clear();
+                        queueList.Items.Add(new ListViewItem(new[] { string.Empty, resources.GetString(ResourceKeys.GetText(-250844826)) }));
                         obdMonitor.DropPid(PIDCode.ReadError);
                     }
                     break;
@@ -853,7 +853,7 @@ public sealed partial class MainForm2 : Form
                 chartPanel.SetActive(true);
                 isClosing = false;
                 // The protocol enum name is shown with underscores replaced by spaces.
-                ProtocolLabel.Text = ((ProtocolId) Reader.GetStatusLowNibble()).ToString().Replace('_', ' ');
+                infoLabel2.Text = ((ProtocolId) Reader.GetStatusLowNibble()).ToString().Replace('_', ' ');
                 // Index 2 is selected both while connecting and once connected. Disconnected and
                 // init error go back to index 0.
                 FuelModeBox.SelectedIndex = 2;
@@ -985,17 +985,17 @@ public sealed partial class MainForm2 : Form
     /// </summary>
     private void FillErrorsList()
     {
-        errorsListView.Items.Clear();
+        queueList.Items.Clear();
         if (Reader.ReadFieldPpByte() > 0)
         {
             string[] errors = Reader.ReadFieldPqStrings();
             ResourceManager man = new ResourceManager(ResourceKeys.GetText(-250642967), this.GetType().Assembly);
             for (int i = 0; i < errors.Length; i++)
             {
-                errorsListView.Items.Add(new ListViewItem(new[] {string.Empty, man.GetString(errors[i])}));
+                queueList.Items.Add(new ListViewItem(new[] {string.Empty, man.GetString(errors[i])}));
             }
         }
         else
-            errorsListView.Items.Add(new ListViewItem(new[] {string.Empty, resources.GetString(ResourceKeys.GetText(-250844826))}));
+            queueList.Items.Add(new ListViewItem(new[] {string.Empty, resources.GetString(ResourceKeys.GetText(-250844826))}));
     }
 }

@@ -22,17 +22,17 @@ public sealed partial class MainForm2 : Form
                     // Two reads per control fill both the live text box and the trim box that the
                     // auto-tune progress handler also writes.
                     ShortTermFuelBank1Text.Text = selectable ? Reader.ReadFieldPeFloat().ToString(ResourceKeys.zjr(-250844917)) : ResourceKeys.zjr(-250843830);
-                    abfs.Text = selectable ? Reader.ReadFieldPeFloat().ToString(ResourceKeys.zjr(-250844917)) : ResourceKeys.zjr(-250843830);
+                    fuelSummaryText2.Text = selectable ? Reader.ReadFieldPeFloat().ToString(ResourceKeys.zjr(-250844917)) : ResourceKeys.zjr(-250843830);
                     break;
                 case PIDCode.LongTermFuelBank1:
-                    abco.Text = selectable ? Reader.ReadFieldPfFloat().ToString(ResourceKeys.zjr(-250844917)) : ResourceKeys.zjr(-250843830);
-                    abfr.Text = selectable ? Reader.ReadFieldPfFloat().ToString(ResourceKeys.zjr(-250844917)) : ResourceKeys.zjr(-250843830);
+                    fuelTrimText2.Text = selectable ? Reader.ReadFieldPfFloat().ToString(ResourceKeys.zjr(-250844917)) : ResourceKeys.zjr(-250843830);
+                    fuelSummaryText1.Text = selectable ? Reader.ReadFieldPfFloat().ToString(ResourceKeys.zjr(-250844917)) : ResourceKeys.zjr(-250843830);
                     break;
                 case PIDCode.ShortTermFuelBank2:
                     ShortTermFuelBank2Text.Text = selectable ? Reader.ReadFieldPgFloat().ToString(ResourceKeys.zjr(-250844917)) : ResourceKeys.zjr(-250843830);
                     break;
                 case PIDCode.LongTermFuelBank2:
-                    abcl.Text = selectable ? Reader.ReadFieldPhFloat().ToString(ResourceKeys.zjr(-250844917)) : ResourceKeys.zjr(-250843830);
+                    fuelTrimText1.Text = selectable ? Reader.ReadFieldPhFloat().ToString(ResourceKeys.zjr(-250844917)) : ResourceKeys.zjr(-250843830);
                     break;
                 case PIDCode.OxygenSensorBank1Sensor1:
                     Oxygen1Sensor1Voltage.Text = selectable ? Reader.ReadFieldOtHighByte().ToString(ResourceKeys.zjr(-250844917)) : ResourceKeys.zjr(-250843830);
@@ -40,14 +40,14 @@ public sealed partial class MainForm2 : Form
                     break;
                 case PIDCode.OxygenSensorBank1Sensor2:
                     Oxygen1Sensor2Voltage.Text = selectable ? Reader.ReadFieldOuHighByte().ToString(ResourceKeys.zjr(-250844917)) : ResourceKeys.zjr(-250843830);
-                    abdi.Text = selectable ? Reader.ReadFieldOtLowByteAlt().ToString(ResourceKeys.zjr(-250844917)) : ResourceKeys.zjr(-250843830);
+                    Oxygen1Sensor2Trim.Text = selectable ? Reader.ReadFieldOtLowByteAlt().ToString(ResourceKeys.zjr(-250844917)) : ResourceKeys.zjr(-250843830);
                     break;
                 case PIDCode.OxygenSensorBank1Sensor3:
                     Oxygen1Sensor3Voltage.Text = selectable ? Reader.ReadFieldOvHighByte().ToString(ResourceKeys.zjr(-250844917)) : ResourceKeys.zjr(-250843830);
-                    abde.Text = selectable ? Reader.ReadFieldOvLowByte().ToString(ResourceKeys.zjr(-250844917)) : ResourceKeys.zjr(-250843830);
+                    Oxygen1Sensor3Trim.Text = selectable ? Reader.ReadFieldOvLowByte().ToString(ResourceKeys.zjr(-250844917)) : ResourceKeys.zjr(-250843830);
                     break;
                 case PIDCode.OxygenSensorBank1Sensor4:
-                    abcy.Text = selectable ? Reader.ReadFieldOwHighByte().ToString(ResourceKeys.zjr(-250844917)) : ResourceKeys.zjr(-250843830);
+                    Oxygen1Sensor4Voltage.Text = selectable ? Reader.ReadFieldOwHighByte().ToString(ResourceKeys.zjr(-250844917)) : ResourceKeys.zjr(-250843830);
                     Oxygen1Sensor4Trim.Text = selectable ? Reader.ReadFieldOwLowByte().ToString(ResourceKeys.zjr(-250844917)) : ResourceKeys.zjr(-250843830);
                     break;
                 case PIDCode.OxygenSensorBank2Sensor1:
@@ -56,10 +56,10 @@ public sealed partial class MainForm2 : Form
                     break;
                 case PIDCode.OxygenSensorBank2Sensor2:
                     Oxygen2Sensor2Voltage.Text = selectable ? Reader.ReadFieldOyHighByte().ToString(ResourceKeys.zjr(-250844917)) : ResourceKeys.zjr(-250843830);
-                    abdg.Text = selectable ? Reader.ReadFieldOxLowByteAlt().ToString(ResourceKeys.zjr(-250844917)) : ResourceKeys.zjr(-250843830);
+                    Oxygen2Sensor2Trim.Text = selectable ? Reader.ReadFieldOxLowByteAlt().ToString(ResourceKeys.zjr(-250844917)) : ResourceKeys.zjr(-250843830);
                     break;
                 case PIDCode.OxygenSensorBank2Sensor3:
-                    abdd.Text = selectable ? Reader.ReadFieldOzHighByte().ToString(ResourceKeys.zjr(-250844917)) : ResourceKeys.zjr(-250843830);
+                    Oxygen2Sensor3Voltage.Text = selectable ? Reader.ReadFieldOzHighByte().ToString(ResourceKeys.zjr(-250844917)) : ResourceKeys.zjr(-250843830);
                     Oxygen2Sensor3Trim.Text = selectable ? Reader.ReadFieldOzLowByte().ToString(ResourceKeys.zjr(-250844917)) : ResourceKeys.zjr(-250843830);
                     break;
                 case PIDCode.OxygenSensorBank2Sensor4:
@@ -67,11 +67,11 @@ public sealed partial class MainForm2 : Form
                     Oxygen2Sensor4Trim.Text = selectable ? Reader.ReadFieldPaLowByte().ToString(ResourceKeys.zjr(-250844917)) : ResourceKeys.zjr(-250843830);
                     break;
                 case PIDCode.FuelSystemStatus:
-                    abbu.Text = selectable ? Reader.ReadFieldPdHighString() : ResourceKeys.zjr(-250843830);
-                    abbs.Text = selectable ? Reader.ReadFieldPdLowString() : ResourceKeys.zjr(-250843830);
+                    dataText4.Text = selectable ? Reader.ReadFieldPdHighString() : ResourceKeys.zjr(-250843830);
+                    dataText2.Text = selectable ? Reader.ReadFieldPdLowString() : ResourceKeys.zjr(-250843830);
                     break;
                 case PIDCode.CalculatedEngineLoadValue:
-                    abbr.Text = selectable ? Reader.ReadFieldPiFloat().ToString(ResourceKeys.zjr(-250844917)) : ResourceKeys.zjr(-250843830);
+                    dataText1.Text = selectable ? Reader.ReadFieldPiFloat().ToString(ResourceKeys.zjr(-250844917)) : ResourceKeys.zjr(-250843830);
                     break;
                 case PIDCode.EngineCoolantTemperature:
                     // Temperature, pressure, RPM and the values below are converted with the
@@ -85,19 +85,19 @@ public sealed partial class MainForm2 : Form
                     EngineRpmText.Text = selectable ? Reader.ReadFieldPcInt().ToString() : ResourceKeys.zjr(-250843830);
                     break;
                 case PIDCode.VehicleSpeed:
-                    abby.Text = selectable ? Reader.ReadFieldPlFloat().ToString() : ResourceKeys.zjr(-250843830);
+                    dataText5.Text = selectable ? Reader.ReadFieldPlFloat().ToString() : ResourceKeys.zjr(-250843830);
                     break;
                 case PIDCode.TimingAdvance:
                     TimingAdvanceText.Text = selectable ? Reader.ReadFieldPmFloat().ToString() : ResourceKeys.zjr(-250843830);
                     break;
                 case PIDCode.IntakeAirTemperature:
-                    abca.Text = selectable ? Reader.ReadFieldPnFloat().ToString() : ResourceKeys.zjr(-250843830);
+                    dataText6.Text = selectable ? Reader.ReadFieldPnFloat().ToString() : ResourceKeys.zjr(-250843830);
                     break;
                 case PIDCode.MAFAirFlowRate:
                     MafAirFlowText.Text = selectable ? Reader.ReadFieldPbFloat().ToString() : ResourceKeys.zjr(-250843830);
                     break;
                 case PIDCode.ThrottlePosition:
-                    abcc.Text = selectable ? Reader.ReadFieldPoFloat().ToString() : ResourceKeys.zjr(-250843830);
+                    dataText7.Text = selectable ? Reader.ReadFieldPoFloat().ToString() : ResourceKeys.zjr(-250843830);
                     break;
             }
         }
@@ -107,9 +107,9 @@ public sealed partial class MainForm2 : Form
     {
         Graph.acbz();
         BuildChart();
-        Graph.acbs(aaul);
+        Graph.acbs(chartControl);
         Graph.acbu(ResourceKeys.zjr(-250843840), PrimaryChartSeries);
-        Graph.acbq(abfy.yyn());
+        Graph.acbq(chartPanel.yyn());
         Graph.acca();
     }
 
@@ -165,15 +165,15 @@ public sealed partial class MainForm2 : Form
                 MainLayout.RowStyles[3].SizeType = SizeType.Absolute;
                 MainLayout.RowStyles[3].Height = 0;
 
-                if (abbc.ColumnStyles.Count >= 10)
+                if (dataLayout.ColumnStyles.Count >= 10)
                 {
-                    abbc.ColumnStyles[9].Width = 25;
+                    dataLayout.ColumnStyles[9].Width = 25;
                 }
             }
             MainLayout.ResumeLayout();
 
             // Update controls
-            FileExporter.xqu(aato.GetValues());
+            FileExporter.xqu(valueTable.GetValues());
             StartButton.Enabled = false;
 
             ResetPidSelection();
@@ -219,10 +219,10 @@ public sealed partial class MainForm2 : Form
     /// </summary>
     private void StopSampleRunner(bool releaseStuckEcu)
     {
-        if (aaue.acyy())
+        if (SampleWorker.acyy())
         {
             // Stop async
-            aaue.aczj();
+            SampleWorker.aczj();
 
             if (releaseStuckEcu)
                 SetMapMode(ConnectionMode.Idle, true, true, false);
@@ -245,7 +245,7 @@ public sealed partial class MainForm2 : Form
                 return;
         }
 
-        if (aaue.acyy())
+        if (SampleWorker.acyy())
         {
             // Auto Tune is already started. Do nothing
         }
@@ -254,7 +254,7 @@ public sealed partial class MainForm2 : Form
             if (!HasSession && !HasSamples)
                 return;
 
-            var method = aaty.DetectFuelBank();
+            var method = obdMonitor.DetectFuelBank();
             if (method == 0)
             {
                 MessageBox.Show(resources.GetString(ResourceKeys.zjr(-250843869)), resources.GetString(ResourceKeys.zjr(-250841360)), MessageBoxButtons.OK,
@@ -264,7 +264,7 @@ public sealed partial class MainForm2 : Form
 
             // Status bit 7 must be set before tuning starts, and the worker loop checks it again
             // on every map update.
-            if (!aatt.GetStatus3Bit7())
+            if (!batteryMonitor.GetStatus3Bit7())
             {
                 MessageBox.Show(resources.GetString(ResourceKeys.zjr(-250843890)), resources.GetString(ResourceKeys.zjr(-250841360)), MessageBoxButtons.OK,
                     MessageBoxIcon.Information);
@@ -293,16 +293,16 @@ public sealed partial class MainForm2 : Form
                 MainLayout.RowStyles[3].SizeType = SizeType.Absolute;
                 MainLayout.RowStyles[3].Height = 0;
 
-                if (abbc.ColumnStyles.Count >= 10)
+                if (dataLayout.ColumnStyles.Count >= 10)
                 {
-                    abbc.ColumnStyles[9].Width = 25;
+                    dataLayout.ColumnStyles[9].Width = 25;
                 }
             }
 
             MainLayout.ResumeLayout();
 
             // Update controls
-            FileExporter.xqu(aato.GetValues());
+            FileExporter.xqu(valueTable.GetValues());
             StartButton.Enabled = false;
 
             ResetPidSelection();
@@ -316,7 +316,7 @@ public sealed partial class MainForm2 : Form
 
             // The detected bank method is passed as the worker argument, which RunSampleWork
             // unboxes as an int.
-            aaue.__nf26f679b9367bff97613a7fc(method);
+            SampleWorker.__nf26f679b9367bff97613a7fc(method);
         }
     }
 
@@ -340,13 +340,13 @@ public sealed partial class MainForm2 : Form
             // the axis.
             lastX = Axes.st(10) + 1f;
 
-            // The primary series copies the axis limits of aaul so that its marker lines up with
-            // the map curves drawn on aaul.
+            // The primary series copies the axis limits of chartControl so that its marker lines up with
+            // the map curves drawn on chartControl.
             PrimaryChartSeries.adbh(new PlotScale());
-            PrimaryChartSeries.adbg().SetXMin(aaul.adbg().GetXMin());
-            PrimaryChartSeries.adbg().SetXMax(aaul.adbg().GetXMax());
-            PrimaryChartSeries.adbg().SetYMin(aaul.adbg().GetYMin());
-            PrimaryChartSeries.adbg().SetYMax(aaul.adbg().GetYMax());
+            PrimaryChartSeries.adbg().SetXMin(chartControl.adbg().GetXMin());
+            PrimaryChartSeries.adbg().SetXMax(chartControl.adbg().GetXMax());
+            PrimaryChartSeries.adbg().SetYMin(chartControl.adbg().GetYMin());
+            PrimaryChartSeries.adbg().SetYMax(chartControl.adbg().GetYMax());
 
             PrimaryChartSeries.adbk().yno();
             PrimaryChartSeries.adbk().ynm(new ChartSeries(ResourceKeys.zjr(-250843915)));
@@ -373,7 +373,7 @@ public sealed partial class MainForm2 : Form
         {
             double shortTrim = 0d;
             double longTrim = 0d;
-            if (aaue.aczd())
+            if (SampleWorker.aczd())
             {
                 e.Cancel = true;
                 return;
@@ -388,50 +388,50 @@ public sealed partial class MainForm2 : Form
             {
                 if (method == 1)
                 {
-                    shortTrim = aaty.GetShortTermFuelTrimBank1(out shortValid);
-                    longTrim = aaty.GetLongTermFuelTrimBank1(out longValid);
+                    shortTrim = obdMonitor.GetShortTermFuelTrimBank1(out shortValid);
+                    longTrim = obdMonitor.GetLongTermFuelTrimBank1(out longValid);
                 }
                 else if (method == 2)
                 {
-                    shortTrim = aaty.GetShortTermFuelTrimBank2(out shortValid);
-                    longTrim = aaty.GetLongTermFuelTrimBank2(out longValid);
+                    shortTrim = obdMonitor.GetShortTermFuelTrimBank2(out shortValid);
+                    longTrim = obdMonitor.GetLongTermFuelTrimBank2(out longValid);
                 }
 
                 // The progress report is sent even when the readings are invalid, so the trim text
                 // boxes may show the 0 defaults. With a method other than 1 or 2, both values stay
                 // 0.
-                aaue.aczl(0, new[] { shortTrim, longTrim });
+                SampleWorker.aczl(0, new[] { shortTrim, longTrim });
 
                 if (shortValid)
                 {
                     // The map is only updated when both trims are valid and status bit 7 is set.
                     // The same bit is checked before starting, but it can clear while running,
                     // which skips that update.
-                    if (longValid && aatt.GetStatus3Bit7())
+                    if (longValid && batteryMonitor.GetStatus3Bit7())
                     {
                         FileExporter.xqv(GetPressureIndex(), longTrim, shortTrim, AppInfo.acit, AppInfo.GetVersionCode());
                         // This call overwrites shortValid. The value is not read again in this
                         // pass, and it is reset to false at the top of the next pass.
                         var values = FileExporter.xqw(out shortValid);
-                        for (var i = 0; i < aato.ValuesCount; i++)
-                            aato.SetValue(i, (int) values[i], Config.TURBO);
+                        for (var i = 0; i < valueTable.ValuesCount; i++)
+                            valueTable.SetValue(i, (int) values[i], Config.TURBO);
 
-                        var curve = aaul.adbk().ynq(ResourceKeys.zjr(-250844639));
+                        var curve = chartControl.adbk().ynq(ResourceKeys.zjr(-250844639));
                         curve.xru();
-                        var reference = aaul.adbk().ynq(ResourceKeys.zjr(-250844609));
+                        var reference = chartControl.adbk().ynq(ResourceKeys.zjr(-250844609));
                         reference.xru();
                         // Points 0 to 10 sit at their axis positions. The twelfth value, index 11,
                         // is placed at lastX, one unit past the position of index 10, because
                         // Axes.st is only called for indices 0 to 10.
                         for (var i = 0; i < 11; i++)
                         {
-                            curve.xrr(new PointF(Axes.st(i), (float) aato.GetValue(i)));
-                            reference.xrr(new PointF(Axes.st(i), (float) aato.GetValue(i)));
+                            curve.xrr(new PointF(Axes.st(i), (float) valueTable.GetValue(i)));
+                            reference.xrr(new PointF(Axes.st(i), (float) valueTable.GetValue(i)));
                         }
-                        curve.xrr(new PointF(lastX, (float) aato.GetValue(11)));
-                        reference.xrr(new PointF(lastX, (float) aato.GetValue(11)));
+                        curve.xrr(new PointF(lastX, (float) valueTable.GetValue(11)));
+                        reference.xrr(new PointF(lastX, (float) valueTable.GetValue(11)));
 
-                        aaue.aczk(1);
+                        SampleWorker.aczk(1);
                     }
                 }
             }
@@ -443,8 +443,8 @@ public sealed partial class MainForm2 : Form
             {
                 series = PrimaryChartSeries.adbk().ynq(ResourceKeys.zjr(-250843915));
                 series.xru();
-                series.xrr(new PointF(Axes.st(index - 1), (float) aato.GetValue(index - 1)));
-                series.xrr(new PointF(Axes.st(index), (float) aato.GetValue(index)));
+                series.xrr(new PointF(Axes.st(index - 1), (float) valueTable.GetValue(index - 1)));
+                series.xrr(new PointF(Axes.st(index), (float) valueTable.GetValue(index)));
             }
 
             lock (Graph)
@@ -464,8 +464,8 @@ public sealed partial class MainForm2 : Form
         if (e.ProgressPercentage == 0)
         {
             lock (Graph)
-                abfy.yzc(Graph.acbn());
-            var panelBounds = abfy.yyn();
+                chartPanel.yzc(Graph.acbn());
+            var panelBounds = chartPanel.yyn();
             var graphBounds = Graph.acbp();
 
             // If the panel size differs from the graph size, the whole control is redrawn.
@@ -474,21 +474,21 @@ public sealed partial class MainForm2 : Form
             {
                 // graph's shape has been changed so redraw the whole
                 // control
-                Graph.acbq(abfy.yyn());
+                Graph.acbq(chartPanel.yyn());
                 lock (Graph)
                     Graph.accd(true);
             }
             else
             {
-                Graph.acbq(abfy.yyn());
+                Graph.acbq(chartPanel.yyn());
             }
 
             // UserState may be null, and the text boxes are only updated when it is not.
             var data_0 = (double[]) e.UserState;
             if (data_0 != null)
             {
-                abfs.Text = data_0[0].ToString(ResourceKeys.zjr(-250844917));
-                abfr.Text = data_0[1].ToString(ResourceKeys.zjr(-250844917));
+                fuelSummaryText2.Text = data_0[0].ToString(ResourceKeys.zjr(-250844917));
+                fuelSummaryText1.Text = data_0[1].ToString(ResourceKeys.zjr(-250844917));
             }
         }
         else
@@ -505,7 +505,7 @@ public sealed partial class MainForm2 : Form
     {
         StartButton.Enabled = true;
         FinishChart();
-        aaty.ClearFuelControl();
+        obdMonitor.ClearFuelControl();
         if (e.Error != null)
             throw new Exception(ResourceKeys.zjr(-250843938), e.Error);
     }
@@ -514,17 +514,17 @@ public sealed partial class MainForm2 : Form
     {
         Graph.acbz();
         BuildChart();
-        Graph.acbs(aaul);
-        Graph.acbu(ResourceKeys.zjr(-250843988), aaun);
+        Graph.acbs(chartControl);
+        Graph.acbu(ResourceKeys.zjr(-250843988), SecondaryChartSeries);
         Graph.acbu(ResourceKeys.zjr(-250844023), ReferenceChartSeries);
         Graph.acbu(ResourceKeys.zjr(-250844041), QuaternarySeries);
-        Graph.acbq(abfy.yyn());
+        Graph.acbq(chartPanel.yyn());
         Graph.acca();
     }
 
     private void ClearTrimSeries()
     {
-        aaun.adbk().yno();
+        SecondaryChartSeries.adbk().yno();
         ReferenceChartSeries.adbk().yno();
         QuaternarySeries.adbk().yno();
         Graph.acbw(ResourceKeys.zjr(-250843988));
@@ -558,7 +558,7 @@ public sealed partial class MainForm2 : Form
     /// </summary>
     private void StartSelfControl(bool autorunMapTuning, bool stopProcessesOnBtnDisable)
     {
-        if (aaue.acyy() || ChartWorker.acyy() || Config.OBDAts)
+        if (SampleWorker.acyy() || ChartWorker.acyy() || Config.OBDAts)
         {
             var res = MessageBox.Show(resources.GetString(ResourceKeys.zjr(-250844740)),
                 resources.GetString(ResourceKeys.zjr(-250841360)),
@@ -567,7 +567,7 @@ public sealed partial class MainForm2 : Form
                 return;
 
             // Stop other processes
-            if (aaue.acyy())
+            if (SampleWorker.acyy())
                 StopSampleRunner(false);
             if (ChartWorker.acyy())
                 StopMapping(true, false);
@@ -618,21 +618,21 @@ public sealed partial class MainForm2 : Form
     {
         Graph.acbz();
         BuildChart();
-        Graph.acbs(aaul);
+        Graph.acbs(chartControl);
         Graph.acbu(ResourceKeys.zjr(-250850322), ChartSeriesSix);
-        Graph.acbu(ResourceKeys.zjr(-250850357), aaur);
-        Graph.acbu(ResourceKeys.zjr(-250850372), aaus);
-        Graph.acbu(ResourceKeys.zjr(-250850394), aaut);
-        Graph.acbq(abfy.yyn());
+        Graph.acbu(ResourceKeys.zjr(-250850357), ChartSeriesSeven);
+        Graph.acbu(ResourceKeys.zjr(-250850372), ChartSeriesEight);
+        Graph.acbu(ResourceKeys.zjr(-250850394), ChartSeriesNine);
+        Graph.acbq(chartPanel.yyn());
         Graph.acca();
     }
 
     private void ClearVoltageSeries()
     {
         ChartSeriesSix.adbk().yno();
-        aaur.adbk().yno();
-        aaus.adbk().yno();
-        aaut.adbk().yno();
+        ChartSeriesSeven.adbk().yno();
+        ChartSeriesEight.adbk().yno();
+        ChartSeriesNine.adbk().yno();
         Graph.acbw(ResourceKeys.zjr(-250850322));
         Graph.acbw(ResourceKeys.zjr(-250850357));
         Graph.acbw(ResourceKeys.zjr(-250850372));
@@ -661,7 +661,7 @@ public sealed partial class MainForm2 : Form
     /// </summary>
     private void StartMappingMode(bool autorunMapTuning, bool stopProcessesOnBtnDisable)
     {
-        if (aaue.acyy() || GraphRefreshWorker.acyy() || Config.OBDAts)
+        if (SampleWorker.acyy() || GraphRefreshWorker.acyy() || Config.OBDAts)
         {
             var res = MessageBox.Show(resources.GetString(ResourceKeys.zjr(-250844740)),
                 resources.GetString(ResourceKeys.zjr(-250841360)),
@@ -670,7 +670,7 @@ public sealed partial class MainForm2 : Form
                 return;
 
             // Stop other processes
-            if (aaue.acyy())
+            if (SampleWorker.acyy())
                 StopSampleRunner(false);
             if (GraphRefreshWorker.acyy())
                 StopSelfControl(true, false);

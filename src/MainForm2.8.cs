@@ -16,14 +16,14 @@ public sealed partial class MainForm2 : Form
         float lastValue = Axes.GetPressure(10) + 1f;
 
         ChartSeriesSix.SetScale(new PlotScale());
-        ChartSeriesSix.GetScale().SetXMin(MainChart.GetScale().GetXMin());
-        ChartSeriesSix.GetScale().SetXMax(MainChart.GetScale().GetXMax());
-        ChartSeriesSix.GetScale().SetYMin(MainChart.GetScale().GetYMin());
-        ChartSeriesSix.GetScale().SetYMax(MainChart.GetScale().GetYMax());
+        ChartSeriesSix.GetScale().SetXMin(chartControl.GetScale().GetXMin());
+        ChartSeriesSix.GetScale().SetXMax(chartControl.GetScale().GetXMax());
+        ChartSeriesSix.GetScale().SetYMin(chartControl.GetScale().GetYMin());
+        ChartSeriesSix.GetScale().SetYMax(chartControl.GetScale().GetYMax());
 
         ChartSeriesNine.SetScale(new PlotScale());
-        ChartSeriesNine.GetScale().SetXMin(MainChart.GetScale().GetXMin());
-        ChartSeriesNine.GetScale().SetXMax(MainChart.GetScale().GetXMax());
+        ChartSeriesNine.GetScale().SetXMin(chartControl.GetScale().GetXMin());
+        ChartSeriesNine.GetScale().SetXMax(chartControl.GetScale().GetXMax());
         ChartSeriesNine.GetScale().SetYMin(0f);
 
         if (Config.TURBO)
@@ -38,11 +38,11 @@ public sealed partial class MainForm2 : Form
         ChartSeriesSeven.SetScale(new PlotScale());
         ChartSeriesEight.SetScale(new PlotScale());
 
-        ChartSeriesSeven.GetScale().SetXMin(MainChart.GetScale().GetXMin());
-        ChartSeriesEight.GetScale().SetXMin(MainChart.GetScale().GetXMin());
+        ChartSeriesSeven.GetScale().SetXMin(chartControl.GetScale().GetXMin());
+        ChartSeriesEight.GetScale().SetXMin(chartControl.GetScale().GetXMin());
 
-        ChartSeriesSeven.GetScale().SetXMax(MainChart.GetScale().GetXMax());
-        ChartSeriesEight.GetScale().SetXMax(MainChart.GetScale().GetXMax());
+        ChartSeriesSeven.GetScale().SetXMax(chartControl.GetScale().GetXMax());
+        ChartSeriesEight.GetScale().SetXMax(chartControl.GetScale().GetXMax());
 
         ChartSeriesSeven.GetScale().SetYMin(0f);
         ChartSeriesEight.GetScale().SetYMin(0f);
@@ -121,7 +121,7 @@ public sealed partial class MainForm2 : Form
         series.GetStyle().SetBrush(LineBrush.Plain);
         series.GetStyle().SetDashStyle(DashStyle.Solid);
 
-        GraphData.Calculate(Axes.GetPressures(), Values.GetValues());
+        GraphData.Calculate(Axes.GetPressures(), valueTable.GetValues());
 
         series = ChartSeriesSix.GetSeries().Find(ResourceKeys.Get(-250846023));
 
@@ -215,9 +215,9 @@ public sealed partial class MainForm2 : Form
         bool advance = true;
         bool primaryVisible;
 
-        // Battery.GetStatus3Bit7() picks which of the two ChartSeriesSeven series is shown;
+        // batteryMonitor.GetStatus3Bit7() picks which of the two ChartSeriesSeven series is shown;
         // exactly one of them is visible at any time, and primaryVisible tracks which.
-        if (Battery.GetStatus3Bit7())
+        if (batteryMonitor.GetStatus3Bit7())
         {
             primaryVisible = false;
             ChartSeriesSeven.GetSeries().Find(ResourceKeys.Get(-250845988)).GetStyle().SetVisible(true);
@@ -247,7 +247,7 @@ public sealed partial class MainForm2 : Form
             if (refreshCounter % 10 == 0)
             {
                 advance = false;
-                if (Battery.GetStatus3Bit7())
+                if (batteryMonitor.GetStatus3Bit7())
                 {
                     if (primaryVisible)
                     {
@@ -389,7 +389,7 @@ public sealed partial class MainForm2 : Form
             if (curveCounter % 50 == 0)
             {
                 ChartSeries curveSeries = ChartSeriesSix.GetSeries().Find(ResourceKeys.Get(-250846023));
-                GraphData.Calculate(Axes.GetPressures(), Values.GetValues());
+                GraphData.Calculate(Axes.GetPressures(), valueTable.GetValues());
                 if (GraphData.GetCurve() != null)
                 {
                     curveSeries.Clear();
@@ -425,8 +425,8 @@ public sealed partial class MainForm2 : Form
 
             // The Y limits are set again on every pass so that changes to these values reach the
             // chart without restarting the worker.
-            MainChart.GetScale().SetYMin(AppInfo.MinimumValue);
-            MainChart.GetScale().SetYMax(AppInfo.GetVersionCode());
+            chartControl.GetScale().SetYMin(AppInfo.MinimumValue);
+            chartControl.GetScale().SetYMax(AppInfo.GetVersionCode());
             ChartSeriesSix.GetScale().SetYMin(AppInfo.MinimumValue);
             ChartSeriesSix.GetScale().SetYMax(AppInfo.GetVersionCode());
 
@@ -443,15 +443,15 @@ public sealed partial class MainForm2 : Form
                 ChartSeriesNine.GetScale().SetYMax(1.5f);
             }
 
-            // Series 0 is a horizontal line at Battery.GetScaledCounter() across the full X range;
-            // series 1 is a vertical line at Battery.GetScaledReading1() across the full Y range.
+            // Series 0 is a horizontal line at batteryMonitor.GetScaledCounter() across the full X range;
+            // series 1 is a vertical line at batteryMonitor.GetScaledReading1() across the full Y range.
             // Together they form a crosshair on the current reading.
             ChartSeriesNine.GetSeries().GetAt(0).Clear();
-            ChartSeriesNine.GetSeries().GetAt(0).AddPoint(new PointF(ChartSeriesNine.GetScale().GetXMin(), Battery.GetScaledCounter()));
-            ChartSeriesNine.GetSeries().GetAt(0).AddPoint(new PointF(ChartSeriesNine.GetScale().GetXMax(), Battery.GetScaledCounter()));
+            ChartSeriesNine.GetSeries().GetAt(0).AddPoint(new PointF(ChartSeriesNine.GetScale().GetXMin(), batteryMonitor.GetScaledCounter()));
+            ChartSeriesNine.GetSeries().GetAt(0).AddPoint(new PointF(ChartSeriesNine.GetScale().GetXMax(), batteryMonitor.GetScaledCounter()));
             ChartSeriesNine.GetSeries().GetAt(1).Clear();
-            ChartSeriesNine.GetSeries().GetAt(1).AddPoint(new PointF(Battery.GetScaledReading1(), ChartSeriesNine.GetScale().GetYMin()));
-            ChartSeriesNine.GetSeries().GetAt(1).AddPoint(new PointF(Battery.GetScaledReading1(), ChartSeriesNine.GetScale().GetYMax()));
+            ChartSeriesNine.GetSeries().GetAt(1).AddPoint(new PointF(batteryMonitor.GetScaledReading1(), ChartSeriesNine.GetScale().GetYMin()));
+            ChartSeriesNine.GetSeries().GetAt(1).AddPoint(new PointF(batteryMonitor.GetScaledReading1(), ChartSeriesNine.GetScale().GetYMax()));
 
             lock (Graph)
             {
@@ -476,7 +476,7 @@ public sealed partial class MainForm2 : Form
     {
         bool showsNoError = false;
 
-        if (errorList.Items.Count > 0 && errorList.Items[0].SubItems.Count > 1 && errorList.Items[0].SubItems[1].Text == resources.GetString(ResourceKeys.Get(-250844826)))
+        if (queueList.Items.Count > 0 && queueList.Items[0].SubItems.Count > 1 && queueList.Items[0].SubItems[1].Text == resources.GetString(ResourceKeys.Get(-250844826)))
         {
             showsNoError = true;
         }
@@ -492,9 +492,9 @@ public sealed partial class MainForm2 : Form
 
         if (showsNoError)
         {
-            errorList.Items.Clear();
+            queueList.Items.Clear();
 
-            errorList.Items.Add(new ListViewItem(new[] {string.Empty, resources.GetString(ResourceKeys.Get(-250844826))}));
+            queueList.Items.Add(new ListViewItem(new[] {string.Empty, resources.GetString(ResourceKeys.Get(-250844826))}));
         }
 
         if (chartPanel.GetMode() == ConnectionMode.Connected)
@@ -505,8 +505,8 @@ public sealed partial class MainForm2 : Form
         }
         else
         {
-            MainChart.SetXAxisTitle(resources.GetString(ResourceKeys.Get(-250844533)));
-            MainChart.SetYAxisTitle(resources.GetString(ResourceKeys.Get(-250844566)));
+            chartControl.SetXAxisTitle(resources.GetString(ResourceKeys.Get(-250844533)));
+            chartControl.SetYAxisTitle(resources.GetString(ResourceKeys.Get(-250844566)));
         }
 
         openFileDialog.Filter = resources.GetString(ResourceKeys.Get(-250850478));
@@ -544,7 +544,7 @@ public sealed partial class MainForm2 : Form
 
         // ApplyLocalizedResources would overwrite the connection label with its resource text, so
         // the runtime text is saved here and put back afterwards.
-        var tempLabel = connectionLabel.Text;
+        var tempLabel = connectionStatusLabel.Text;
 
         ApplyLocalizedResources(Controls);
 
@@ -562,7 +562,7 @@ public sealed partial class MainForm2 : Form
             statusLabel.Text = resources.GetString(ResourceKeys.Get(-250845683));
         }
 
-        connectionLabel.Text = tempLabel;
+        connectionStatusLabel.Text = tempLabel;
 
         // ApplyResources on chartPanel can reset its mode, so the mode is saved before the call
         // and restored after it.
@@ -674,43 +674,43 @@ public sealed partial class MainForm2 : Form
         }
         else if (culture == ResourceKeys.Get(-250844384))
         {
-            menu = languageMenuItem3.Name;
+            menu = auxMenuItem1.Name;
         }
         else if (culture == ResourceKeys.Get(-250844385))
         {
-            menu = languageMenuItem4.Name;
+            menu = auxMenuItem2.Name;
         }
         else if (culture == ResourceKeys.Get(-250844394))
         {
-            menu = languageMenuItem5.Name;
+            menu = auxMenuItem3.Name;
         }
         else if (culture == ResourceKeys.Get(-250844403))
         {
-            menu = languageMenuItem6.Name;
+            menu = auxMenuItem4.Name;
         }
         else if (culture == ResourceKeys.Get(-250844412))
         {
-            menu = languageMenuItem7.Name;
+            menu = auxMenuItem5.Name;
         }
         else if (culture == ResourceKeys.Get(-250844429))
         {
-            menu = languageMenuItem8.Name;
+            menu = auxMenuItem6.Name;
         }
         else if (culture == ResourceKeys.Get(-250844438))
         {
-            menu = languageMenuItem9.Name;
+            menu = auxMenuItem7.Name;
         }
         else if (culture == ResourceKeys.Get(-250844447))
         {
-            menu = languageMenuItem10.Name;
+            menu = auxMenuItem8.Name;
         }
         else if (culture == ResourceKeys.Get(-250844456))
         {
-            menu = languageMenuItem11.Name;
+            menu = auxMenuItem9.Name;
         }
         else if (culture == ResourceKeys.Get(-250844457))
         {
-            menu = languageMenuItem12.Name;
+            menu = languageMenuItem.Name;
         }
         else if (culture == ResourceKeys.Get(-250844466))
         {
@@ -799,7 +799,7 @@ public sealed partial class MainForm2 : Form
     /// </summary>
     private int GetPressureIndex()
     {
-        var selPressure = Battery.GetScaledReading1();
+        var selPressure = batteryMonitor.GetScaledReading1();
         List<float> pressures = Axes.GetPressures();
 
         var n = 0;
@@ -818,7 +818,7 @@ public sealed partial class MainForm2 : Form
     /// </summary>
     private int GetCoilIndex()
     {
-        var rpms = Battery.WriteControlWord(Config.COIL);
+        var rpms = batteryMonitor.WriteControlWord(Config.COIL);
         List<ushort> speeds = Axes.GetSpeeds(Config.COIL);
 
         var n = 0;
@@ -952,11 +952,11 @@ public sealed partial class MainForm2 : Form
 
         if (isFirstLambda)
         {
-            return (Battery.GetAdjustedValue1() - minValue)*27/(maxValue - minValue);
+            return (batteryMonitor.GetAdjustedValue1() - minValue)*27/(maxValue - minValue);
         }
         else
         {
-            return (Battery.GetAdjustedValue2() - minValue)*27/(maxValue - minValue);
+            return (batteryMonitor.GetAdjustedValue2() - minValue)*27/(maxValue - minValue);
         }
     }
 

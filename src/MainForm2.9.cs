@@ -45,13 +45,13 @@ public sealed partial class MainForm2 : Form
                 this.Config.ResetConnection();
                 if (this.Config.IsMiniSecE)
                 {
-                    this.aave = Application.StartupPath + ResourceKeys.zjr(-250845828);
+                    this.driverPath = Application.StartupPath + ResourceKeys.zjr(-250845828);
                 }
                 else
                 {
-                    this.aave = Application.StartupPath + ResourceKeys.zjr(-250845626);
+                    this.driverPath = Application.StartupPath + ResourceKeys.zjr(-250845626);
                 }
-                this.LoadConfiguration(this.aave);
+                this.LoadConfiguration(this.driverPath);
             }
             this.DisconnectAndReset();
             if (this.AutodetectPort(true))
@@ -130,7 +130,7 @@ public sealed partial class MainForm2 : Form
         CylinderDialog cylinderDialog = new CylinderDialog(this.Config.Cylinders);
         cylinderDialog.Owner = this;
         // The dialog runs the cell check for each cylinder through this callback.
-        cylinderDialog.acus = new CylinderDialog.ir((int cylinder) => this.aatt.CountBalancingCells(cylinder));
+        cylinderDialog.acus = new CylinderDialog.ir((int cylinder) => this.batteryMonitor.CountBalancingCells(cylinder));
         cylinderDialog.ShowDialog();
         cylinderDialog.Dispose();
     }

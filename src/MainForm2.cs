@@ -35,6 +35,7 @@ public sealed partial class MainForm2 : Form
     private bool HasSession;
     private bool HasSamples;
     private bool altModeEnabled;
+    private string driverPath;
     /// <summary>
     /// Holds a running count. Since it starts at 0, any limit check against it should treat 0 as
     /// "no retries yet".
