@@ -55,7 +55,7 @@ BOOT_END = 0x3B
 # 'cell': [column][row][value] sets byte row + column * 7 (FuelMap); 'clear': 44 07 acknowledges
 # the faults; None: read only.
 BLOCKS = {
-    1: (64, False, 'word'),    # DeviceConfig (class missing; writes chosen as the word pattern)
+    1: (64, False, 'word'),    # DeviceConfig, ConfigRecordOverlay
     2: (84, True, 'cell'),     # FuelMap, BlockWrapper
     3: (12, False, 'byte'),    # ValueTable, BlockHolder
     4: (34, False, 'word'),    # AxisProvider, DataSection
@@ -66,7 +66,7 @@ BLOCKS = {
     9: (16, False, 'byte'),    # IgnitionService, OverlayBlock
 }
 
-# The ECU-side OBD record ('o', PidSelector's CommandArgs, 80 bytes; the struct is missing): its
+# The ECU-side OBD record ('o', PidSelector's CommandArgs, 80 bytes): its
 # fields in the order PidSelector names them (op .. pr), which fills exactly 80 bytes.
 ECU_OBD_FIELDS = [
     ('supported', '<I', 0), ('selected', '<I', 4), ('word8', '<H', 8), ('status', '<H', 10),

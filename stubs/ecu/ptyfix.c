@@ -6,6 +6,9 @@
  * failed open. Loaded with LD_PRELOAD into the program's process, this answers those ioctls for a
  * device that refuses them as for a port with no line up: TIOCMGET gives 0, the set requests
  * succeed. Every other ioctl, and every device that has modem lines, is passed through untouched.
+ * A serial line sends what is written at once, while a pty holds it until the other end reads it;
+ * so that discarding the output buffer before the next exchange (Connection does it) does not drop
+ * a frame the stand-in has not read yet, tcflush on a pty discards only its input.
  *
  *     cc -shared -fPIC -o stubs/ecu/bin/ptyfix.so stubs/ecu/ptyfix.c -ldl
  */
@@ -15,6 +18,9 @@
 #include <stdarg.h>
 #include <stddef.h>
 #include <sys/ioctl.h>
+#include <sys/stat.h>
+#include <sys/sysmacros.h>
+#include <termios.h>
 
 int ioctl(int fd, unsigned long request, ...)
 {
@@ -36,4 +42,20 @@ int ioctl(int fd, unsigned long request, ...)
 		result = 0;
 	}
 	return result;
+}
+
+int tcflush(int fd, int queue)
+{
+	static int (*next)(int, int);
+	struct stat st;
+
+	if (next == NULL)
+		next = (int (*)(int, int))dlsym(RTLD_NEXT, "tcflush");
+	if (fstat(fd, &st) == 0 && S_ISCHR(st.st_mode) && major(st.st_rdev) >= 136 && major(st.st_rdev) <= 143) {
+		if (queue == TCOFLUSH)
+			return 0;
+		if (queue == TCIOFLUSH)
+			queue = TCIFLUSH;
+	}
+	return next(fd, queue);
 }
