@@ -42,12 +42,12 @@ internal sealed partial class GaugeDashboardPanel : UserControl
 
     public float GetDifferentialNeedle()
     {
-        return acnd.Value;
+        return secondaryArcScale.Value;
     }
 
     public void SetDifferentialNeedle(float value)
     {
-        acnd.Value = value;
+        secondaryArcScale.Value = value;
     }
 
     public string GetDifferentialText()
@@ -62,12 +62,12 @@ internal sealed partial class GaugeDashboardPanel : UserControl
 
     public string GetPressureValueText()
     {
-        return acmp.Text;
+        return readoutLabelOne.Text;
     }
 
     public void SetPressureValueText(string value)
     {
-        acmp.Text = value;
+        readoutLabelOne.Text = value;
     }
 
     public string GetDifferentialCaption()
@@ -114,17 +114,17 @@ internal sealed partial class GaugeDashboardPanel : UserControl
 
     public string GetManifoldValueText()
     {
-        return acms.Text;
+        return readoutLabelFour.Text;
     }
 
     public void SetManifoldValueText(string value)
     {
-        acms.Text = value;
+        readoutLabelFour.Text = value;
     }
 
     public string GetReducerCaption()
     {
-        return ackc.Text;
+        return infoLabelOne.Text;
     }
 
     [System.ComponentModel.Category("Temperature Gauges")]
@@ -134,7 +134,7 @@ internal sealed partial class GaugeDashboardPanel : UserControl
     {
         set
         {
-            ackc.Text = value;
+            infoLabelOne.Text = value;
         }
     }
 
@@ -150,7 +150,7 @@ internal sealed partial class GaugeDashboardPanel : UserControl
 
     public string GetGasCaption()
     {
-        return ackd.Text;
+        return infoLabelTwo.Text;
     }
 
     [System.ComponentModel.Category("Temperature Gauges")]
@@ -160,7 +160,7 @@ internal sealed partial class GaugeDashboardPanel : UserControl
     {
         set
         {
-            ackd.Text = value;
+            infoLabelTwo.Text = value;
         }
     }
 
@@ -205,22 +205,22 @@ internal sealed partial class GaugeDashboardPanel : UserControl
 
     public float GetLinearValue()
     {
-        return acln.Value;
+        return secondaryScale.Value;
     }
 
     public void SetLinearValue(float value)
     {
-        acln.Value = value;
+        secondaryScale.Value = value;
     }
 
     public string GetRightDigitalText()
     {
-        return acmn.Text;
+        return secondaryDigitalGauge.Text;
     }
 
     public void SetRightDigitalText(string value)
     {
-        acmn.Text = value;
+        secondaryDigitalGauge.Text = value;
     }
 
     public bool IsRightGaugeVisible()
@@ -237,12 +237,12 @@ internal sealed partial class GaugeDashboardPanel : UserControl
 
     public float GetLeftLinearValue()
     {
-        return acki.Value;
+        return primaryScale.Value;
     }
 
     public void SetLeftLinearValue(float value)
     {
-        acki.Value = value;
+        primaryScale.Value = value;
     }
 
     public string GetLeftDigitalText()
@@ -312,7 +312,7 @@ internal sealed partial class GaugeDashboardPanel : UserControl
                     firstButton.BackColor = System.Drawing.Color.Red;
                     // The indicator image is only changed while it is visible; Petrol uses image
                     // 5, which is also one of the two blink frames.
-                    if (acka.Visible) acka.Image = this.acke.Images[5];
+                    if (statusPicture.Visible) statusPicture.Image = this.imageList.Images[5];
                     break;
                 }
             case ActionKind.Auto:
@@ -320,7 +320,7 @@ internal sealed partial class GaugeDashboardPanel : UserControl
                     gasButton.BackColor = System.Drawing.SystemColors.Control;
                     firstButton.BackColor = System.Drawing.SystemColors.Control;
                     autoButton.BackColor = System.Drawing.Color.Yellow;
-                    if (acka.Visible) acka.Image = this.acke.Images[6];
+                    if (statusPicture.Visible) statusPicture.Image = this.imageList.Images[6];
                     break;
                 }
             case ActionKind.Gas:
@@ -349,11 +349,11 @@ internal sealed partial class GaugeDashboardPanel : UserControl
         if (value)
         {
             // While enabled, the timer drives OnBlinkTick and takes over the indicator image.
-            ackf.Enabled = true;
+            refreshTimer.Enabled = true;
         }
         else
         {
-            ackf.Enabled = false;
+            refreshTimer.Enabled = false;
             // The timer may have stopped on blink frame 7, so the image for the current mode is
             // reapplied even though the mode is unchanged.
             ApplyFuelMode(fuelMode, true); ;
@@ -388,27 +388,27 @@ internal sealed partial class GaugeDashboardPanel : UserControl
             {
                 case DashboardData.Shot0:
                     {
-                        acka.Image = this.acke.Images[0];
+                        statusPicture.Image = this.imageList.Images[0];
                         break;
                     }
                 case DashboardData.Shot1:
                     {
-                        acka.Image = this.acke.Images[1];
+                        statusPicture.Image = this.imageList.Images[1];
                         break;
                     }
                 case DashboardData.Shot2:
                     {
-                        acka.Image = this.acke.Images[2];
+                        statusPicture.Image = this.imageList.Images[2];
                         break;
                     }
                 case DashboardData.Shot3:
                     {
-                        acka.Image = this.acke.Images[3];
+                        statusPicture.Image = this.imageList.Images[3];
                         break;
                     }
                 case DashboardData.Shot4:
                     {
-                        acka.Image = this.acke.Images[4];
+                        statusPicture.Image = this.imageList.Images[4];
                         break;
                     }
             }
@@ -519,19 +519,19 @@ internal sealed partial class GaugeDashboardPanel : UserControl
 
     private void OnBlinkTick(object sender, System.EventArgs arg)
     {
-        if (this.acka.Visible)
+        if (this.statusPicture.Visible)
         {
             // Tag must already hold a boxed bool before the first tick, or the cast throws. Each
             // tick swaps between image 7 and image 5.
-            if ((bool)acka.Tag)
+            if ((bool)statusPicture.Tag)
             {
-                acka.Image = this.acke.Images[7];
-                acka.Tag = false;
+                statusPicture.Image = this.imageList.Images[7];
+                statusPicture.Tag = false;
             }
             else
             {
-                acka.Image = this.acke.Images[5];
-                acka.Tag = true;
+                statusPicture.Image = this.imageList.Images[5];
+                statusPicture.Tag = true;
             }
         }
     }
@@ -566,17 +566,17 @@ internal sealed partial class GaugeDashboardPanel : UserControl
             iHeight = (int)System.Math.Round(ratio * 39d);
             // Font size is the row height minus 12, clamped to 20..50; at width 320 that is 66,
             // capped to 50.
-            System.Drawing.Font FontSizeDigi = GetScaledFont(20f, 50f, (float)iHeight, acmp.Font);
+            System.Drawing.Font FontSizeDigi = GetScaledFont(20f, 50f, (float)iHeight, readoutLabelOne.Font);
             // The round gauges are square, so their row height equals the width.
             mainLayout.RowStyles[0].Height = iSize;
             circularGauge.Bounds = new System.Drawing.Rectangle(0, 0, iSize, iSize);
             mainLayout.RowStyles[2].Height = iSize;
             differentialGauge.Bounds = new System.Drawing.Rectangle(0, 0, iSize, iSize);
             mainLayout.RowStyles[4].Height = iHeight + 22;
-            acmp.Font = FontSizeDigi;
+            readoutLabelOne.Font = FontSizeDigi;
             pressureUnitLabel.Font = FontSizeDigi;
             mainLayout.RowStyles[6].Height = iHeight + 11;
-            acms.Font = FontSizeDigi;
+            readoutLabelFour.Font = FontSizeDigi;
             readoutLabelThree.Font = FontSizeDigi;
             // A hidden status panel gets a zero-height row so it takes no space; its font is only
             // rescaled while it is shown.
@@ -610,9 +610,9 @@ internal sealed partial class GaugeDashboardPanel : UserControl
                 gaugeLayout.RowStyles[1].Height = 50;
                 // The linear scale bounds use the host gauge's current width, so they follow
                 // whatever size the layout gave the host before this call.
-                acll.Bounds = new System.Drawing.Rectangle(10, 6, rightGauge.Size.Width, iLinearHeight);
-                acmn.Bounds = new System.Drawing.Rectangle(0, iGaugeHeight, rightGauge.Size.Width, iDigitalHeight);
-                ackg.Bounds = new System.Drawing.Rectangle(10, 6, leftGauge.Size.Width, iLinearHeight);
+                secondaryLinearGauge.Bounds = new System.Drawing.Rectangle(10, 6, rightGauge.Size.Width, iLinearHeight);
+                secondaryDigitalGauge.Bounds = new System.Drawing.Rectangle(0, iGaugeHeight, rightGauge.Size.Width, iDigitalHeight);
+                primaryLinearGauge.Bounds = new System.Drawing.Rectangle(10, 6, leftGauge.Size.Width, iLinearHeight);
                 digitalGauge.Bounds = new System.Drawing.Rectangle(0, iGaugeHeight, leftGauge.Size.Width, iDigitalHeight);
             }
             else if (rightGauge.Visible)
@@ -620,15 +620,15 @@ internal sealed partial class GaugeDashboardPanel : UserControl
                 mainLayout.RowStyles[9].Height = iRowHeight;
                 gaugeLayout.RowStyles[0].Height = 100;
                 gaugeLayout.RowStyles[1].Height = 0;
-                acll.Bounds = new System.Drawing.Rectangle(10, 6, rightGauge.Size.Width, iLinearHeight);
-                acmn.Bounds = new System.Drawing.Rectangle(0, iGaugeHeight, rightGauge.Size.Width, iDigitalHeight);
+                secondaryLinearGauge.Bounds = new System.Drawing.Rectangle(10, 6, rightGauge.Size.Width, iLinearHeight);
+                secondaryDigitalGauge.Bounds = new System.Drawing.Rectangle(0, iGaugeHeight, rightGauge.Size.Width, iDigitalHeight);
             }
             else if (leftGauge.Visible)
             {
                 mainLayout.RowStyles[9].Height = iRowHeight;
                 gaugeLayout.RowStyles[0].Height = 0;
                 gaugeLayout.RowStyles[1].Height = 100;
-                ackg.Bounds = new System.Drawing.Rectangle(10, 6, leftGauge.Size.Width, iLinearHeight);
+                primaryLinearGauge.Bounds = new System.Drawing.Rectangle(10, 6, leftGauge.Size.Width, iLinearHeight);
                 digitalGauge.Bounds = new System.Drawing.Rectangle(0, iGaugeHeight, leftGauge.Size.Width, iDigitalHeight);
             }
         }

@@ -127,7 +127,7 @@ internal sealed partial class GaugeDashboardPanel : UserControl {
         leftGauge = new GaugeControl();
         primaryLinearGauge = new LinearGauge();
         PrimaryStateIndicator01 = new LinearScaleStateIndicatorComponent();
-        primaryLinearScale = new LinearScaleComponent();
+        primaryScale = new LinearScaleComponent();
         PrimaryStateIndicator02 = new LinearScaleStateIndicatorComponent();
         PrimaryStateIndicator03 = new LinearScaleStateIndicatorComponent();
         PrimaryStateIndicator04 = new LinearScaleStateIndicatorComponent();
@@ -159,7 +159,7 @@ internal sealed partial class GaugeDashboardPanel : UserControl {
         rightGauge = new GaugeControl();
         secondaryLinearGauge = new LinearGauge();
         SecondaryStateIndicator01 = new LinearScaleStateIndicatorComponent();
-        secondaryLinearScale = new LinearScaleComponent();
+        secondaryScale = new LinearScaleComponent();
         SecondaryStateIndicator02 = new LinearScaleStateIndicatorComponent();
         SecondaryStateIndicator03 = new LinearScaleStateIndicatorComponent();
         SecondaryStateIndicator04 = new LinearScaleStateIndicatorComponent();
@@ -191,7 +191,7 @@ internal sealed partial class GaugeDashboardPanel : UserControl {
         ignitionCaption = new System.Windows.Forms.Label();
         gasValueLabel = new System.Windows.Forms.Label();
         footerLayout = new TableLayoutPanel();
-        pressureValueLabel = new System.Windows.Forms.Label();
+        readoutLabelOne = new System.Windows.Forms.Label();
         footerLabelOne = new System.Windows.Forms.Label();
         differentialCaption = new System.Windows.Forms.Label();
         footerLabelThree = new System.Windows.Forms.Label();
@@ -207,28 +207,28 @@ internal sealed partial class GaugeDashboardPanel : UserControl {
         bottomGaugeControl = new GaugeControl();
         differentialGauge = new CircularGauge();
         secondaryArcBackgroundLayer = new ArcScaleBackgroundLayerComponent();
-        differentialScale = new ArcScaleComponent();
-        differentialTitleLabel = new LabelComponent();
+        secondaryArcScale = new ArcScaleComponent();
+        secondaryArcLabel = new LabelComponent();
         differentialTextLabel = new LabelComponent();
-        differentialNeedle = new ArcScaleNeedleComponent();
+        secondaryArcNeedle = new ArcScaleNeedleComponent();
         buttonLayout = new TableLayoutPanel();
         firstButton = new Button();
         autoButton = new Button();
         gasButton = new Button();
         imageLayout = new TableLayoutPanel();
-        logoPicture = new PictureBox();
-        readoutLayout = new TableLayoutPanel();
-        readoutLabelTwo = new System.Windows.Forms.Label();
+        statusPicture = new PictureBox();
+        infoLayout = new TableLayoutPanel();
+        readoutLabelFour = new System.Windows.Forms.Label();
         readoutLabelThree = new System.Windows.Forms.Label();
-        readoutCaptionLeft = new System.Windows.Forms.Label();
-        readoutCaptionRight = new System.Windows.Forms.Label();
-        statusImages = new ImageList(components);
-        blinkTimer = new Timer(components);
+        infoLabelOne = new System.Windows.Forms.Label();
+        infoLabelTwo = new System.Windows.Forms.Label();
+        imageList = new ImageList(components);
+        refreshTimer = new Timer(components);
         mainLayout.SuspendLayout();
         gaugeLayout.SuspendLayout();
         ((ISupportInitialize)primaryLinearGauge).BeginInit();
         ((ISupportInitialize)PrimaryStateIndicator01).BeginInit();
-        ((ISupportInitialize)primaryLinearScale).BeginInit();
+        ((ISupportInitialize)primaryScale).BeginInit();
         ((ISupportInitialize)PrimaryStateIndicator02).BeginInit();
         ((ISupportInitialize)PrimaryStateIndicator03).BeginInit();
         ((ISupportInitialize)PrimaryStateIndicator04).BeginInit();
@@ -259,7 +259,7 @@ internal sealed partial class GaugeDashboardPanel : UserControl {
         ((ISupportInitialize)digitalBackgroundLayer).BeginInit();
         ((ISupportInitialize)secondaryLinearGauge).BeginInit();
         ((ISupportInitialize)SecondaryStateIndicator01).BeginInit();
-        ((ISupportInitialize)secondaryLinearScale).BeginInit();
+        ((ISupportInitialize)secondaryScale).BeginInit();
         ((ISupportInitialize)SecondaryStateIndicator02).BeginInit();
         ((ISupportInitialize)SecondaryStateIndicator03).BeginInit();
         ((ISupportInitialize)SecondaryStateIndicator04).BeginInit();
@@ -298,14 +298,14 @@ internal sealed partial class GaugeDashboardPanel : UserControl {
         ((ISupportInitialize)arcNeedle).BeginInit();
         ((ISupportInitialize)differentialGauge).BeginInit();
         ((ISupportInitialize)secondaryArcBackgroundLayer).BeginInit();
-        ((ISupportInitialize)differentialScale).BeginInit();
-        ((ISupportInitialize)differentialTitleLabel).BeginInit();
+        ((ISupportInitialize)secondaryArcScale).BeginInit();
+        ((ISupportInitialize)secondaryArcLabel).BeginInit();
         ((ISupportInitialize)differentialTextLabel).BeginInit();
-        ((ISupportInitialize)differentialNeedle).BeginInit();
+        ((ISupportInitialize)secondaryArcNeedle).BeginInit();
         buttonLayout.SuspendLayout();
         imageLayout.SuspendLayout();
-        ((ISupportInitialize)logoPicture).BeginInit();
-        readoutLayout.SuspendLayout();
+        ((ISupportInitialize)statusPicture).BeginInit();
+        infoLayout.SuspendLayout();
         SuspendLayout();
         // 
         // mainLayout
@@ -318,7 +318,7 @@ internal sealed partial class GaugeDashboardPanel : UserControl {
         mainLayout.Controls.Add(topGaugeControl, 0, 0);
         mainLayout.Controls.Add(bottomGaugeControl, 0, 2);
         mainLayout.Controls.Add(buttonLayout, 0, 11);
-        mainLayout.Controls.Add(readoutLayout, 0, 6);
+        mainLayout.Controls.Add(infoLayout, 0, 6);
         mainLayout.Dock = DockStyle.Fill;
         mainLayout.Location = new System.Drawing.Point(0, 0);
         mainLayout.Name = "mainLayout";
@@ -405,12 +405,12 @@ internal sealed partial class GaugeDashboardPanel : UserControl {
         primaryLinearGauge.Name = "primaryLinearGauge";
         primaryLinearGauge.Orientation = ScaleOrientation.Vertical;
         primaryLinearGauge.Scales.AddRange(new LinearScaleComponent[] {
-            primaryLinearScale});
+            primaryScale});
         // 
         // PrimaryStateIndicator01
         // 
         PrimaryStateIndicator01.Center = new PointF2D(62.5F, 370F);
-        PrimaryStateIndicator01.IndicatorScale = primaryLinearScale;
+        PrimaryStateIndicator01.IndicatorScale = primaryScale;
         PrimaryStateIndicator01.Name = "dmDepositAmountIndicator";
         PrimaryStateIndicator01.Size = new System.Drawing.SizeF(130F, 15F);
         primaryOnState01.IntervalLength = 26F;
@@ -424,10 +424,10 @@ internal sealed partial class GaugeDashboardPanel : UserControl {
             primaryOffState01});
         PrimaryStateIndicator01.ZOrder = 99;
         // 
-        // primaryLinearScale
+        // primaryScale
         // 
-        primaryLinearScale.AppearanceTickmarkText.TextBrush = new SolidBrushObject(System.Drawing.Color.Black);
-        primaryLinearScale.EndPoint = new PointF2D(62.5F, 375F);
+        primaryScale.AppearanceTickmarkText.TextBrush = new SolidBrushObject(System.Drawing.Color.Black);
+        primaryScale.EndPoint = new PointF2D(62.5F, 375F);
         primaryScaleLabel.AppearanceText.Font = new System.Drawing.Font("Microsoft Uighur", 50F, System.Drawing.FontStyle.Bold);
         primaryScaleLabel.AppearanceText.TextBrush = new SolidBrushObject(System.Drawing.Color.Black);
         primaryScaleLabel.FormatString = "{0:N0}";
@@ -436,28 +436,28 @@ internal sealed partial class GaugeDashboardPanel : UserControl {
         primaryScaleLabel.Size = new System.Drawing.SizeF(150F, 30F);
         primaryScaleLabel.Text = "27";
         primaryScaleLabel.TextOrientation = LabelOrientation.TopUp;
-        primaryLinearScale.Labels.AddRange(new ILabel[] {
+        primaryScale.Labels.AddRange(new ILabel[] {
             primaryScaleLabel});
-        primaryLinearScale.MajorTickCount = 2;
-        primaryLinearScale.MajorTickmark.FormatString = "{0:F1}";
-        primaryLinearScale.MajorTickmark.ShapeOffset = -20F;
-        primaryLinearScale.MajorTickmark.ShapeType = TickmarkShapeType.Line4;
-        primaryLinearScale.MajorTickmark.ShowText = false;
-        primaryLinearScale.MajorTickmark.ShowTick = false;
-        primaryLinearScale.MajorTickmark.TextOffset = -32F;
-        primaryLinearScale.MaxValue = 27F;
-        primaryLinearScale.MinorTickCount = 0;
-        primaryLinearScale.MinorTickmark.ShapeOffset = -14F;
-        primaryLinearScale.MinorTickmark.ShapeType = TickmarkShapeType.Line3;
-        primaryLinearScale.MinorTickmark.ShowTick = false;
-        primaryLinearScale.Name = "dmLinearScale";
-        primaryLinearScale.StartPoint = new PointF2D(62.5F, -125F);
-        primaryLinearScale.Value = 27F;
+        primaryScale.MajorTickCount = 2;
+        primaryScale.MajorTickmark.FormatString = "{0:F1}";
+        primaryScale.MajorTickmark.ShapeOffset = -20F;
+        primaryScale.MajorTickmark.ShapeType = TickmarkShapeType.Line4;
+        primaryScale.MajorTickmark.ShowText = false;
+        primaryScale.MajorTickmark.ShowTick = false;
+        primaryScale.MajorTickmark.TextOffset = -32F;
+        primaryScale.MaxValue = 27F;
+        primaryScale.MinorTickCount = 0;
+        primaryScale.MinorTickmark.ShapeOffset = -14F;
+        primaryScale.MinorTickmark.ShapeType = TickmarkShapeType.Line3;
+        primaryScale.MinorTickmark.ShowTick = false;
+        primaryScale.Name = "dmLinearScale";
+        primaryScale.StartPoint = new PointF2D(62.5F, -125F);
+        primaryScale.Value = 27F;
         // 
         // PrimaryStateIndicator02
         // 
         PrimaryStateIndicator02.Center = new PointF2D(62.5F, 350F);
-        PrimaryStateIndicator02.IndicatorScale = primaryLinearScale;
+        PrimaryStateIndicator02.IndicatorScale = primaryScale;
         PrimaryStateIndicator02.Name = "dmInvoicesNumberIndicator";
         PrimaryStateIndicator02.Size = new System.Drawing.SizeF(130F, 15F);
         primaryOnState02.IntervalLength = 25F;
@@ -475,7 +475,7 @@ internal sealed partial class GaugeDashboardPanel : UserControl {
         // PrimaryStateIndicator03
         // 
         PrimaryStateIndicator03.Center = new PointF2D(62.5F, 330F);
-        PrimaryStateIndicator03.IndicatorScale = primaryLinearScale;
+        PrimaryStateIndicator03.IndicatorScale = primaryScale;
         PrimaryStateIndicator03.Name = "dmInvoicesNumberIndicator";
         PrimaryStateIndicator03.Size = new System.Drawing.SizeF(130F, 15F);
         primaryOnState03.IntervalLength = 24F;
@@ -493,7 +493,7 @@ internal sealed partial class GaugeDashboardPanel : UserControl {
         // PrimaryStateIndicator04
         // 
         PrimaryStateIndicator04.Center = new PointF2D(62.5F, 310F);
-        PrimaryStateIndicator04.IndicatorScale = primaryLinearScale;
+        PrimaryStateIndicator04.IndicatorScale = primaryScale;
         PrimaryStateIndicator04.Name = "dmInvoicesNumberIndicator";
         PrimaryStateIndicator04.Size = new System.Drawing.SizeF(130F, 15F);
         primaryOnState04.IntervalLength = 23F;
@@ -511,7 +511,7 @@ internal sealed partial class GaugeDashboardPanel : UserControl {
         // PrimaryStateIndicator05
         // 
         PrimaryStateIndicator05.Center = new PointF2D(62.5F, 290F);
-        PrimaryStateIndicator05.IndicatorScale = primaryLinearScale;
+        PrimaryStateIndicator05.IndicatorScale = primaryScale;
         PrimaryStateIndicator05.Name = "dmInvoicesNumberIndicator";
         PrimaryStateIndicator05.Size = new System.Drawing.SizeF(130F, 15F);
         primaryOnState05.IntervalLength = 22F;
@@ -529,7 +529,7 @@ internal sealed partial class GaugeDashboardPanel : UserControl {
         // PrimaryStateIndicator06
         // 
         PrimaryStateIndicator06.Center = new PointF2D(62.5F, 270F);
-        PrimaryStateIndicator06.IndicatorScale = primaryLinearScale;
+        PrimaryStateIndicator06.IndicatorScale = primaryScale;
         PrimaryStateIndicator06.Name = "dmInvoicesNumberIndicator";
         PrimaryStateIndicator06.Size = new System.Drawing.SizeF(130F, 15F);
         primaryOnState06.IntervalLength = 21F;
@@ -547,7 +547,7 @@ internal sealed partial class GaugeDashboardPanel : UserControl {
         // PrimaryStateIndicator07
         // 
         PrimaryStateIndicator07.Center = new PointF2D(62.5F, 250F);
-        PrimaryStateIndicator07.IndicatorScale = primaryLinearScale;
+        PrimaryStateIndicator07.IndicatorScale = primaryScale;
         PrimaryStateIndicator07.Name = "dmInvoicesNumberIndicator";
         PrimaryStateIndicator07.Size = new System.Drawing.SizeF(130F, 15F);
         primaryOnState07.IntervalLength = 20F;
@@ -565,7 +565,7 @@ internal sealed partial class GaugeDashboardPanel : UserControl {
         // PrimaryStateIndicator08
         // 
         PrimaryStateIndicator08.Center = new PointF2D(62.5F, 230F);
-        PrimaryStateIndicator08.IndicatorScale = primaryLinearScale;
+        PrimaryStateIndicator08.IndicatorScale = primaryScale;
         PrimaryStateIndicator08.Name = "dmInvoicesNumberIndicator";
         PrimaryStateIndicator08.Size = new System.Drawing.SizeF(130F, 15F);
         primaryOnState08.IntervalLength = 19F;
@@ -583,7 +583,7 @@ internal sealed partial class GaugeDashboardPanel : UserControl {
         // PrimaryStateIndicator09
         // 
         PrimaryStateIndicator09.Center = new PointF2D(62.5F, 210F);
-        PrimaryStateIndicator09.IndicatorScale = primaryLinearScale;
+        PrimaryStateIndicator09.IndicatorScale = primaryScale;
         PrimaryStateIndicator09.Name = "dmInvoicesNumberIndicator";
         PrimaryStateIndicator09.Size = new System.Drawing.SizeF(130F, 15F);
         primaryOnState09.IntervalLength = 18F;
@@ -601,7 +601,7 @@ internal sealed partial class GaugeDashboardPanel : UserControl {
         // PrimaryStateIndicator10
         // 
         PrimaryStateIndicator10.Center = new PointF2D(62.5F, 190F);
-        PrimaryStateIndicator10.IndicatorScale = primaryLinearScale;
+        PrimaryStateIndicator10.IndicatorScale = primaryScale;
         PrimaryStateIndicator10.Name = "dmStampsIndicator";
         PrimaryStateIndicator10.Size = new System.Drawing.SizeF(130F, 15F);
         primaryOnState10.IntervalLength = 17F;
@@ -619,10 +619,10 @@ internal sealed partial class GaugeDashboardPanel : UserControl {
         // PrimaryStateIndicator11
         // 
         PrimaryStateIndicator11.Center = new PointF2D(62.5F, 170F);
-        PrimaryStateIndicator11.IndicatorScale = primaryLinearScale;
+        PrimaryStateIndicator11.IndicatorScale = primaryScale;
         PrimaryStateIndicator11.Name = "dmStampsIndicator";
         PrimaryStateIndicator11.Size = new System.Drawing.SizeF(130F, 15F);
-        primaryOnState11.IntervalLength = 26F;
+        primaryOnState11.IntervalLength = 16F;
         primaryOnState11.Name = "dmEqualTotalValueIndicatorState";
         primaryOnState11.ShapeType = StateIndicatorShapeType.CircleCrossHorizontal;
         primaryOnState11.StartValue = 11F;
@@ -637,7 +637,7 @@ internal sealed partial class GaugeDashboardPanel : UserControl {
         // PrimaryStateIndicator12
         // 
         PrimaryStateIndicator12.Center = new PointF2D(62.5F, 150F);
-        PrimaryStateIndicator12.IndicatorScale = primaryLinearScale;
+        PrimaryStateIndicator12.IndicatorScale = primaryScale;
         PrimaryStateIndicator12.Name = "dmStampsIndicator";
         PrimaryStateIndicator12.Size = new System.Drawing.SizeF(130F, 15F);
         primaryOnState12.IntervalLength = 15F;
@@ -655,7 +655,7 @@ internal sealed partial class GaugeDashboardPanel : UserControl {
         // PrimaryStateIndicator13
         // 
         PrimaryStateIndicator13.Center = new PointF2D(62.5F, 130F);
-        PrimaryStateIndicator13.IndicatorScale = primaryLinearScale;
+        PrimaryStateIndicator13.IndicatorScale = primaryScale;
         PrimaryStateIndicator13.Name = "dmStampsIndicator";
         PrimaryStateIndicator13.Size = new System.Drawing.SizeF(130F, 15F);
         primaryOnState13.IntervalLength = 14F;
@@ -673,7 +673,7 @@ internal sealed partial class GaugeDashboardPanel : UserControl {
         // PrimaryStateIndicator14
         // 
         PrimaryStateIndicator14.Center = new PointF2D(62.5F, 110F);
-        PrimaryStateIndicator14.IndicatorScale = primaryLinearScale;
+        PrimaryStateIndicator14.IndicatorScale = primaryScale;
         PrimaryStateIndicator14.Name = "dmStampsIndicator";
         PrimaryStateIndicator14.Size = new System.Drawing.SizeF(130F, 15F);
         primaryOnState14.IntervalLength = 13F;
@@ -691,7 +691,7 @@ internal sealed partial class GaugeDashboardPanel : UserControl {
         // PrimaryStateIndicator15
         // 
         PrimaryStateIndicator15.Center = new PointF2D(62.5F, 90F);
-        PrimaryStateIndicator15.IndicatorScale = primaryLinearScale;
+        PrimaryStateIndicator15.IndicatorScale = primaryScale;
         PrimaryStateIndicator15.Name = "dmStampsIndicator";
         PrimaryStateIndicator15.Size = new System.Drawing.SizeF(130F, 15F);
         primaryOnState15.IntervalLength = 12F;
@@ -709,7 +709,7 @@ internal sealed partial class GaugeDashboardPanel : UserControl {
         // PrimaryStateIndicator16
         // 
         PrimaryStateIndicator16.Center = new PointF2D(62.5F, 70F);
-        PrimaryStateIndicator16.IndicatorScale = primaryLinearScale;
+        PrimaryStateIndicator16.IndicatorScale = primaryScale;
         PrimaryStateIndicator16.Name = "dmStampsIndicator";
         PrimaryStateIndicator16.Size = new System.Drawing.SizeF(130F, 15F);
         primaryOnState16.IntervalLength = 11F;
@@ -727,7 +727,7 @@ internal sealed partial class GaugeDashboardPanel : UserControl {
         // PrimaryStateIndicator17
         // 
         PrimaryStateIndicator17.Center = new PointF2D(62.5F, 50F);
-        PrimaryStateIndicator17.IndicatorScale = primaryLinearScale;
+        PrimaryStateIndicator17.IndicatorScale = primaryScale;
         PrimaryStateIndicator17.Name = "dmStampsIndicator";
         PrimaryStateIndicator17.Size = new System.Drawing.SizeF(130F, 15F);
         primaryOnState17.IntervalLength = 10F;
@@ -745,7 +745,7 @@ internal sealed partial class GaugeDashboardPanel : UserControl {
         // PrimaryStateIndicator18
         // 
         PrimaryStateIndicator18.Center = new PointF2D(62.5F, 30F);
-        PrimaryStateIndicator18.IndicatorScale = primaryLinearScale;
+        PrimaryStateIndicator18.IndicatorScale = primaryScale;
         PrimaryStateIndicator18.Name = "dmStampsIndicator";
         PrimaryStateIndicator18.Size = new System.Drawing.SizeF(130F, 15F);
         primaryOnState18.IntervalLength = 9F;
@@ -763,7 +763,7 @@ internal sealed partial class GaugeDashboardPanel : UserControl {
         // PrimaryStateIndicator19
         // 
         PrimaryStateIndicator19.Center = new PointF2D(62.5F, 10F);
-        PrimaryStateIndicator19.IndicatorScale = primaryLinearScale;
+        PrimaryStateIndicator19.IndicatorScale = primaryScale;
         PrimaryStateIndicator19.Name = "dmStampsIndicator";
         PrimaryStateIndicator19.Size = new System.Drawing.SizeF(130F, 15F);
         primaryOnState19.IntervalLength = 8F;
@@ -781,7 +781,7 @@ internal sealed partial class GaugeDashboardPanel : UserControl {
         // PrimaryStateIndicator20
         // 
         PrimaryStateIndicator20.Center = new PointF2D(62.5F, -10F);
-        PrimaryStateIndicator20.IndicatorScale = primaryLinearScale;
+        PrimaryStateIndicator20.IndicatorScale = primaryScale;
         PrimaryStateIndicator20.Name = "dmInvoicesPackageSharedInStampValueHisIndicator";
         PrimaryStateIndicator20.Size = new System.Drawing.SizeF(130F, 15F);
         primaryOnState20.IntervalLength = 7F;
@@ -799,7 +799,7 @@ internal sealed partial class GaugeDashboardPanel : UserControl {
         // PrimaryStateIndicator21
         // 
         PrimaryStateIndicator21.Center = new PointF2D(62.5F, -30F);
-        PrimaryStateIndicator21.IndicatorScale = primaryLinearScale;
+        PrimaryStateIndicator21.IndicatorScale = primaryScale;
         PrimaryStateIndicator21.Name = "dmInvoicesPackageSharedInStampValueHisIndicator";
         PrimaryStateIndicator21.Size = new System.Drawing.SizeF(130F, 15F);
         primaryOnState21.IntervalLength = 6F;
@@ -817,7 +817,7 @@ internal sealed partial class GaugeDashboardPanel : UserControl {
         // PrimaryStateIndicator22
         // 
         PrimaryStateIndicator22.Center = new PointF2D(62.5F, -50F);
-        PrimaryStateIndicator22.IndicatorScale = primaryLinearScale;
+        PrimaryStateIndicator22.IndicatorScale = primaryScale;
         PrimaryStateIndicator22.Name = "dmInvoicesPackageSharedInStampValueHisIndicator";
         PrimaryStateIndicator22.Size = new System.Drawing.SizeF(130F, 15F);
         primaryOnState22.IntervalLength = 5F;
@@ -835,7 +835,7 @@ internal sealed partial class GaugeDashboardPanel : UserControl {
         // PrimaryStateIndicator23
         // 
         PrimaryStateIndicator23.Center = new PointF2D(62.5F, -70F);
-        PrimaryStateIndicator23.IndicatorScale = primaryLinearScale;
+        PrimaryStateIndicator23.IndicatorScale = primaryScale;
         PrimaryStateIndicator23.Name = "dmInvoicesPackageSharedInStampValueHisIndicator";
         PrimaryStateIndicator23.Size = new System.Drawing.SizeF(130F, 15F);
         primaryOnState23.IntervalLength = 4F;
@@ -853,7 +853,7 @@ internal sealed partial class GaugeDashboardPanel : UserControl {
         // PrimaryStateIndicator24
         // 
         PrimaryStateIndicator24.Center = new PointF2D(62.5F, -90F);
-        PrimaryStateIndicator24.IndicatorScale = primaryLinearScale;
+        PrimaryStateIndicator24.IndicatorScale = primaryScale;
         PrimaryStateIndicator24.Name = "dmInvoicesPackageSharedInStampValueHisIndicator";
         PrimaryStateIndicator24.Size = new System.Drawing.SizeF(130F, 15F);
         primaryOnState24.IntervalLength = 3F;
@@ -871,7 +871,7 @@ internal sealed partial class GaugeDashboardPanel : UserControl {
         // PrimaryStateIndicator25
         // 
         PrimaryStateIndicator25.Center = new PointF2D(62.5F, -110F);
-        PrimaryStateIndicator25.IndicatorScale = primaryLinearScale;
+        PrimaryStateIndicator25.IndicatorScale = primaryScale;
         PrimaryStateIndicator25.Name = "dmInvoicesPackageSharedInStampValueHisIndicator";
         PrimaryStateIndicator25.Size = new System.Drawing.SizeF(130F, 15F);
         primaryOnState25.IntervalLength = 2F;
@@ -889,7 +889,7 @@ internal sealed partial class GaugeDashboardPanel : UserControl {
         // PrimaryStateIndicator26
         // 
         PrimaryStateIndicator26.Center = new PointF2D(62.5F, -130F);
-        PrimaryStateIndicator26.IndicatorScale = primaryLinearScale;
+        PrimaryStateIndicator26.IndicatorScale = primaryScale;
         PrimaryStateIndicator26.Name = "dmInvoicesPackageSharedInStampValueHisIndicator";
         PrimaryStateIndicator26.Size = new System.Drawing.SizeF(130F, 15F);
         primaryOnState26.Name = "dmEqualTotalValueIndicatorState";
@@ -981,12 +981,12 @@ internal sealed partial class GaugeDashboardPanel : UserControl {
         secondaryLinearGauge.Name = "secondaryLinearGauge";
         secondaryLinearGauge.Orientation = ScaleOrientation.Vertical;
         secondaryLinearGauge.Scales.AddRange(new LinearScaleComponent[] {
-            secondaryLinearScale});
+            secondaryScale});
         // 
         // SecondaryStateIndicator01
         // 
         SecondaryStateIndicator01.Center = new PointF2D(62.5F, 370F);
-        SecondaryStateIndicator01.IndicatorScale = secondaryLinearScale;
+        SecondaryStateIndicator01.IndicatorScale = secondaryScale;
         SecondaryStateIndicator01.Name = "dmDepositAmountIndicator";
         SecondaryStateIndicator01.Size = new System.Drawing.SizeF(130F, 15F);
         secondaryOnState01.IntervalLength = 26F;
@@ -1000,10 +1000,10 @@ internal sealed partial class GaugeDashboardPanel : UserControl {
             secondaryOffState01});
         SecondaryStateIndicator01.ZOrder = 99;
         // 
-        // secondaryLinearScale
+        // secondaryScale
         // 
-        secondaryLinearScale.AppearanceTickmarkText.TextBrush = new SolidBrushObject(System.Drawing.Color.Black);
-        secondaryLinearScale.EndPoint = new PointF2D(62.5F, 375F);
+        secondaryScale.AppearanceTickmarkText.TextBrush = new SolidBrushObject(System.Drawing.Color.Black);
+        secondaryScale.EndPoint = new PointF2D(62.5F, 375F);
         secondaryScaleLabel.AppearanceText.Font = new System.Drawing.Font("Microsoft Uighur", 50F, System.Drawing.FontStyle.Bold);
         secondaryScaleLabel.AppearanceText.TextBrush = new SolidBrushObject(System.Drawing.Color.Black);
         secondaryScaleLabel.FormatString = "{0:N0}";
@@ -1012,28 +1012,28 @@ internal sealed partial class GaugeDashboardPanel : UserControl {
         secondaryScaleLabel.Size = new System.Drawing.SizeF(150F, 30F);
         secondaryScaleLabel.Text = "27";
         secondaryScaleLabel.TextOrientation = LabelOrientation.TopUp;
-        secondaryLinearScale.Labels.AddRange(new ILabel[] {
+        secondaryScale.Labels.AddRange(new ILabel[] {
             secondaryScaleLabel});
-        secondaryLinearScale.MajorTickCount = 2;
-        secondaryLinearScale.MajorTickmark.FormatString = "{0:F1}";
-        secondaryLinearScale.MajorTickmark.ShapeOffset = -20F;
-        secondaryLinearScale.MajorTickmark.ShapeType = TickmarkShapeType.Line4;
-        secondaryLinearScale.MajorTickmark.ShowText = false;
-        secondaryLinearScale.MajorTickmark.ShowTick = false;
-        secondaryLinearScale.MajorTickmark.TextOffset = -32F;
-        secondaryLinearScale.MaxValue = 27F;
-        secondaryLinearScale.MinorTickCount = 0;
-        secondaryLinearScale.MinorTickmark.ShapeOffset = -14F;
-        secondaryLinearScale.MinorTickmark.ShapeType = TickmarkShapeType.Line3;
-        secondaryLinearScale.MinorTickmark.ShowTick = false;
-        secondaryLinearScale.Name = "dmLinearScale";
-        secondaryLinearScale.StartPoint = new PointF2D(62.5F, -125F);
-        secondaryLinearScale.Value = 27F;
+        secondaryScale.MajorTickCount = 2;
+        secondaryScale.MajorTickmark.FormatString = "{0:F1}";
+        secondaryScale.MajorTickmark.ShapeOffset = -20F;
+        secondaryScale.MajorTickmark.ShapeType = TickmarkShapeType.Line4;
+        secondaryScale.MajorTickmark.ShowText = false;
+        secondaryScale.MajorTickmark.ShowTick = false;
+        secondaryScale.MajorTickmark.TextOffset = -32F;
+        secondaryScale.MaxValue = 27F;
+        secondaryScale.MinorTickCount = 0;
+        secondaryScale.MinorTickmark.ShapeOffset = -14F;
+        secondaryScale.MinorTickmark.ShapeType = TickmarkShapeType.Line3;
+        secondaryScale.MinorTickmark.ShowTick = false;
+        secondaryScale.Name = "dmLinearScale";
+        secondaryScale.StartPoint = new PointF2D(62.5F, -125F);
+        secondaryScale.Value = 27F;
         // 
         // SecondaryStateIndicator02
         // 
         SecondaryStateIndicator02.Center = new PointF2D(62.5F, 350F);
-        SecondaryStateIndicator02.IndicatorScale = secondaryLinearScale;
+        SecondaryStateIndicator02.IndicatorScale = secondaryScale;
         SecondaryStateIndicator02.Name = "dmInvoicesNumberIndicator";
         SecondaryStateIndicator02.Size = new System.Drawing.SizeF(130F, 15F);
         secondaryOnState02.IntervalLength = 25F;
@@ -1051,7 +1051,7 @@ internal sealed partial class GaugeDashboardPanel : UserControl {
         // SecondaryStateIndicator03
         // 
         SecondaryStateIndicator03.Center = new PointF2D(62.5F, 330F);
-        SecondaryStateIndicator03.IndicatorScale = secondaryLinearScale;
+        SecondaryStateIndicator03.IndicatorScale = secondaryScale;
         SecondaryStateIndicator03.Name = "dmInvoicesNumberIndicator";
         SecondaryStateIndicator03.Size = new System.Drawing.SizeF(130F, 15F);
         secondaryOnState03.IntervalLength = 24F;
@@ -1069,7 +1069,7 @@ internal sealed partial class GaugeDashboardPanel : UserControl {
         // SecondaryStateIndicator04
         // 
         SecondaryStateIndicator04.Center = new PointF2D(62.5F, 310F);
-        SecondaryStateIndicator04.IndicatorScale = secondaryLinearScale;
+        SecondaryStateIndicator04.IndicatorScale = secondaryScale;
         SecondaryStateIndicator04.Name = "dmInvoicesNumberIndicator";
         SecondaryStateIndicator04.Size = new System.Drawing.SizeF(130F, 15F);
         secondaryOnState04.IntervalLength = 23F;
@@ -1087,7 +1087,7 @@ internal sealed partial class GaugeDashboardPanel : UserControl {
         // SecondaryStateIndicator05
         // 
         SecondaryStateIndicator05.Center = new PointF2D(62.5F, 290F);
-        SecondaryStateIndicator05.IndicatorScale = secondaryLinearScale;
+        SecondaryStateIndicator05.IndicatorScale = secondaryScale;
         SecondaryStateIndicator05.Name = "dmInvoicesNumberIndicator";
         SecondaryStateIndicator05.Size = new System.Drawing.SizeF(130F, 15F);
         secondaryOnState05.IntervalLength = 22F;
@@ -1105,7 +1105,7 @@ internal sealed partial class GaugeDashboardPanel : UserControl {
         // SecondaryStateIndicator06
         // 
         SecondaryStateIndicator06.Center = new PointF2D(62.5F, 270F);
-        SecondaryStateIndicator06.IndicatorScale = secondaryLinearScale;
+        SecondaryStateIndicator06.IndicatorScale = secondaryScale;
         SecondaryStateIndicator06.Name = "dmInvoicesNumberIndicator";
         SecondaryStateIndicator06.Size = new System.Drawing.SizeF(130F, 15F);
         secondaryOnState06.IntervalLength = 21F;
@@ -1123,7 +1123,7 @@ internal sealed partial class GaugeDashboardPanel : UserControl {
         // SecondaryStateIndicator07
         // 
         SecondaryStateIndicator07.Center = new PointF2D(62.5F, 250F);
-        SecondaryStateIndicator07.IndicatorScale = secondaryLinearScale;
+        SecondaryStateIndicator07.IndicatorScale = secondaryScale;
         SecondaryStateIndicator07.Name = "dmInvoicesNumberIndicator";
         SecondaryStateIndicator07.Size = new System.Drawing.SizeF(130F, 15F);
         secondaryOnState07.IntervalLength = 20F;
@@ -1141,7 +1141,7 @@ internal sealed partial class GaugeDashboardPanel : UserControl {
         // SecondaryStateIndicator08
         // 
         SecondaryStateIndicator08.Center = new PointF2D(62.5F, 230F);
-        SecondaryStateIndicator08.IndicatorScale = secondaryLinearScale;
+        SecondaryStateIndicator08.IndicatorScale = secondaryScale;
         SecondaryStateIndicator08.Name = "dmInvoicesNumberIndicator";
         SecondaryStateIndicator08.Size = new System.Drawing.SizeF(130F, 15F);
         secondaryOnState08.IntervalLength = 19F;
@@ -1159,7 +1159,7 @@ internal sealed partial class GaugeDashboardPanel : UserControl {
         // SecondaryStateIndicator09
         // 
         SecondaryStateIndicator09.Center = new PointF2D(62.5F, 210F);
-        SecondaryStateIndicator09.IndicatorScale = secondaryLinearScale;
+        SecondaryStateIndicator09.IndicatorScale = secondaryScale;
         SecondaryStateIndicator09.Name = "dmInvoicesNumberIndicator";
         SecondaryStateIndicator09.Size = new System.Drawing.SizeF(130F, 15F);
         secondaryOnState09.IntervalLength = 18F;
@@ -1177,7 +1177,7 @@ internal sealed partial class GaugeDashboardPanel : UserControl {
         // SecondaryStateIndicator10
         // 
         SecondaryStateIndicator10.Center = new PointF2D(62.5F, 190F);
-        SecondaryStateIndicator10.IndicatorScale = secondaryLinearScale;
+        SecondaryStateIndicator10.IndicatorScale = secondaryScale;
         SecondaryStateIndicator10.Name = "dmStampsIndicator";
         SecondaryStateIndicator10.Size = new System.Drawing.SizeF(130F, 15F);
         secondaryOnState10.IntervalLength = 17F;
@@ -1195,7 +1195,7 @@ internal sealed partial class GaugeDashboardPanel : UserControl {
         // SecondaryStateIndicator11
         // 
         SecondaryStateIndicator11.Center = new PointF2D(62.5F, 170F);
-        SecondaryStateIndicator11.IndicatorScale = secondaryLinearScale;
+        SecondaryStateIndicator11.IndicatorScale = secondaryScale;
         SecondaryStateIndicator11.Name = "dmStampsIndicator";
         SecondaryStateIndicator11.Size = new System.Drawing.SizeF(130F, 15F);
         secondaryOnState11.IntervalLength = 16F;
@@ -1213,7 +1213,7 @@ internal sealed partial class GaugeDashboardPanel : UserControl {
         // SecondaryStateIndicator12
         // 
         SecondaryStateIndicator12.Center = new PointF2D(62.5F, 150F);
-        SecondaryStateIndicator12.IndicatorScale = secondaryLinearScale;
+        SecondaryStateIndicator12.IndicatorScale = secondaryScale;
         SecondaryStateIndicator12.Name = "dmStampsIndicator";
         SecondaryStateIndicator12.Size = new System.Drawing.SizeF(130F, 15F);
         secondaryOnState12.IntervalLength = 15F;
@@ -1231,7 +1231,7 @@ internal sealed partial class GaugeDashboardPanel : UserControl {
         // SecondaryStateIndicator13
         // 
         SecondaryStateIndicator13.Center = new PointF2D(62.5F, 130F);
-        SecondaryStateIndicator13.IndicatorScale = secondaryLinearScale;
+        SecondaryStateIndicator13.IndicatorScale = secondaryScale;
         SecondaryStateIndicator13.Name = "dmStampsIndicator";
         SecondaryStateIndicator13.Size = new System.Drawing.SizeF(130F, 15F);
         secondaryOnState13.IntervalLength = 14F;
@@ -1249,7 +1249,7 @@ internal sealed partial class GaugeDashboardPanel : UserControl {
         // SecondaryStateIndicator14
         // 
         SecondaryStateIndicator14.Center = new PointF2D(62.5F, 110F);
-        SecondaryStateIndicator14.IndicatorScale = secondaryLinearScale;
+        SecondaryStateIndicator14.IndicatorScale = secondaryScale;
         SecondaryStateIndicator14.Name = "dmStampsIndicator";
         SecondaryStateIndicator14.Size = new System.Drawing.SizeF(130F, 15F);
         secondaryOnState14.IntervalLength = 13F;
@@ -1267,7 +1267,7 @@ internal sealed partial class GaugeDashboardPanel : UserControl {
         // SecondaryStateIndicator15
         // 
         SecondaryStateIndicator15.Center = new PointF2D(62.5F, 90F);
-        SecondaryStateIndicator15.IndicatorScale = secondaryLinearScale;
+        SecondaryStateIndicator15.IndicatorScale = secondaryScale;
         SecondaryStateIndicator15.Name = "dmStampsIndicator";
         SecondaryStateIndicator15.Size = new System.Drawing.SizeF(130F, 15F);
         secondaryOnState15.IntervalLength = 12F;
@@ -1285,7 +1285,7 @@ internal sealed partial class GaugeDashboardPanel : UserControl {
         // SecondaryStateIndicator16
         // 
         SecondaryStateIndicator16.Center = new PointF2D(62.5F, 70F);
-        SecondaryStateIndicator16.IndicatorScale = secondaryLinearScale;
+        SecondaryStateIndicator16.IndicatorScale = secondaryScale;
         SecondaryStateIndicator16.Name = "dmStampsIndicator";
         SecondaryStateIndicator16.Size = new System.Drawing.SizeF(130F, 15F);
         secondaryOnState16.IntervalLength = 11F;
@@ -1303,7 +1303,7 @@ internal sealed partial class GaugeDashboardPanel : UserControl {
         // SecondaryStateIndicator17
         // 
         SecondaryStateIndicator17.Center = new PointF2D(62.5F, 50F);
-        SecondaryStateIndicator17.IndicatorScale = secondaryLinearScale;
+        SecondaryStateIndicator17.IndicatorScale = secondaryScale;
         SecondaryStateIndicator17.Name = "dmStampsIndicator";
         SecondaryStateIndicator17.Size = new System.Drawing.SizeF(130F, 15F);
         secondaryOnState17.IntervalLength = 10F;
@@ -1321,7 +1321,7 @@ internal sealed partial class GaugeDashboardPanel : UserControl {
         // SecondaryStateIndicator18
         // 
         SecondaryStateIndicator18.Center = new PointF2D(62.5F, 30F);
-        SecondaryStateIndicator18.IndicatorScale = secondaryLinearScale;
+        SecondaryStateIndicator18.IndicatorScale = secondaryScale;
         SecondaryStateIndicator18.Name = "dmStampsIndicator";
         SecondaryStateIndicator18.Size = new System.Drawing.SizeF(130F, 15F);
         secondaryOnState18.IntervalLength = 9F;
@@ -1339,7 +1339,7 @@ internal sealed partial class GaugeDashboardPanel : UserControl {
         // SecondaryStateIndicator19
         // 
         SecondaryStateIndicator19.Center = new PointF2D(62.5F, 10F);
-        SecondaryStateIndicator19.IndicatorScale = secondaryLinearScale;
+        SecondaryStateIndicator19.IndicatorScale = secondaryScale;
         SecondaryStateIndicator19.Name = "dmStampsIndicator";
         SecondaryStateIndicator19.Size = new System.Drawing.SizeF(130F, 15F);
         secondaryOnState19.IntervalLength = 8F;
@@ -1357,7 +1357,7 @@ internal sealed partial class GaugeDashboardPanel : UserControl {
         // SecondaryStateIndicator20
         // 
         SecondaryStateIndicator20.Center = new PointF2D(62.5F, -10F);
-        SecondaryStateIndicator20.IndicatorScale = secondaryLinearScale;
+        SecondaryStateIndicator20.IndicatorScale = secondaryScale;
         SecondaryStateIndicator20.Name = "dmInvoicesPackageSharedInStampValueHisIndicator";
         SecondaryStateIndicator20.Size = new System.Drawing.SizeF(130F, 15F);
         secondaryOnState20.IntervalLength = 7F;
@@ -1375,7 +1375,7 @@ internal sealed partial class GaugeDashboardPanel : UserControl {
         // SecondaryStateIndicator21
         // 
         SecondaryStateIndicator21.Center = new PointF2D(62.5F, -30F);
-        SecondaryStateIndicator21.IndicatorScale = secondaryLinearScale;
+        SecondaryStateIndicator21.IndicatorScale = secondaryScale;
         SecondaryStateIndicator21.Name = "dmInvoicesPackageSharedInStampValueHisIndicator";
         SecondaryStateIndicator21.Size = new System.Drawing.SizeF(130F, 15F);
         secondaryOnState21.IntervalLength = 6F;
@@ -1393,7 +1393,7 @@ internal sealed partial class GaugeDashboardPanel : UserControl {
         // SecondaryStateIndicator22
         // 
         SecondaryStateIndicator22.Center = new PointF2D(62.5F, -50F);
-        SecondaryStateIndicator22.IndicatorScale = secondaryLinearScale;
+        SecondaryStateIndicator22.IndicatorScale = secondaryScale;
         SecondaryStateIndicator22.Name = "dmInvoicesPackageSharedInStampValueHisIndicator";
         SecondaryStateIndicator22.Size = new System.Drawing.SizeF(130F, 15F);
         secondaryOnState22.IntervalLength = 5F;
@@ -1411,7 +1411,7 @@ internal sealed partial class GaugeDashboardPanel : UserControl {
         // SecondaryStateIndicator23
         // 
         SecondaryStateIndicator23.Center = new PointF2D(62.5F, -70F);
-        SecondaryStateIndicator23.IndicatorScale = secondaryLinearScale;
+        SecondaryStateIndicator23.IndicatorScale = secondaryScale;
         SecondaryStateIndicator23.Name = "dmInvoicesPackageSharedInStampValueHisIndicator";
         SecondaryStateIndicator23.Size = new System.Drawing.SizeF(130F, 15F);
         secondaryOnState23.IntervalLength = 4F;
@@ -1429,7 +1429,7 @@ internal sealed partial class GaugeDashboardPanel : UserControl {
         // SecondaryStateIndicator24
         // 
         SecondaryStateIndicator24.Center = new PointF2D(62.5F, -90F);
-        SecondaryStateIndicator24.IndicatorScale = secondaryLinearScale;
+        SecondaryStateIndicator24.IndicatorScale = secondaryScale;
         SecondaryStateIndicator24.Name = "dmInvoicesPackageSharedInStampValueHisIndicator";
         SecondaryStateIndicator24.Size = new System.Drawing.SizeF(130F, 15F);
         secondaryOnState24.IntervalLength = 3F;
@@ -1447,7 +1447,7 @@ internal sealed partial class GaugeDashboardPanel : UserControl {
         // SecondaryStateIndicator25
         // 
         SecondaryStateIndicator25.Center = new PointF2D(62.5F, -110F);
-        SecondaryStateIndicator25.IndicatorScale = secondaryLinearScale;
+        SecondaryStateIndicator25.IndicatorScale = secondaryScale;
         SecondaryStateIndicator25.Name = "dmInvoicesPackageSharedInStampValueHisIndicator";
         SecondaryStateIndicator25.Size = new System.Drawing.SizeF(130F, 15F);
         secondaryOnState25.IntervalLength = 2F;
@@ -1465,7 +1465,7 @@ internal sealed partial class GaugeDashboardPanel : UserControl {
         // SecondaryStateIndicator26
         // 
         SecondaryStateIndicator26.Center = new PointF2D(62.5F, -130F);
-        SecondaryStateIndicator26.IndicatorScale = secondaryLinearScale;
+        SecondaryStateIndicator26.IndicatorScale = secondaryScale;
         SecondaryStateIndicator26.Name = "dmInvoicesPackageSharedInStampValueHisIndicator";
         SecondaryStateIndicator26.Size = new System.Drawing.SizeF(130F, 15F);
         secondaryOnState26.Name = "dmEqualTotalValueIndicatorState";
@@ -1553,7 +1553,7 @@ internal sealed partial class GaugeDashboardPanel : UserControl {
         footerLayout.ColumnCount = 2;
         footerLayout.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 50F));
         footerLayout.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 50F));
-        footerLayout.Controls.Add(pressureValueLabel, 0, 2);
+        footerLayout.Controls.Add(readoutLabelOne, 0, 2);
         footerLayout.Controls.Add(footerLabelOne, 0, 0);
         footerLayout.Controls.Add(differentialCaption, 0, 1);
         footerLayout.Controls.Add(footerLabelThree, 1, 1);
@@ -1570,20 +1570,20 @@ internal sealed partial class GaugeDashboardPanel : UserControl {
         footerLayout.Size = new System.Drawing.Size(160, 61);
         footerLayout.TabIndex = 73;
         // 
-        // pressureValueLabel
+        // readoutLabelOne
         // 
-        pressureValueLabel.Anchor = ((AnchorStyles.Left | AnchorStyles.Right));
-        pressureValueLabel.AutoSize = true;
-        pressureValueLabel.BackColor = System.Drawing.Color.White;
-        pressureValueLabel.Font = new System.Drawing.Font("Dubai Medium", 27F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(238)));
-        pressureValueLabel.ForeColor = System.Drawing.Color.Red;
-        pressureValueLabel.Location = new System.Drawing.Point(3, 25);
-        pressureValueLabel.Margin = new Padding(3);
-        pressureValueLabel.Name = "pressureValueLabel";
-        pressureValueLabel.Size = new System.Drawing.Size(74, 33);
-        pressureValueLabel.TabIndex = 78;
-        pressureValueLabel.Text = "150105";
-        pressureValueLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+        readoutLabelOne.Anchor = ((AnchorStyles.Left | AnchorStyles.Right));
+        readoutLabelOne.AutoSize = true;
+        readoutLabelOne.BackColor = System.Drawing.Color.White;
+        readoutLabelOne.Font = new System.Drawing.Font("Dubai Medium", 27F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(238)));
+        readoutLabelOne.ForeColor = System.Drawing.Color.Red;
+        readoutLabelOne.Location = new System.Drawing.Point(3, 25);
+        readoutLabelOne.Margin = new Padding(3);
+        readoutLabelOne.Name = "readoutLabelOne";
+        readoutLabelOne.Size = new System.Drawing.Size(74, 33);
+        readoutLabelOne.TabIndex = 78;
+        readoutLabelOne.Text = "150105";
+        readoutLabelOne.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
         // 
         // footerLabelOne
         // 
@@ -1758,55 +1758,55 @@ internal sealed partial class GaugeDashboardPanel : UserControl {
             secondaryArcBackgroundLayer});
         differentialGauge.Bounds = new Rectangle(0, 0, 160, 160);
         differentialGauge.Labels.AddRange(new LabelComponent[] {
-            differentialTitleLabel,
+            secondaryArcLabel,
             differentialTextLabel});
         differentialGauge.Name = "differentialGauge";
         differentialGauge.Needles.AddRange(new ArcScaleNeedleComponent[] {
-            differentialNeedle});
+            secondaryArcNeedle});
         differentialGauge.Scales.AddRange(new ArcScaleComponent[] {
-            differentialScale});
+            secondaryArcScale});
         // 
         // secondaryArcBackgroundLayer
         // 
-        secondaryArcBackgroundLayer.ArcScale = differentialScale;
+        secondaryArcBackgroundLayer.ArcScale = secondaryArcScale;
         secondaryArcBackgroundLayer.Name = "dmBackgroundLayer";
         secondaryArcBackgroundLayer.ShapeType = BackgroundLayerShapeType.RingFullNoText5;
         secondaryArcBackgroundLayer.ZOrder = 1000;
         // 
-        // differentialScale
+        // secondaryArcScale
         // 
-        differentialScale.AppearanceScale.Brush = new SolidBrushObject(System.Drawing.Color.Black);
-        differentialScale.AppearanceScale.Width = 3F;
-        differentialScale.AppearanceTickmarkText.Font = new System.Drawing.Font("Microsoft Uighur", 14F, System.Drawing.FontStyle.Bold);
-        differentialScale.AppearanceTickmarkText.TextBrush = new SolidBrushObject(System.Drawing.Color.Black);
-        differentialScale.Center = new PointF2D(125F, 125F);
-        differentialScale.EndAngle = 30F;
+        secondaryArcScale.AppearanceScale.Brush = new SolidBrushObject(System.Drawing.Color.Black);
+        secondaryArcScale.AppearanceScale.Width = 3F;
+        secondaryArcScale.AppearanceTickmarkText.Font = new System.Drawing.Font("Microsoft Uighur", 14F, System.Drawing.FontStyle.Bold);
+        secondaryArcScale.AppearanceTickmarkText.TextBrush = new SolidBrushObject(System.Drawing.Color.Black);
+        secondaryArcScale.Center = new PointF2D(125F, 125F);
+        secondaryArcScale.EndAngle = 30F;
         differentialScaleLabel.AppearanceText.Font = new System.Drawing.Font("Microsoft Uighur", 12F, System.Drawing.FontStyle.Bold);
         differentialScaleLabel.FormatString = "{0:F2}";
         differentialScaleLabel.Name = "dmScaleLabel";
         differentialScaleLabel.Position = new PointF2D(125F, 130F);
         differentialScaleLabel.Text = "150105";
-        differentialScale.Labels.AddRange(new ILabel[] {
+        secondaryArcScale.Labels.AddRange(new ILabel[] {
             differentialScaleLabel});
-        differentialScale.MajorTickCount = 5;
-        differentialScale.MajorTickmark.FormatString = "{0:F1}";
-        differentialScale.MajorTickmark.ShapeOffset = -8F;
-        differentialScale.MajorTickmark.ShapeType = TickmarkShapeType.Line3;
-        differentialScale.MajorTickmark.TextOrientation = LabelOrientation.BottomDown;
-        differentialScale.MaxValue = 4F;
-        differentialScale.MinorTickCount = 0;
-        differentialScale.MinorTickmark.ShapeType = TickmarkShapeType.Line2;
-        differentialScale.Name = "dmLinearScale";
-        differentialScale.StartAngle = -210F;
+        secondaryArcScale.MajorTickCount = 5;
+        secondaryArcScale.MajorTickmark.FormatString = "{0:F1}";
+        secondaryArcScale.MajorTickmark.ShapeOffset = -8F;
+        secondaryArcScale.MajorTickmark.ShapeType = TickmarkShapeType.Line3;
+        secondaryArcScale.MajorTickmark.TextOrientation = LabelOrientation.BottomDown;
+        secondaryArcScale.MaxValue = 4F;
+        secondaryArcScale.MinorTickCount = 0;
+        secondaryArcScale.MinorTickmark.ShapeType = TickmarkShapeType.Line2;
+        secondaryArcScale.Name = "dmLinearScale";
+        secondaryArcScale.StartAngle = -210F;
         // 
-        // differentialTitleLabel
+        // secondaryArcLabel
         // 
-        differentialTitleLabel.AppearanceText.Font = new System.Drawing.Font("Microsoft Uighur", 10F, System.Drawing.FontStyle.Bold);
-        differentialTitleLabel.AppearanceText.TextBrush = new SolidBrushObject(System.Drawing.Color.Black);
-        differentialTitleLabel.Name = "dmLabelTitle1";
-        differentialTitleLabel.Position = new PointF2D(125F, 75F);
-        differentialTitleLabel.Text = "150105";
-        differentialTitleLabel.ZOrder = -1001;
+        secondaryArcLabel.AppearanceText.Font = new System.Drawing.Font("Microsoft Uighur", 10F, System.Drawing.FontStyle.Bold);
+        secondaryArcLabel.AppearanceText.TextBrush = new SolidBrushObject(System.Drawing.Color.Black);
+        secondaryArcLabel.Name = "dmLabelTitle1";
+        secondaryArcLabel.Position = new PointF2D(125F, 75F);
+        secondaryArcLabel.Text = "150105";
+        secondaryArcLabel.ZOrder = -1001;
         // 
         // differentialTextLabel
         // 
@@ -1817,14 +1817,14 @@ internal sealed partial class GaugeDashboardPanel : UserControl {
         differentialTextLabel.Text = "10.3KM/H";
         differentialTextLabel.ZOrder = -1001;
         // 
-        // differentialNeedle
+        // secondaryArcNeedle
         // 
-        differentialNeedle.ArcScale = differentialScale;
-        differentialNeedle.Name = "Needle5196";
-        differentialNeedle.Shader = new StyleShader(DevExpress.XtraGauges.Core.Drawing.BackgroundShader.Golden);
-        differentialNeedle.ShapeType = NeedleShapeType.Style13;
-        differentialNeedle.StartOffset = -9F;
-        differentialNeedle.ZOrder = -50;
+        secondaryArcNeedle.ArcScale = secondaryArcScale;
+        secondaryArcNeedle.Name = "Needle5196";
+        secondaryArcNeedle.Shader = new StyleShader(DevExpress.XtraGauges.Core.Drawing.BackgroundShader.Golden);
+        secondaryArcNeedle.ShapeType = NeedleShapeType.Style13;
+        secondaryArcNeedle.StartOffset = -9F;
+        secondaryArcNeedle.ZOrder = -50;
         // 
         // buttonLayout
         // 
@@ -1857,7 +1857,7 @@ internal sealed partial class GaugeDashboardPanel : UserControl {
         firstButton.TabIndex = 0;
         firstButton.Text = "موقعنا على النت";
         firstButton.UseVisualStyleBackColor = true;
-        firstButton.Click += (sender, e) => { RaiseStateChanged(new ActionRequest(ActionKind.OpenWebsite)); };
+        firstButton.Click += OnPetrolClick;
         // 
         // autoButton
         // 
@@ -1870,7 +1870,7 @@ internal sealed partial class GaugeDashboardPanel : UserControl {
         autoButton.TabIndex = 1;
         autoButton.Text = "كشف أسعار اسطوانات الغاز";
         autoButton.UseVisualStyleBackColor = true;
-        autoButton.Click += (sender, e) => { RaiseStateChanged(new ActionRequest(ActionKind.ShowPrices)); };
+        autoButton.Click += OnAutoClick;
         // 
         // gasButton
         // 
@@ -1883,13 +1883,13 @@ internal sealed partial class GaugeDashboardPanel : UserControl {
         gasButton.TabIndex = 2;
         gasButton.Text = "دليل استرشادي";
         gasButton.UseVisualStyleBackColor = true;
-        gasButton.Click += (sender, e) => { RaiseStateChanged(new ActionRequest(ActionKind.ShowGuide)); };
+        gasButton.Click += OnGasClick;
         // 
         // imageLayout
         // 
         imageLayout.ColumnCount = 1;
         imageLayout.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100F));
-        imageLayout.Controls.Add(logoPicture, 0, 1);
+        imageLayout.Controls.Add(statusPicture, 0, 1);
         imageLayout.Dock = DockStyle.Fill;
         imageLayout.Location = new System.Drawing.Point(96, 0);
         imageLayout.Margin = new Padding(0);
@@ -1902,53 +1902,53 @@ internal sealed partial class GaugeDashboardPanel : UserControl {
         imageLayout.Size = new System.Drawing.Size(64, 94);
         imageLayout.TabIndex = 39;
         // 
-        // logoPicture
+        // statusPicture
         // 
-        logoPicture.Dock = DockStyle.Fill;
-        logoPicture.Image = (System.Drawing.Image)(resources.GetObject("acka.Image"));
-        logoPicture.ImageLocation = "";
-        logoPicture.ImeMode = ImeMode.NoControl;
-        logoPicture.Location = new System.Drawing.Point(0, 15);
-        logoPicture.Margin = new Padding(0);
-        logoPicture.Name = "logoPicture";
-        logoPicture.Size = new System.Drawing.Size(64, 64);
-        logoPicture.TabIndex = 38;
-        logoPicture.TabStop = false;
-        logoPicture.Click += OnModeButtonClick;
+        statusPicture.Dock = DockStyle.Fill;
+        statusPicture.Image = (System.Drawing.Image)(resources.GetObject("acka.Image"));
+        statusPicture.ImageLocation = "";
+        statusPicture.ImeMode = ImeMode.NoControl;
+        statusPicture.Location = new System.Drawing.Point(0, 15);
+        statusPicture.Margin = new Padding(0);
+        statusPicture.Name = "statusPicture";
+        statusPicture.Size = new System.Drawing.Size(64, 64);
+        statusPicture.TabIndex = 38;
+        statusPicture.TabStop = false;
+        statusPicture.Click += OnModeButtonClick;
         // 
-        // readoutLayout
+        // infoLayout
         // 
-        readoutLayout.ColumnCount = 2;
-        readoutLayout.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 50F));
-        readoutLayout.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 50F));
-        readoutLayout.Controls.Add(readoutLabelTwo, 0, 1);
-        readoutLayout.Controls.Add(readoutLabelThree, 1, 1);
-        readoutLayout.Controls.Add(readoutCaptionLeft, 0, 0);
-        readoutLayout.Controls.Add(readoutCaptionRight, 1, 0);
-        readoutLayout.Dock = DockStyle.Fill;
-        readoutLayout.Location = new System.Drawing.Point(0, 453);
-        readoutLayout.Margin = new Padding(0);
-        readoutLayout.Name = "readoutLayout";
-        readoutLayout.RowCount = 2;
-        readoutLayout.RowStyles.Add(new RowStyle(SizeType.Absolute, 11F));
-        readoutLayout.RowStyles.Add(new RowStyle(SizeType.Percent, 100F));
-        readoutLayout.Size = new System.Drawing.Size(160, 50);
-        readoutLayout.TabIndex = 32;
+        infoLayout.ColumnCount = 2;
+        infoLayout.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 50F));
+        infoLayout.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 50F));
+        infoLayout.Controls.Add(readoutLabelFour, 0, 1);
+        infoLayout.Controls.Add(readoutLabelThree, 1, 1);
+        infoLayout.Controls.Add(infoLabelOne, 0, 0);
+        infoLayout.Controls.Add(infoLabelTwo, 1, 0);
+        infoLayout.Dock = DockStyle.Fill;
+        infoLayout.Location = new System.Drawing.Point(0, 453);
+        infoLayout.Margin = new Padding(0);
+        infoLayout.Name = "infoLayout";
+        infoLayout.RowCount = 2;
+        infoLayout.RowStyles.Add(new RowStyle(SizeType.Absolute, 11F));
+        infoLayout.RowStyles.Add(new RowStyle(SizeType.Percent, 100F));
+        infoLayout.Size = new System.Drawing.Size(160, 50);
+        infoLayout.TabIndex = 32;
         // 
-        // readoutLabelTwo
+        // readoutLabelFour
         // 
-        readoutLabelTwo.Anchor = ((AnchorStyles.Left | AnchorStyles.Right));
-        readoutLabelTwo.AutoSize = true;
-        readoutLabelTwo.BackColor = System.Drawing.Color.White;
-        readoutLabelTwo.Font = new System.Drawing.Font("Dubai Medium", 27F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(238)));
-        readoutLabelTwo.ForeColor = System.Drawing.Color.Red;
-        readoutLabelTwo.Location = new System.Drawing.Point(3, 14);
-        readoutLabelTwo.Margin = new Padding(3);
-        readoutLabelTwo.Name = "readoutLabelTwo";
-        readoutLabelTwo.Size = new System.Drawing.Size(74, 33);
-        readoutLabelTwo.TabIndex = 80;
-        readoutLabelTwo.Text = "150105";
-        readoutLabelTwo.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+        readoutLabelFour.Anchor = ((AnchorStyles.Left | AnchorStyles.Right));
+        readoutLabelFour.AutoSize = true;
+        readoutLabelFour.BackColor = System.Drawing.Color.White;
+        readoutLabelFour.Font = new System.Drawing.Font("Dubai Medium", 27F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(238)));
+        readoutLabelFour.ForeColor = System.Drawing.Color.Red;
+        readoutLabelFour.Location = new System.Drawing.Point(3, 14);
+        readoutLabelFour.Margin = new Padding(3);
+        readoutLabelFour.Name = "readoutLabelFour";
+        readoutLabelFour.Size = new System.Drawing.Size(74, 33);
+        readoutLabelFour.TabIndex = 80;
+        readoutLabelFour.Text = "150105";
+        readoutLabelFour.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
         // 
         // readoutLabelThree
         // 
@@ -1965,51 +1965,51 @@ internal sealed partial class GaugeDashboardPanel : UserControl {
         readoutLabelThree.Text = "150105";
         readoutLabelThree.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
         // 
-        // readoutCaptionLeft
+        // infoLabelOne
         // 
-        readoutCaptionLeft.Anchor = ((AnchorStyles.Left | AnchorStyles.Right));
-        readoutCaptionLeft.AutoSize = true;
-        readoutCaptionLeft.Font = new System.Drawing.Font("Microsoft Tai Le", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
-        readoutCaptionLeft.ImeMode = ImeMode.NoControl;
-        readoutCaptionLeft.Location = new System.Drawing.Point(0, 0);
-        readoutCaptionLeft.Margin = new Padding(0);
-        readoutCaptionLeft.Name = "readoutCaptionLeft";
-        readoutCaptionLeft.Size = new System.Drawing.Size(80, 11);
-        readoutCaptionLeft.TabIndex = 11;
-        readoutCaptionLeft.Text = "طلب بيع اسطوانات جديد";
-        readoutCaptionLeft.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+        infoLabelOne.Anchor = ((AnchorStyles.Left | AnchorStyles.Right));
+        infoLabelOne.AutoSize = true;
+        infoLabelOne.Font = new System.Drawing.Font("Microsoft Tai Le", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+        infoLabelOne.ImeMode = ImeMode.NoControl;
+        infoLabelOne.Location = new System.Drawing.Point(0, 0);
+        infoLabelOne.Margin = new Padding(0);
+        infoLabelOne.Name = "infoLabelOne";
+        infoLabelOne.Size = new System.Drawing.Size(80, 11);
+        infoLabelOne.TabIndex = 11;
+        infoLabelOne.Text = "طلب بيع اسطوانات جديد";
+        infoLabelOne.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
         // 
-        // readoutCaptionRight
+        // infoLabelTwo
         // 
-        readoutCaptionRight.Anchor = ((AnchorStyles.Left | AnchorStyles.Right));
-        readoutCaptionRight.AutoSize = true;
-        readoutCaptionRight.Font = new System.Drawing.Font("Microsoft Tai Le", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
-        readoutCaptionRight.ImeMode = ImeMode.NoControl;
-        readoutCaptionRight.Location = new System.Drawing.Point(80, 0);
-        readoutCaptionRight.Margin = new Padding(0);
-        readoutCaptionRight.Name = "readoutCaptionRight";
-        readoutCaptionRight.Size = new System.Drawing.Size(80, 11);
-        readoutCaptionRight.TabIndex = 12;
-        readoutCaptionRight.Text = "طلب بيع اسطوانات جديد";
-        readoutCaptionRight.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+        infoLabelTwo.Anchor = ((AnchorStyles.Left | AnchorStyles.Right));
+        infoLabelTwo.AutoSize = true;
+        infoLabelTwo.Font = new System.Drawing.Font("Microsoft Tai Le", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+        infoLabelTwo.ImeMode = ImeMode.NoControl;
+        infoLabelTwo.Location = new System.Drawing.Point(80, 0);
+        infoLabelTwo.Margin = new Padding(0);
+        infoLabelTwo.Name = "infoLabelTwo";
+        infoLabelTwo.Size = new System.Drawing.Size(80, 11);
+        infoLabelTwo.TabIndex = 12;
+        infoLabelTwo.Text = "طلب بيع اسطوانات جديد";
+        infoLabelTwo.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
         // 
-        // statusImages
+        // imageList
         // 
-        statusImages.ImageStream = (ImageListStreamer)(resources.GetObject("acke.ImageStream"));
-        statusImages.TransparentColor = System.Drawing.Color.Transparent;
-        statusImages.Images.SetKeyName(0, "bs-info.png");
-        statusImages.Images.SetKeyName(1, "bs-error.png");
-        statusImages.Images.SetKeyName(2, "bs-info -b.png");
-        statusImages.Images.SetKeyName(3, "bs-error - b.png");
-        statusImages.Images.SetKeyName(4, "Internet-on.png");
-        statusImages.Images.SetKeyName(5, "Internet-off.png");
-        statusImages.Images.SetKeyName(6, "Internet-off-vsd.png");
-        statusImages.Images.SetKeyName(7, "Internet-error.png");
+        imageList.ImageStream = (ImageListStreamer)(resources.GetObject("acke.ImageStream"));
+        imageList.TransparentColor = System.Drawing.Color.Transparent;
+        imageList.Images.SetKeyName(0, "bs-info.png");
+        imageList.Images.SetKeyName(1, "bs-error.png");
+        imageList.Images.SetKeyName(2, "bs-info -b.png");
+        imageList.Images.SetKeyName(3, "bs-error - b.png");
+        imageList.Images.SetKeyName(4, "Internet-on.png");
+        imageList.Images.SetKeyName(5, "Internet-off.png");
+        imageList.Images.SetKeyName(6, "Internet-off-vsd.png");
+        imageList.Images.SetKeyName(7, "Internet-error.png");
         // 
-        // blinkTimer
+        // refreshTimer
         // 
-        blinkTimer.Interval = 200;
-        blinkTimer.Tick += OnBlinkTick;
+        refreshTimer.Interval = 200;
+        refreshTimer.Tick += OnBlinkTick;
         // 
         // this
         // 
@@ -2023,7 +2023,7 @@ internal sealed partial class GaugeDashboardPanel : UserControl {
         gaugeLayout.ResumeLayout(false);
         ((ISupportInitialize)primaryLinearGauge).EndInit();
         ((ISupportInitialize)PrimaryStateIndicator01).EndInit();
-        ((ISupportInitialize)primaryLinearScale).EndInit();
+        ((ISupportInitialize)primaryScale).EndInit();
         ((ISupportInitialize)PrimaryStateIndicator02).EndInit();
         ((ISupportInitialize)PrimaryStateIndicator03).EndInit();
         ((ISupportInitialize)PrimaryStateIndicator04).EndInit();
@@ -2054,7 +2054,7 @@ internal sealed partial class GaugeDashboardPanel : UserControl {
         ((ISupportInitialize)digitalBackgroundLayer).EndInit();
         ((ISupportInitialize)secondaryLinearGauge).EndInit();
         ((ISupportInitialize)SecondaryStateIndicator01).EndInit();
-        ((ISupportInitialize)secondaryLinearScale).EndInit();
+        ((ISupportInitialize)secondaryScale).EndInit();
         ((ISupportInitialize)SecondaryStateIndicator02).EndInit();
         ((ISupportInitialize)SecondaryStateIndicator03).EndInit();
         ((ISupportInitialize)SecondaryStateIndicator04).EndInit();
@@ -2095,15 +2095,15 @@ internal sealed partial class GaugeDashboardPanel : UserControl {
         ((ISupportInitialize)arcNeedle).EndInit();
         ((ISupportInitialize)differentialGauge).EndInit();
         ((ISupportInitialize)secondaryArcBackgroundLayer).EndInit();
-        ((ISupportInitialize)differentialScale).EndInit();
-        ((ISupportInitialize)differentialTitleLabel).EndInit();
+        ((ISupportInitialize)secondaryArcScale).EndInit();
+        ((ISupportInitialize)secondaryArcLabel).EndInit();
         ((ISupportInitialize)differentialTextLabel).EndInit();
-        ((ISupportInitialize)differentialNeedle).EndInit();
+        ((ISupportInitialize)secondaryArcNeedle).EndInit();
         buttonLayout.ResumeLayout(false);
         imageLayout.ResumeLayout(false);
-        ((ISupportInitialize)logoPicture).EndInit();
-        readoutLayout.ResumeLayout(false);
-        readoutLayout.PerformLayout();
+        ((ISupportInitialize)statusPicture).EndInit();
+        infoLayout.ResumeLayout(false);
+        infoLayout.PerformLayout();
         ResumeLayout(false);
     }
 }
