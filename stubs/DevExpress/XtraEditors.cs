@@ -84,7 +84,7 @@ namespace DevExpress.XtraEditors
 	public class SpinEditProperties : ISupportInitialize
 	{
 		readonly SpinEdit owner;
-		decimal minValue, maxValue, increment = 1;
+		decimal minValue = decimal.MinValue, maxValue = decimal.MaxValue, increment = 1;
 		bool isFloatValue = true;
 
 		internal SpinEditProperties(SpinEdit owner)
@@ -111,7 +111,7 @@ namespace DevExpress.XtraEditors
 			set { isFloatValue = value; owner.ApplyProperties(); }
 		}
 
-		// The limits hold while MaxValue is above MinValue; both 0 (the start) leave the value free.
+		// A limit not set leaves that side free.
 		public decimal MinValue
 		{
 			get { return minValue; }
@@ -128,9 +128,7 @@ namespace DevExpress.XtraEditors
 		{
 			if (!isFloatValue)
 				value = Math.Round(value);
-			if (maxValue > minValue)
-				value = Math.Min(Math.Max(value, minValue), maxValue);
-			return value;
+			return Math.Min(Math.Max(value, minValue), maxValue);
 		}
 
 		public void BeginInit()
