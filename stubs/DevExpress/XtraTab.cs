@@ -87,6 +87,7 @@ namespace DevExpress.XtraTab
 	{
 		readonly TabControl tabs = new TabControl();
 		XtraTabPage shownPage;
+		bool syncing;
 
 		public XtraTabControl()
 		{
@@ -106,30 +107,29 @@ namespace DevExpress.XtraTab
 			set { tabs.SelectedTab = value; }
 		}
 
-		// Puts the visible pages in the TabControl in collection order and takes the others out.
+		// Puts the visible pages in the TabControl in collection order, takes the others out and keeps the
+		// selected page selected while it stays shown.
 		internal void ShowPages()
 		{
-			int index = 0;
-			foreach (XtraTabPage page in TabPages.GetList())
-			{
-				if (!page.PageVisible)
-					continue;
-				if (index >= tabs.TabPages.Count || tabs.TabPages[index] != page)
-				{
-					tabs.TabPages.Remove(page);
-					tabs.TabPages.Insert(index, page);
-				}
-				index++;
-			}
-			while (tabs.TabPages.Count > index)
-				tabs.TabPages.RemoveAt(index);
+			XtraTabPage selected = SelectedTabPage;
+			List<XtraTabPage> shown = TabPages.GetList().FindAll(page => page.PageVisible);
+			syncing = true;
+			for (int i = tabs.TabPages.Count - 1; i >= 0; i--)
+				if (!shown.Contains(tabs.TabPages[i] as XtraTabPage))
+					tabs.TabPages.RemoveAt(i);
+			for (int i = 0; i < shown.Count; i++)
+				if (i >= tabs.TabPages.Count || tabs.TabPages[i] != shown[i])
+					tabs.TabPages.Insert(i, shown[i]);
+			if (selected != null && shown.Contains(selected))
+				tabs.SelectedTab = selected;
+			syncing = false;
 			OnPageShown();
 		}
 
 		void OnPageShown()
 		{
 			XtraTabPage page = SelectedTabPage;
-			if (page == shownPage)
+			if (syncing || page == shownPage)
 				return;
 			shownPage = page;
 			if (SelectedPageChanged != null)
