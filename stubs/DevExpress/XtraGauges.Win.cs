@@ -534,9 +534,9 @@ namespace DevExpress.XtraGauges.Win.Gauges.Digital
 			RectangleF box = GetModelBox();
 			box.Inflate(-box.Width * 0.08f, -box.Height * 0.12f);
 			int cells = Math.Max(DigitCount, text.Length);
-			float size = Math.Min(box.Height, box.Width / (cells * 0.62f));
+			float size = Math.Min(box.Height, box.Width / (cells * 0.7f));
 			using (var font = new Font(FontFamily.GenericMonospace, size, FontStyle.Bold, GraphicsUnit.Pixel))
-			using (var format = new StringFormat { Alignment = StringAlignment.Far, LineAlignment = StringAlignment.Center })
+			using (var format = new StringFormat(StringFormatFlags.NoWrap) { Alignment = StringAlignment.Far, LineAlignment = StringAlignment.Center })
 			{
 				if (AppearanceOff.ContentBrush != null)
 					using (var off = new SolidBrush(AppearanceOff.ContentBrush.Color))
