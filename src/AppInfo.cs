@@ -93,6 +93,21 @@ public static  class AppInfo
         return dt.ToString("dd.MM.yyyy");
     }
 
+    /// <summary>
+    /// Lowest value of a map or table cell, the bottom of the map charts
+    /// </summary>
+    public static readonly int MinimumValue = LayoutDefaults.MinimumValue;
+
+    /// <summary>
+    /// Number of fault slots on the summary page
+    /// </summary>
+    public static readonly int SlotCount = 4;
+
+    /// <summary>
+    /// Whether the ECU uses the extended (turbo) value range
+    /// </summary>
+    public static bool IsTurbo = false;
+
     public static int GetVersionCode()
     {
         return 155;

@@ -6,13 +6,13 @@ internal static class LayoutDefaults
 {
 	public const int DefaultPadding = 8;
 
-	public const int MinimumValue = -50;
+	public const int MinimumValue = -100;
 
-	public const int MinimumOffset = -50;
+	public const int MinimumOffset = -100;
 
-	public const int DefaultOffset = -50;
+	public const int DefaultOffset = -100;
 
-	public const int MaximumOffset = 50;
+	public const int MaximumOffset = 100;
 
 	public const float StartOpacity = 0f;
 
@@ -23,10 +23,11 @@ internal static class LayoutDefaults
 	public const int RightAngle = 90;
 
 	/// <summary>
-	/// The upper limit of a map or table value: 50, or 100 where the extended (turbo) range applies.
+	/// The upper limit of a map or table value: 100, or up to the top of the stored range (155)
+	/// where the extended (turbo) range applies.
 	/// </summary>
 	public static int GetFixedWidth(bool extended)
 	{
-		return extended ? 100 : 50;
+		return extended ? 155 : 100;
 	}
 }

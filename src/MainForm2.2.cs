@@ -223,7 +223,7 @@ public sealed partial class MainForm2 : Form
 		{
 			// Computed once, before the loop, so axis changes made after the worker starts do not
 			// move the last map point.
-			float lastBreakpoint = Axes.GetBreakpoint(10) + 1f;
+			float lastBreakpoint = Axes.GetInjectorTime(10) + 1f;
 			QuaternarySeries.SetScale(new PlotScale());
 			QuaternarySeries.GetScale().SetXMin(chartControl.GetScale().GetXMin());
 			QuaternarySeries.GetScale().SetXMax(chartControl.GetScale().GetXMax());
@@ -301,23 +301,23 @@ public sealed partial class MainForm2 : Form
 
 			// Point counts per block let the loop below replace one block's points without
 			// rebuilding the whole series.
-			int[] primaryCounts = new int[GraphSource.GetBlockCount()];
-			int[] secondaryCounts = new int[GraphSource.GetBlockCount()];
+			int[] primaryCounts = new int[GraphSource.GetBankCount()];
+			int[] secondaryCounts = new int[GraphSource.GetBankCount()];
 
 			series = SecondaryChartSeries.Series().FindByName(ResourceKeys.GetText(-250844707));
-			for (int block = 0; block < GraphSource.GetBlockCount(); block++)
+			for (int block = 0; block < GraphSource.GetBankCount(); block++)
 			{
 				// Each read advances the source to the next block; the counts are indexed by the
 				// source's current block, not by the loop variable.
-				GraphSource.ReadPrimaryBlock();
-				int first = block * GraphSource.GetBlockSize();
-				for (int i = first; i < GraphSource.GetBlockSize() + first; i++)
+				GraphSource.SendBankA();
+				int first = block * GraphSource.GetSlotSize();
+				for (int i = first; i < GraphSource.GetSlotSize() + first; i++)
 				{
-					PointF point = new PointF(GraphSource.GetX(i), GraphSource.GetY(i));
+					PointF point = new PointF(GraphSource.ReadScaledValueA(i), GraphSource.ReadScaledValueB(i));
 					if (point.X > 0f && point.Y > 0f)
 					{
 						series.AddPoint(point);
-						primaryCounts[GraphSource.GetCurrentBlock()]++;
+						primaryCounts[GraphSource.GetPhase()]++;
 						GraphData.GetFirstPoints().Add(point);
 					}
 				}
@@ -325,17 +325,17 @@ public sealed partial class MainForm2 : Form
 			ReferenceChartSeries.Series().FindByName(ResourceKeys.GetText(-250844728)).SetPoints(GraphData.BuildCurve(true, false));
 
 			series = SecondaryChartSeries.Series().FindByName(ResourceKeys.GetText(-250845988));
-			for (int block = 0; block < GraphSource.GetBlockCount(); block++)
+			for (int block = 0; block < GraphSource.GetBankCount(); block++)
 			{
-				GraphSource.ReadSecondaryBlock();
-				int first = block * GraphSource.GetBlockSize();
-				for (int i = first; i < GraphSource.GetBlockSize() + first; i++)
+				GraphSource.SendBankB();
+				int first = block * GraphSource.GetSlotSize();
+				for (int i = first; i < GraphSource.GetSlotSize() + first; i++)
 				{
-					PointF point = new PointF(GraphSource.GetX(i), GraphSource.GetY(i));
+					PointF point = new PointF(GraphSource.ReadScaledValueA(i), GraphSource.ReadScaledValueB(i));
 					if (point.X > 0f && point.Y > 0f)
 					{
 						series.AddPoint(point);
-						secondaryCounts[GraphSource.GetCurrentBlock()]++;
+						secondaryCounts[GraphSource.GetPhase()]++;
 						GraphData.GetSecondPoints().Add(point);
 					}
 				}
@@ -393,7 +393,7 @@ public sealed partial class MainForm2 : Form
 							SecondaryChartSeries.Series().FindByName(ResourceKeys.GetText(-250845988)).GetStyle().SetVisible(true);
 							SecondaryChartSeries.Series().FindByName(ResourceKeys.GetText(-250844707)).GetStyle().SetVisible(false);
 						}
-						GraphSource.ReadSecondaryBlock();
+						GraphSource.SendBankB();
 						ChartSeries scatter = SecondaryChartSeries.Series().FindByName(ResourceKeys.GetText(-250845988));
 						lock (scatter.SyncRoot())
 						{
@@ -401,43 +401,43 @@ public sealed partial class MainForm2 : Form
 							// stale per-block counts are reset before they are used as offsets.
 							if (scatter.PointCount() == 0)
 							{
-								secondaryCounts = new int[GraphSource.GetBlockCount()];
+								secondaryCounts = new int[GraphSource.GetBankCount()];
 							}
 							int start = 0;
-							if (GraphSource.GetCurrentBlock() != 0)
+							if (GraphSource.GetPhase() != 0)
 							{
 								// The start index is taken from the previous block's count only,
 								// not the sum of all earlier counts. Any change to how points are
 								// laid out in the series must keep this offset and the per-block
 								// counts consistent.
-								start = secondaryCounts[GraphSource.GetCurrentBlock() - 1];
+								start = secondaryCounts[GraphSource.GetPhase() - 1];
 							}
 							// The points this block added last time are removed and then
 							// reinserted in place, so other blocks' points keep their positions in
 							// the series.
-							scatter.RemoveRange(start, secondaryCounts[GraphSource.GetCurrentBlock()]);
-							secondaryCounts[GraphSource.GetCurrentBlock()] = 0;
-							int first = GraphSource.GetCurrentBlock() * GraphSource.GetBlockSize();
-							for (int i = first; i < GraphSource.GetBlockSize() + first; i++)
+							scatter.RemoveRange(start, secondaryCounts[GraphSource.GetPhase()]);
+							secondaryCounts[GraphSource.GetPhase()] = 0;
+							int first = GraphSource.GetPhase() * GraphSource.GetSlotSize();
+							for (int i = first; i < GraphSource.GetSlotSize() + first; i++)
 							{
 								if (GraphRefreshWorker.CancellationPending())
 								{
 									e.Cancel = true;
 									return;
 								}
-								PointF point = new PointF(GraphSource.GetX(i), GraphSource.GetY(i));
+								PointF point = new PointF(GraphSource.ReadScaledValueA(i), GraphSource.ReadScaledValueB(i));
 								if (point.X > 0f && point.Y > 0f)
 								{
 									// Only points with both coordinates above zero are kept; zero
 									// or negative readings are treated as empty slots.
-									scatter.InsertPoint(start + secondaryCounts[GraphSource.GetCurrentBlock()], point);
-									secondaryCounts[GraphSource.GetCurrentBlock()]++;
+									scatter.InsertPoint(start + secondaryCounts[GraphSource.GetPhase()], point);
+									secondaryCounts[GraphSource.GetPhase()]++;
 								}
 							}
 							// Once the counter has reached 40 and the last block has been
 							// reloaded, the reference curve is rebuilt from the current scatter
 							// points and the counter starts again at 1.
-							if (cycle >= 40 && GraphSource.GetCurrentBlock() == GraphSource.GetBlockCount() - 1)
+							if (cycle >= 40 && GraphSource.GetPhase() == GraphSource.GetBankCount() - 1)
 							{
 								ChartSeries curve = ReferenceChartSeries.Series().FindByName(ResourceKeys.GetText(-250846006));
 								curve.ClearPoints();
@@ -465,37 +465,37 @@ public sealed partial class MainForm2 : Form
 							SecondaryChartSeries.Series().FindByName(ResourceKeys.GetText(-250845988)).GetStyle().SetVisible(false);
 							SecondaryChartSeries.Series().FindByName(ResourceKeys.GetText(-250844707)).GetStyle().SetVisible(true);
 						}
-						GraphSource.ReadPrimaryBlock();
+						GraphSource.SendBankA();
 						ChartSeries scatter = SecondaryChartSeries.Series().FindByName(ResourceKeys.GetText(-250844707));
 						lock (scatter.SyncRoot())
 						{
 							if (scatter.PointCount() == 0)
 							{
-								primaryCounts = new int[GraphSource.GetBlockCount()];
+								primaryCounts = new int[GraphSource.GetBankCount()];
 							}
 							int start = 0;
-							if (GraphSource.GetCurrentBlock() != 0)
+							if (GraphSource.GetPhase() != 0)
 							{
-								start = primaryCounts[GraphSource.GetCurrentBlock() - 1];
+								start = primaryCounts[GraphSource.GetPhase() - 1];
 							}
-							scatter.RemoveRange(start, primaryCounts[GraphSource.GetCurrentBlock()]);
-							primaryCounts[GraphSource.GetCurrentBlock()] = 0;
-							int first = GraphSource.GetCurrentBlock() * GraphSource.GetBlockSize();
-							for (int i = first; i < GraphSource.GetBlockSize() + first; i++)
+							scatter.RemoveRange(start, primaryCounts[GraphSource.GetPhase()]);
+							primaryCounts[GraphSource.GetPhase()] = 0;
+							int first = GraphSource.GetPhase() * GraphSource.GetSlotSize();
+							for (int i = first; i < GraphSource.GetSlotSize() + first; i++)
 							{
 								if (GraphRefreshWorker.CancellationPending())
 								{
 									e.Cancel = true;
 									return;
 								}
-								PointF point = new PointF(GraphSource.GetX(i), GraphSource.GetY(i));
+								PointF point = new PointF(GraphSource.ReadScaledValueA(i), GraphSource.ReadScaledValueB(i));
 								if (point.X > 0f && point.Y > 0f)
 								{
-									scatter.InsertPoint(start + primaryCounts[GraphSource.GetCurrentBlock()], point);
-									primaryCounts[GraphSource.GetCurrentBlock()]++;
+									scatter.InsertPoint(start + primaryCounts[GraphSource.GetPhase()], point);
+									primaryCounts[GraphSource.GetPhase()]++;
 								}
 							}
-							if (cycle >= 40 && GraphSource.GetCurrentBlock() == GraphSource.GetBlockCount() - 1)
+							if (cycle >= 40 && GraphSource.GetPhase() == GraphSource.GetBankCount() - 1)
 							{
 								ChartSeries curve = ReferenceChartSeries.Series().FindByName(ResourceKeys.GetText(-250844728));
 								curve.ClearPoints();
@@ -515,7 +515,7 @@ public sealed partial class MainForm2 : Form
 							}
 						}
 					}
-					if (GraphSource.GetCurrentBlock() == GraphSource.GetBlockCount() - 1)
+					if (GraphSource.GetPhase() == GraphSource.GetBankCount() - 1)
 					{
 						advance = true;
 					}
@@ -536,8 +536,8 @@ public sealed partial class MainForm2 : Form
 							e.Cancel = true;
 							return;
 						}
-						mapLine.AddPoint(new PointF(Axes.GetBreakpoint(k), (float)valueTable.GetValue(k)));
-						mapMarkers.AddPoint(new PointF(Axes.GetBreakpoint(k), (float)valueTable.GetValue(k)));
+						mapLine.AddPoint(new PointF(Axes.GetInjectorTime(k), (float)valueTable.GetValue(k)));
+						mapMarkers.AddPoint(new PointF(Axes.GetInjectorTime(k), (float)valueTable.GetValue(k)));
 					}
 					// The twelfth table value is drawn at one past breakpoint 10, so the map line
 					// ends just beyond the last axis breakpoint.
@@ -556,7 +556,7 @@ public sealed partial class MainForm2 : Form
 					cycle++;
 				}
 				tick++;
-				chartControl.GetScale().SetYMin(AppInfo.VersionBase);
+				chartControl.GetScale().SetYMin(AppInfo.MinimumValue);
 				chartControl.GetScale().SetYMax(AppInfo.GetVersionCode());
 				if (Config.TURBO)
 				{

@@ -244,7 +244,7 @@ public sealed partial class MainForm2 : Form
 		progressBar.PerformStep();
 		LoadSettingsToControls();
 		progressBar.PerformStep();
-		Axes.Reset();
+		Axes.ResetInjectorDefaults();
 		progressBar.PerformStep();
 		valueTable.ResetToDefaults();
 		progressBar.PerformStep();
@@ -256,11 +256,11 @@ public sealed partial class MainForm2 : Form
 		progressBar.PerformStep();
 		LoadBlinkCodes();
 		progressBar.PerformStep();
-		ignitionService.Reset();
+		ignitionService.ResetDefaults();
 		progressBar.PerformStep();
 		LoadAdaptationTable();
 		progressBar.PerformStep();
-		testService.Reset();
+		testService.SendInitCommand();
 		progressBar.PerformStep();
 		LoadFaultLogProperties();
 		progressBar.PerformStep();
@@ -680,7 +680,7 @@ public sealed partial class MainForm2 : Form
 							// both locks needs to use the same order.
 							lock (ot.GetSyncRoot())
 							{
-								GraphSource.Clear();
+								GraphSource.SendEnableCommand();
 								ot.Clear();
 								ChartSeriesEight.GetCollection().Find("ChannelCAN1_Table").Clear();
 								ChartSeriesSix.GetCollection().Find("ChannelCAN0_Table").Clear();
@@ -793,7 +793,7 @@ public sealed partial class MainForm2 : Form
 			progress.ShowDialog();
 			progress.Dispose();
 
-			GraphSource.Clear();
+			GraphSource.SendEnableCommand();
 			// перезагрузка настроек
 			Config.ResetFirstKomEeprom();
 			Config.SyncCylinderCount();
@@ -821,9 +821,9 @@ public sealed partial class MainForm2 : Form
 		address.CopySection(ModuleKind.RELAY, testService.GetData());
 		address.CopySection(ModuleKind.UART, ignitionService.GetData());
 
-		for (int co = 0; co < GraphSource.GetCount(); co++)
+		for (int co = 0; co < GraphSource.GetBankCount(); co++)
 		{
-			GraphSource.RemoveOldest();
+			GraphSource.SendBankA();
 		}
 		address.CopySection(ModuleKind.DCU, GraphSource.GetData());
 

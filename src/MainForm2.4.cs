@@ -436,7 +436,7 @@ public sealed partial class MainForm2 : Form
         chartPanel.SetPetrolVisible(!Config.CNG);
         // The offset limits match the chart's Y range and the clamps in ApplyMapValues and
         // ApplyInjectorValues.
-        settingSpin2.Properties.MinValue = (decimal)AppInfo.MinOffset;
+        settingSpin2.Properties.MinValue = (decimal)AppInfo.MinimumValue;
         settingSpin2.Properties.MaxValue = (decimal)AppInfo.GetVersionCode();
         // Series indexes 0, 1 and 2 must match the order the chart series are created in.
         chartPanel.SetMapSeriesIndex(0);
@@ -474,13 +474,13 @@ public sealed partial class MainForm2 : Form
 
     private void UpdateMapCurve()
     {
-        chartPanel.SetMapCurve(12, Axes.GetXValues(), valueTable.GetValues());
+        chartPanel.SetMapCurve(12, Axes.GetAllInjectorTimes(), valueTable.GetValues());
         RefreshChart();
     }
 
     private void UpdateInjectorCurve()
     {
-        chartPanel.SetInjectorTable(12, 7, Axes.GetXValues(), Axes.GetRowValues(Config.COIL), Correction.ToTable());
+        chartPanel.SetInjectorTable(12, 7, Axes.GetAllInjectorTimes(), Axes.GetAllRpmPoints(Config.COIL), Correction.ToTable());
     }
 
     #region Brzydkie_Funkcje_do_Edytowania_Wykresu
@@ -490,7 +490,7 @@ public sealed partial class MainForm2 : Form
 
         // The twelfth point is drawn one unit past the X value at index 10, so the last map cell
         // is plotted to the right of the regular axis.
-        float GORA_DOL = Axes.GetXValue(10) + 1;
+        float GORA_DOL = Axes.GetInjectorTime(10) + 1;
         chartControl.GetGridStyle().SetVisible(true);
         chartControl.SetBackgroundColor(Color.White);
         chartControl.SetBorderColor(Color.White);
@@ -501,11 +501,11 @@ public sealed partial class MainForm2 : Form
         chartControl.SetScale(new PlotScale());
 
         // Rozmiary ramki
-        chartControl.GetScale().SetXValues(Axes.GetXValues());
+        chartControl.GetScale().SetXValues(Axes.GetAllInjectorTimes());
         chartControl.GetScale().SetZoomLevel(GORA_DOL);
 
         // Domyślne wielkości ramki
-        chartControl.GetScale().SetYMin(AppInfo.MinOffset);
+        chartControl.GetScale().SetYMin(AppInfo.MinimumValue);
         chartControl.GetScale().SetYMax(AppInfo.GetVersionCode());
 
         chartControl.SetShowLastTick(true);
@@ -541,8 +541,8 @@ public sealed partial class MainForm2 : Form
         // dodanie punktów do wykresu
         for (int i = 0; i < 11; i++)
         {
-            PL_SerceOFF.AddPoint(new PointF(Axes.GetXValue(i), valueTable.GetValue(i)));
-            PL_24H.AddPoint(new PointF(Axes.GetXValue(i), valueTable.GetValue(i)));
+            PL_SerceOFF.AddPoint(new PointF(Axes.GetInjectorTime(i), valueTable.GetValue(i)));
+            PL_24H.AddPoint(new PointF(Axes.GetInjectorTime(i), valueTable.GetValue(i)));
         }
         PL_SerceOFF.AddPoint(new PointF(GORA_DOL, valueTable.GetValue(11)));
         PL_24H.AddPoint(new PointF(GORA_DOL, valueTable.GetValue(11)));
@@ -626,8 +626,8 @@ public sealed partial class MainForm2 : Form
             {
                 v = offset;
             }
-            if (v < AppInfo.MinOffset)
-                v = AppInfo.MinOffset;
+            if (v < AppInfo.MinimumValue)
+                v = AppInfo.MinimumValue;
             else if (v > AppInfo.GetVersionCode())
                 v = AppInfo.GetVersionCode();
             Correction.SetCell(list[i].Value, list[i].Key, v, Config.TURBO);
@@ -664,8 +664,8 @@ public sealed partial class MainForm2 : Form
             {
                 temp = offset;
             }
-            if (temp < AppInfo.MinOffset)
-                temp = AppInfo.MinOffset;
+            if (temp < AppInfo.MinimumValue)
+                temp = AppInfo.MinimumValue;
             else if (temp > AppInfo.GetVersionCode())
                 temp = AppInfo.GetVersionCode();
             valueTable.SetValue(rpmList[i], temp, Config.TURBO);

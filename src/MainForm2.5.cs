@@ -437,7 +437,7 @@ public sealed partial class MainForm2 : Form
 		queueList.Items.Clear();
 		// In fuel state 2 the start, freeze-frame and clear controls are disabled, then a
 		// clear-error request is sent and the queue and PID selection are reset.
-		if (obdMonitor.aapi() == (FuelState)2)
+		if (obdMonitor.GetCurrentState() == (FuelState)2)
 		{
 			StartButton.Enabled = false;
 			freezeFramesButton.Enabled = false;
@@ -481,7 +481,7 @@ public sealed partial class MainForm2 : Form
 	/// </summary>
 	private void OnEngineLoadChecked(object sender, EventArgs e)
 	{
-		if (obdMonitor.aaph())
+		if (obdMonitor.IsPolling())
 		{
 			if (((CheckBox)sender).Checked)
 			{
@@ -501,7 +501,7 @@ public sealed partial class MainForm2 : Form
 
 	private void OnCoolantTempChecked(object sender, EventArgs e)
 	{
-		if (obdMonitor.aaph())
+		if (obdMonitor.IsPolling())
 		{
 			if (((CheckBox)sender).Checked)
 			{
@@ -521,7 +521,7 @@ public sealed partial class MainForm2 : Form
 
 	private void OnShortTermFuelChecked(object sender, EventArgs e)
 	{
-		if (obdMonitor.aaph())
+		if (obdMonitor.IsPolling())
 		{
 			if (((CheckBox)sender).Checked)
 			{
@@ -544,7 +544,7 @@ public sealed partial class MainForm2 : Form
 
 	private void OnLongTermFuelChecked(object sender, EventArgs e)
 	{
-		if (obdMonitor.aaph())
+		if (obdMonitor.IsPolling())
 		{
 			if (((CheckBox)sender).Checked)
 			{
@@ -565,7 +565,7 @@ public sealed partial class MainForm2 : Form
 
 	private void OnVehicleSpeedChecked(object sender, EventArgs e)
 	{
-		if (obdMonitor.aaph())
+		if (obdMonitor.IsPolling())
 		{
 			if (((CheckBox)sender).Checked)
 			{
@@ -585,7 +585,7 @@ public sealed partial class MainForm2 : Form
 
 	private void OnMafChecked(object sender, EventArgs e)
 	{
-		if (obdMonitor.aaph())
+		if (obdMonitor.IsPolling())
 		{
 			if (((CheckBox)sender).Checked)
 			{
@@ -605,7 +605,7 @@ public sealed partial class MainForm2 : Form
 
 	private void OnThrottleChecked(object sender, EventArgs e)
 	{
-		if (obdMonitor.aaph())
+		if (obdMonitor.IsPolling())
 		{
 			if (((CheckBox)sender).Checked)
 			{
@@ -625,7 +625,7 @@ public sealed partial class MainForm2 : Form
 
 	private void OnO2Bank1Sensor1Checked(object sender, EventArgs e)
 	{
-		if (obdMonitor.aaph())
+		if (obdMonitor.IsPolling())
 		{
 			if (((CheckBox)sender).Checked)
 			{
@@ -648,7 +648,7 @@ public sealed partial class MainForm2 : Form
 
 	private void OnO2Bank1Sensor3Checked(object sender, EventArgs e)
 	{
-		if (obdMonitor.aaph())
+		if (obdMonitor.IsPolling())
 		{
 			if (((CheckBox)sender).Checked)
 			{
@@ -669,7 +669,7 @@ public sealed partial class MainForm2 : Form
 
 	private void OnO2Bank2Sensor1Checked(object sender, EventArgs e)
 	{
-		if (obdMonitor.aaph())
+		if (obdMonitor.IsPolling())
 		{
 			if (((CheckBox)sender).Checked)
 			{
@@ -690,7 +690,7 @@ public sealed partial class MainForm2 : Form
 
 	private void OnO2Bank2Sensor2Checked(object sender, EventArgs e)
 	{
-		if (obdMonitor.aaph())
+		if (obdMonitor.IsPolling())
 		{
 			if (((CheckBox)sender).Checked)
 			{

@@ -338,7 +338,7 @@ public sealed partial class MainForm2 : Form
             method = (int) e.Argument;
             // This is the x position used for the final map value, which has no slot of its own on
             // the axis.
-            lastX = Axes.st(10) + 1f;
+            lastX = Axes.GetInjectorTime(10) + 1f;
 
             // The primary series copies the axis limits of chartControl so that its marker lines up with
             // the map curves drawn on chartControl.
@@ -409,7 +409,7 @@ public sealed partial class MainForm2 : Form
                     // which skips that update.
                     if (longValid && batteryMonitor.GetStatus3Bit7())
                     {
-                        FileExporter.xqv(GetPressureIndex(), longTrim, shortTrim, AppInfo.acit, AppInfo.GetVersionCode());
+                        FileExporter.xqv(GetPressureIndex(), longTrim, shortTrim, AppInfo.MinimumValue, AppInfo.GetVersionCode());
                         // This call overwrites shortValid. The value is not read again in this
                         // pass, and it is reset to false at the top of the next pass.
                         var values = FileExporter.xqw(out shortValid);
@@ -425,8 +425,8 @@ public sealed partial class MainForm2 : Form
                         // Axes.st is only called for indices 0 to 10.
                         for (var i = 0; i < 11; i++)
                         {
-                            curve.xrr(new PointF(Axes.st(i), (float) valueTable.GetValue(i)));
-                            reference.xrr(new PointF(Axes.st(i), (float) valueTable.GetValue(i)));
+                            curve.xrr(new PointF(Axes.GetInjectorTime(i), (float) valueTable.GetValue(i)));
+                            reference.xrr(new PointF(Axes.GetInjectorTime(i), (float) valueTable.GetValue(i)));
                         }
                         curve.xrr(new PointF(lastX, (float) valueTable.GetValue(11)));
                         reference.xrr(new PointF(lastX, (float) valueTable.GetValue(11)));
@@ -443,8 +443,8 @@ public sealed partial class MainForm2 : Form
             {
                 series = PrimaryChartSeries.adbk().ynq(ResourceKeys.zjr(-250843915));
                 series.xru();
-                series.xrr(new PointF(Axes.st(index - 1), (float) valueTable.GetValue(index - 1)));
-                series.xrr(new PointF(Axes.st(index), (float) valueTable.GetValue(index)));
+                series.xrr(new PointF(Axes.GetInjectorTime(index - 1), (float) valueTable.GetValue(index - 1)));
+                series.xrr(new PointF(Axes.GetInjectorTime(index), (float) valueTable.GetValue(index)));
             }
 
             lock (Graph)

@@ -13,7 +13,7 @@ public sealed partial class MainForm2 : Form
 {
     private void UpdateChartsInBackground(object sender, DoWorkEventArgs e)
     {
-        float lastValue = Axes.GetPressure(10) + 1f;
+        float lastValue = Axes.GetInjectorTime(10) + 1f;
 
         ChartSeriesSix.SetScale(new PlotScale());
         ChartSeriesSix.GetScale().SetXMin(chartControl.GetScale().GetXMin());
@@ -121,7 +121,7 @@ public sealed partial class MainForm2 : Form
         series.GetStyle().SetBrush(LineBrush.Plain);
         series.GetStyle().SetDashStyle(DashStyle.Solid);
 
-        GraphData.Calculate(Axes.GetPressures(), valueTable.GetValues());
+        GraphData.Calculate(Axes.GetAllInjectorTimes(), valueTable.GetValues());
 
         series = ChartSeriesSix.GetSeries().Find(ResourceKeys.Get(-250846023));
 
@@ -141,36 +141,36 @@ public sealed partial class MainForm2 : Form
                 {
                     curve[index] = AppInfo.GetVersionCode();
                 }
-                series.AddPoint(new PointF(Axes.GetPressure(index - 1), (float)curve[index]));
+                series.AddPoint(new PointF(Axes.GetInjectorTime(index - 1), (float)curve[index]));
             }
 
             series.AddPoint(new PointF(lastValue, (float)curve[12]));
         }
 
-        var primaryCounts = new int[GraphSource.GetPageCount()];
-        var secondaryCounts = new int[GraphSource.GetPageCount()];
+        var primaryCounts = new int[GraphSource.GetBankCount()];
+        var secondaryCounts = new int[GraphSource.GetBankCount()];
 
         series = ChartSeriesSeven.GetSeries().Find(ResourceKeys.Get(-250844707));
 
         // Each page is read through GraphSource.GetX/GetY at absolute indices page * GetPageSize()
         // up to the next page start; points with X or Y of zero or below are dropped, so a page
         // can add fewer points than the page size.
-        for (int page = 0; page < GraphSource.GetPageCount(); page++)
+        for (int page = 0; page < GraphSource.GetBankCount(); page++)
         {
-            GraphSource.SelectPrimary();
+            GraphSource.SendBankA();
 
-            int start = page * GraphSource.GetPageSize();
+            int start = page * GraphSource.GetSlotSize();
 
-            for (int index = start; index < GraphSource.GetPageSize() + start; index++)
+            for (int index = start; index < GraphSource.GetSlotSize() + start; index++)
             {
-                PointF point = new PointF(GraphSource.GetX(index), GraphSource.GetY(index));
+                PointF point = new PointF(GraphSource.ReadScaledValueA(index), GraphSource.ReadScaledValueB(index));
                 if (point.X > 0f && point.Y > 0f)
                 {
                     series.AddPoint(point);
-                    // The count is recorded under GraphSource.GetCurrentPage(), not under the loop
+                    // The count is recorded under GraphSource.GetPhase(), not under the loop
                     // variable, so the per-page counts line up with the series only if the page
                     // being read is the current page.
-                    primaryCounts[GraphSource.GetCurrentPage()]++;
+                    primaryCounts[GraphSource.GetPhase()]++;
                     GraphData.GetPrimaryPoints().Add(point);
                 }
             }
@@ -182,19 +182,19 @@ public sealed partial class MainForm2 : Form
 
         series = ChartSeriesSeven.GetSeries().Find(ResourceKeys.Get(-250845988));
 
-        for (int page = 0; page < GraphSource.GetPageCount(); page++)
+        for (int page = 0; page < GraphSource.GetBankCount(); page++)
         {
-            GraphSource.SelectSecondary();
+            GraphSource.SendBankB();
 
-            int start = page * GraphSource.GetPageSize();
+            int start = page * GraphSource.GetSlotSize();
 
-            for (int index = start; index < GraphSource.GetPageSize() + start; index++)
+            for (int index = start; index < GraphSource.GetSlotSize() + start; index++)
             {
-                PointF point = new PointF(GraphSource.GetX(index), GraphSource.GetY(index));
+                PointF point = new PointF(GraphSource.ReadScaledValueA(index), GraphSource.ReadScaledValueB(index));
                 if (point.X > 0f && point.Y > 0f)
                 {
                     series.AddPoint(point);
-                    secondaryCounts[GraphSource.GetCurrentPage()]++;
+                    secondaryCounts[GraphSource.GetPhase()]++;
                     GraphData.GetSecondaryPoints().Add(point);
                 }
             }
@@ -255,7 +255,7 @@ public sealed partial class MainForm2 : Form
                         ChartSeriesSeven.GetSeries().Find(ResourceKeys.Get(-250845988)).GetStyle().SetVisible(true);
                         ChartSeriesSeven.GetSeries().Find(ResourceKeys.Get(-250844707)).GetStyle().SetVisible(false);
                     }
-                    GraphSource.SelectSecondary();
+                    GraphSource.SendBankB();
                     ChartSeries secondarySeries = ChartSeriesSeven.GetSeries().Find(ResourceKeys.Get(-250845988));
 
                     lock (secondarySeries.GetSyncRoot())
@@ -265,7 +265,7 @@ public sealed partial class MainForm2 : Form
                         // range removal.
                         if (secondarySeries.GetCount() == 0)
                         {
-                            secondaryCounts = new int[GraphSource.GetPageCount()];
+                            secondaryCounts = new int[GraphSource.GetBankCount()];
                         }
 
                         int offset = 0;
@@ -274,32 +274,32 @@ public sealed partial class MainForm2 : Form
                         // before it. For example, with counts {5, 7}, page 1 starts at offset 5
                         // and its 7 points are replaced. This uses only the previous page's count,
                         // not a sum of all earlier pages.
-                        if (GraphSource.GetCurrentPage() != 0)
+                        if (GraphSource.GetPhase() != 0)
                         {
-                            offset = secondaryCounts[GraphSource.GetCurrentPage() - 1];
+                            offset = secondaryCounts[GraphSource.GetPhase() - 1];
                         }
 
                         // The page's old points are removed and new ones inserted at the same
                         // offset, so points of other pages keep their places in the series.
-                        secondarySeries.RemoveRange(offset, secondaryCounts[GraphSource.GetCurrentPage()]);
-                        secondaryCounts[GraphSource.GetCurrentPage()] = 0;
+                        secondarySeries.RemoveRange(offset, secondaryCounts[GraphSource.GetPhase()]);
+                        secondaryCounts[GraphSource.GetPhase()] = 0;
 
-                        int start = GraphSource.GetCurrentPage() * GraphSource.GetPageSize();
+                        int start = GraphSource.GetPhase() * GraphSource.GetSlotSize();
 
-                        for (int index = start; index < GraphSource.GetPageSize() + start; index++)
+                        for (int index = start; index < GraphSource.GetSlotSize() + start; index++)
                         {
-                            PointF point = new PointF(GraphSource.GetX(index), GraphSource.GetY(index));
+                            PointF point = new PointF(GraphSource.ReadScaledValueA(index), GraphSource.ReadScaledValueB(index));
                             if (point.X > 0f && point.Y > 0f)
                             {
-                                secondarySeries.InsertPoint(offset + secondaryCounts[GraphSource.GetCurrentPage()], point);
-                                secondaryCounts[GraphSource.GetCurrentPage()]++;
+                                secondarySeries.InsertPoint(offset + secondaryCounts[GraphSource.GetPhase()], point);
+                                secondaryCounts[GraphSource.GetPhase()]++;
                             }
                         }
 
                         // After at least 40 counted passes, and only on the last page, the fit is
                         // rebuilt from every point now in the series; refreshCounter then goes
                         // back to 1 so the next rebuild waits another 40 passes.
-                        if (refreshCounter >= 40 && GraphSource.GetCurrentPage() == GraphSource.GetPageCount() - 1)
+                        if (refreshCounter >= 40 && GraphSource.GetPhase() == GraphSource.GetBankCount() - 1)
                         {
                             ChartSeries fitSeries = ChartSeriesEight.GetSeries().Find(ResourceKeys.Get(-250846006));
                             fitSeries.Clear();
@@ -326,7 +326,7 @@ public sealed partial class MainForm2 : Form
                         ChartSeriesSeven.GetSeries().Find(ResourceKeys.Get(-250845988)).GetStyle().SetVisible(false);
                         ChartSeriesSeven.GetSeries().Find(ResourceKeys.Get(-250844707)).GetStyle().SetVisible(true);
                     }
-                    GraphSource.SelectPrimary();
+                    GraphSource.SendBankA();
                     ChartSeries primarySeries = ChartSeriesSeven.GetSeries().Find(ResourceKeys.Get(-250844707));
 
                     // Same page reload as the secondary branch above, for the primary series and
@@ -335,33 +335,33 @@ public sealed partial class MainForm2 : Form
                     {
                         if (primarySeries.GetCount() == 0)
                         {
-                            primaryCounts = new int[GraphSource.GetPageCount()];
+                            primaryCounts = new int[GraphSource.GetBankCount()];
                         }
 
                         int offset = 0;
 
-                        if (GraphSource.GetCurrentPage() != 0)
+                        if (GraphSource.GetPhase() != 0)
                         {
-                            offset = primaryCounts[GraphSource.GetCurrentPage() - 1];
+                            offset = primaryCounts[GraphSource.GetPhase() - 1];
                         }
 
-                        primarySeries.RemoveRange(offset, primaryCounts[GraphSource.GetCurrentPage()]);
+                        primarySeries.RemoveRange(offset, primaryCounts[GraphSource.GetPhase()]);
 
-                        primaryCounts[GraphSource.GetCurrentPage()] = 0;
+                        primaryCounts[GraphSource.GetPhase()] = 0;
 
-                        int start = GraphSource.GetCurrentPage() * GraphSource.GetPageSize();
+                        int start = GraphSource.GetPhase() * GraphSource.GetSlotSize();
 
-                        for (int index = start; index < GraphSource.GetPageSize() + start; index++)
+                        for (int index = start; index < GraphSource.GetSlotSize() + start; index++)
                         {
-                            PointF point = new PointF(GraphSource.GetX(index), GraphSource.GetY(index));
+                            PointF point = new PointF(GraphSource.ReadScaledValueA(index), GraphSource.ReadScaledValueB(index));
                             if (point.X > 0f && point.Y > 0f)
                             {
-                                primarySeries.InsertPoint(offset + primaryCounts[GraphSource.GetCurrentPage()], point);
-                                primaryCounts[GraphSource.GetCurrentPage()]++;
+                                primarySeries.InsertPoint(offset + primaryCounts[GraphSource.GetPhase()], point);
+                                primaryCounts[GraphSource.GetPhase()]++;
                             }
                         }
 
-                        if (refreshCounter >= 40 && GraphSource.GetCurrentPage() == GraphSource.GetPageCount() - 1)
+                        if (refreshCounter >= 40 && GraphSource.GetPhase() == GraphSource.GetBankCount() - 1)
                         {
                             ChartSeries fitSeries = ChartSeriesEight.GetSeries().Find(ResourceKeys.Get(-250844728));
                             fitSeries.Clear();
@@ -379,7 +379,7 @@ public sealed partial class MainForm2 : Form
                     }
                 }
                 // Only once the last page is current does refreshCounter start counting again.
-                if (GraphSource.GetCurrentPage() == GraphSource.GetPageCount() - 1)
+                if (GraphSource.GetPhase() == GraphSource.GetBankCount() - 1)
                 {
                     advance = true;
                 }
@@ -389,7 +389,7 @@ public sealed partial class MainForm2 : Form
             if (curveCounter % 50 == 0)
             {
                 ChartSeries curveSeries = ChartSeriesSix.GetSeries().Find(ResourceKeys.Get(-250846023));
-                GraphData.Calculate(Axes.GetPressures(), valueTable.GetValues());
+                GraphData.Calculate(Axes.GetAllInjectorTimes(), valueTable.GetValues());
                 if (GraphData.GetCurve() != null)
                 {
                     curveSeries.Clear();
@@ -410,7 +410,7 @@ public sealed partial class MainForm2 : Form
                         {
                             curve[index] = AppInfo.GetVersionCode();
                         }
-                        curveSeries.AddPoint(new PointF(Axes.GetPressure(index - 1), (float)curve[index]));
+                        curveSeries.AddPoint(new PointF(Axes.GetInjectorTime(index - 1), (float)curve[index]));
                     }
                     curveSeries.AddPoint(new PointF(lastValue, (float)curve[12]));
                 }
@@ -800,7 +800,7 @@ public sealed partial class MainForm2 : Form
     private int GetPressureIndex()
     {
         var selPressure = batteryMonitor.GetScaledReading1();
-        List<float> pressures = Axes.GetPressures();
+        List<float> pressures = Axes.GetAllInjectorTimes();
 
         var n = 0;
 
@@ -819,7 +819,7 @@ public sealed partial class MainForm2 : Form
     private int GetCoilIndex()
     {
         var rpms = batteryMonitor.WriteControlWord(Config.COIL);
-        List<ushort> speeds = Axes.GetSpeeds(Config.COIL);
+        List<ushort> speeds = Axes.GetAllRpmPoints(Config.COIL);
 
         var n = 0;
 
@@ -834,7 +834,7 @@ public sealed partial class MainForm2 : Form
 
     private string GetErrorText(ErrorEntry opt)
     {
-        switch (opt.GetCode())
+        switch (opt.GetErrorCode())
         {
             case ErrorCode.None:
                 return resources.GetString(ResourceKeys.Get(-250844826));

@@ -67,7 +67,7 @@ public class DeviceLayerTests
 			again.ResetData();
 			Assert.Equal(12, again.GetCell(3, 2));
 			Assert.Equal(0, again.GetCell(2, 3));
-			Assert.Throws<System.ArgumentException>(() => again.SetCell(0, 0, 51, false));
+			Assert.Throws<System.ArgumentException>(() => again.SetCell(0, 0, 101, false));
 		}
 	}
 

@@ -1,4 +1,4 @@
-namespace BootLoader.Properties
+namespace Diagnostic.Properties
 {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFileGenerator", "10.0.0.0")]
     internal sealed class Settings : global::System.Configuration.ApplicationSettingsBase
@@ -10,6 +10,20 @@ namespace BootLoader.Properties
             get
             {
                 return defaultInstance;
+            }
+        }
+
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("en")]
+        public string Language
+        {
+            get
+            {
+                return ((string)(this["Language"]));
+            }
+            set
+            {
+                this["Language"] = value;
             }
         }
     }
