@@ -76,7 +76,7 @@ public class ChartBase
         for (int j = 0; j < _Curves.GetCount(); j++)
         {
             // Only None and Round are drawn; a curve with any other LineBrush is skipped.
-            switch (_Curves.GetItem(j).GetOptions().GetLineBrush())
+            switch (_Curves.GetItem(j).GetOptions().GetBrush())
             {
                 case LineBrush.None:
                     DrawDashedLines(grph, _Curves.GetItem(j));
@@ -91,7 +91,7 @@ public class ChartBase
 
     protected void DrawDashedLines(Graphics grph, ChartSeries curve)
     {
-        if (curve.GetOptions().IsVisible())
+        if (curve.GetOptions().GetVisible())
         {
             Pen drawPen = new Pen(curve.GetOptions().GetColor(), curve.GetOptions().GetWidth());
             drawPen.DashStyle = curve.GetOptions().GetDashStyle();
@@ -112,7 +112,7 @@ public class ChartBase
     /// <param name="grph"></param>
     protected void DrawMarkers(Graphics grph, ChartSeries curve)
     {
-        if (curve.GetOptions().IsVisible())
+        if (curve.GetOptions().GetVisible())
         {
             for (int i = 0; i < curve.PointCount(); i++)
             {

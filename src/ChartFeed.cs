@@ -168,6 +168,15 @@ sealed class ChartFeed
     }
 
     /// <summary>
+    /// Очищает точки на подъем и спуск тока
+    /// </summary>
+    public void Reset()
+    {
+        ClearPrimary();
+        ClearSecondary();
+    }
+
+    /// <summary>
     /// Высчитывает аппроксимирующий полином по точкам и строит по нему линию графика
     /// </summary>
     /// <param name="n">степень</param>

@@ -182,21 +182,21 @@ public sealed partial class MainForm2 : Form
 		ChartWorker.AddDoWork(new DoWorkEventHandler(UpdateChartsInBackground));
 		ChartWorker.AddProgressChanged(new ProgressChangedEventHandler((sender, e) =>
 		{
-			chartPanel.CalculateEnrichmentButtonEnabled = GraphData.GetEnrichment() != null;
+			chartPanel.CalculateEnrichmentButtonEnabled = GraphData.GetResult() != null;
 			lock (Graph)
 			{
-				chartPanel.SetImage(Graph.GetImage());
+				chartPanel.SetChartImage(Graph.GetImage());
 			}
-			Rectangle bounds = chartPanel.GetBounds();
+			Rectangle bounds = chartPanel.GetPlotBounds();
 			// Compares sizes before SetBounds overwrites them, so a resize forces the graph to
 			// redraw at the new size.
 			bool resized = bounds.Height != Graph.GetBounds().Height || bounds.Width != Graph.GetBounds().Width;
-			Graph.SetBounds(chartPanel.GetBounds());
+			Graph.SetBounds(chartPanel.GetPlotBounds());
 			if (resized)
 			{
 				lock (Graph)
 				{
-					Graph.SetInvalidated(true);
+					Graph.Redraw();
 				}
 			}
 			if (e.ProgressPercentage == 1)
@@ -209,8 +209,8 @@ public sealed partial class MainForm2 : Form
 			// Collected chart data is discarded whenever the chart worker ends, including on
 			// error.
 			ClearVoltageSeries();
-			GraphData.ClearFirst();
-			GraphData.ClearSecond();
+			GraphData.ClearPrimary();
+			GraphData.ClearSecondary();
 			if (e.Error != null)
 			{
 				throw new Exception(ResourceKeys.GetText(-250850420), e.Error);
@@ -224,87 +224,87 @@ public sealed partial class MainForm2 : Form
 			// Computed once, before the loop, so axis changes made after the worker starts do not
 			// move the last map point.
 			float lastBreakpoint = Axes.GetBreakpoint(10) + 1f;
-			QuaternarySeries.SetScale(new PlotScale());
-			QuaternarySeries.GetScale().SetXMin(chartControl.GetScale().GetXMin());
-			QuaternarySeries.GetScale().SetXMax(chartControl.GetScale().GetXMax());
-			QuaternarySeries.GetScale().SetYMin(0f);
+			QuaternarySeries.SetTransform(new PlotScale());
+			QuaternarySeries.GetTransform().SetXMin(chartControl.GetTransform().GetXMin());
+			QuaternarySeries.GetTransform().SetXMax(chartControl.GetTransform().GetXMax());
+			QuaternarySeries.GetTransform().SetYMin(0f);
 			// The Y range is 0 to 3 with the TURBO flag and 0 to 1.5 without it; the loop below
 			// reapplies this on every pass so a flag change takes effect while running.
 			if (Config.TURBO)
 			{
-				QuaternarySeries.GetScale().SetYMax(3f);
+				QuaternarySeries.GetTransform().SetYMax(3f);
 			}
 			else
 			{
-				QuaternarySeries.GetScale().SetYMax(1.5f);
+				QuaternarySeries.GetTransform().SetYMax(1.5f);
 			}
-			SecondaryChartSeries.SetScale(new PlotScale());
-			ReferenceChartSeries.SetScale(new PlotScale());
-			SecondaryChartSeries.GetScale().SetXMin(chartControl.GetScale().GetXMin());
-			ReferenceChartSeries.GetScale().SetXMin(chartControl.GetScale().GetXMin());
-			SecondaryChartSeries.GetScale().SetXMax(chartControl.GetScale().GetXMax());
-			ReferenceChartSeries.GetScale().SetXMax(chartControl.GetScale().GetXMax());
-			SecondaryChartSeries.GetScale().SetYMin(0f);
-			ReferenceChartSeries.GetScale().SetYMin(0f);
+			SecondaryChartSeries.SetTransform(new PlotScale());
+			ReferenceChartSeries.SetTransform(new PlotScale());
+			SecondaryChartSeries.GetTransform().SetXMin(chartControl.GetTransform().GetXMin());
+			ReferenceChartSeries.GetTransform().SetXMin(chartControl.GetTransform().GetXMin());
+			SecondaryChartSeries.GetTransform().SetXMax(chartControl.GetTransform().GetXMax());
+			ReferenceChartSeries.GetTransform().SetXMax(chartControl.GetTransform().GetXMax());
+			SecondaryChartSeries.GetTransform().SetYMin(0f);
+			ReferenceChartSeries.GetTransform().SetYMin(0f);
 			if (Config.TURBO)
 			{
-				SecondaryChartSeries.GetScale().SetYMax(3f);
-				ReferenceChartSeries.GetScale().SetYMax(3f);
+				SecondaryChartSeries.GetTransform().SetYMax(3f);
+				ReferenceChartSeries.GetTransform().SetYMax(3f);
 			}
 			else
 			{
-				SecondaryChartSeries.GetScale().SetYMax(1.5f);
-				ReferenceChartSeries.GetScale().SetYMax(1.5f);
+				SecondaryChartSeries.GetTransform().SetYMax(1.5f);
+				ReferenceChartSeries.GetTransform().SetYMax(1.5f);
 			}
 
-			ReferenceChartSeries.Series().Clear();
-			ReferenceChartSeries.Series().Add(new ChartSeries(ResourceKeys.GetText(-250844728)));
-			ChartSeries series = ReferenceChartSeries.Series().FindByName(ResourceKeys.GetText(-250844728));
-			series.GetStyle().SetColor(Color.Maroon);
-			series.GetStyle().SetWidth(2f);
-			series.GetStyle().SetBrush(LineBrush.Line);
-			series.GetStyle().SetDashStyle(DashStyle.Solid);
-			ReferenceChartSeries.Series().Add(new ChartSeries(ResourceKeys.GetText(-250846006)));
-			series = ReferenceChartSeries.Series().FindByName(ResourceKeys.GetText(-250846006));
-			series.GetStyle().SetColor(Color.Green);
-			series.GetStyle().SetWidth(2f);
-			series.GetStyle().SetBrush(LineBrush.Line);
-			series.GetStyle().SetDashStyle(DashStyle.Solid);
+			ReferenceChartSeries.GetModel().Clear();
+			ReferenceChartSeries.GetModel().AddUnique(new ChartSeries(ResourceKeys.GetText(-250844728)));
+			ChartSeries series = ReferenceChartSeries.GetModel().FindByName(ResourceKeys.GetText(-250844728));
+			series.GetOptions().SetColor(Color.Maroon);
+			series.GetOptions().SetWidth(2f);
+			series.GetOptions().SetBrush(LineBrush.None);
+			series.GetOptions().SetDashStyle(DashStyle.Solid);
+			ReferenceChartSeries.GetModel().AddUnique(new ChartSeries(ResourceKeys.GetText(-250846006)));
+			series = ReferenceChartSeries.GetModel().FindByName(ResourceKeys.GetText(-250846006));
+			series.GetOptions().SetColor(Color.Green);
+			series.GetOptions().SetWidth(2f);
+			series.GetOptions().SetBrush(LineBrush.None);
+			series.GetOptions().SetDashStyle(DashStyle.Solid);
 
-			SecondaryChartSeries.Series().Clear();
-			SecondaryChartSeries.Series().Add(new ChartSeries(ResourceKeys.GetText(-250844707)));
-			series = SecondaryChartSeries.Series().FindByName(ResourceKeys.GetText(-250844707));
-			series.GetStyle().SetColor(Color.Maroon);
-			series.GetStyle().SetWidth(6f);
-			series.GetStyle().SetBrush(LineBrush.Point);
-			series.GetStyle().SetDashStyle(DashStyle.Solid);
-			SecondaryChartSeries.Series().Add(new ChartSeries(ResourceKeys.GetText(-250845988)));
-			series = SecondaryChartSeries.Series().FindByName(ResourceKeys.GetText(-250845988));
-			series.GetStyle().SetColor(Color.Green);
-			series.GetStyle().SetWidth(6f);
-			series.GetStyle().SetBrush(LineBrush.Point);
-			series.GetStyle().SetDashStyle(DashStyle.Solid);
+			SecondaryChartSeries.GetModel().Clear();
+			SecondaryChartSeries.GetModel().AddUnique(new ChartSeries(ResourceKeys.GetText(-250844707)));
+			series = SecondaryChartSeries.GetModel().FindByName(ResourceKeys.GetText(-250844707));
+			series.GetOptions().SetColor(Color.Maroon);
+			series.GetOptions().SetWidth(6f);
+			series.GetOptions().SetBrush(LineBrush.Round);
+			series.GetOptions().SetDashStyle(DashStyle.Solid);
+			SecondaryChartSeries.GetModel().AddUnique(new ChartSeries(ResourceKeys.GetText(-250845988)));
+			series = SecondaryChartSeries.GetModel().FindByName(ResourceKeys.GetText(-250845988));
+			series.GetOptions().SetColor(Color.Green);
+			series.GetOptions().SetWidth(6f);
+			series.GetOptions().SetBrush(LineBrush.Round);
+			series.GetOptions().SetDashStyle(DashStyle.Solid);
 
-			QuaternarySeries.Series().Clear();
-			QuaternarySeries.Series().Add(new ChartSeries(ResourceKeys.GetText(-250844079)));
-			series = QuaternarySeries.Series().FindByName(ResourceKeys.GetText(-250844079));
-			series.GetStyle().SetColor(Color.Black);
-			series.GetStyle().SetWidth(1f);
-			series.GetStyle().SetBrush(LineBrush.Line);
-			series.GetStyle().SetDashStyle(DashStyle.Solid);
-			QuaternarySeries.Series().Add(new ChartSeries(ResourceKeys.GetText(-250844100)));
-			series = QuaternarySeries.Series().FindByName(ResourceKeys.GetText(-250844100));
-			series.GetStyle().SetColor(Color.Black);
-			series.GetStyle().SetWidth(1f);
-			series.GetStyle().SetBrush(LineBrush.Line);
-			series.GetStyle().SetDashStyle(DashStyle.Solid);
+			QuaternarySeries.GetModel().Clear();
+			QuaternarySeries.GetModel().AddUnique(new ChartSeries(ResourceKeys.GetText(-250844079)));
+			series = QuaternarySeries.GetModel().FindByName(ResourceKeys.GetText(-250844079));
+			series.GetOptions().SetColor(Color.Black);
+			series.GetOptions().SetWidth(1f);
+			series.GetOptions().SetBrush(LineBrush.None);
+			series.GetOptions().SetDashStyle(DashStyle.Solid);
+			QuaternarySeries.GetModel().AddUnique(new ChartSeries(ResourceKeys.GetText(-250844100)));
+			series = QuaternarySeries.GetModel().FindByName(ResourceKeys.GetText(-250844100));
+			series.GetOptions().SetColor(Color.Black);
+			series.GetOptions().SetWidth(1f);
+			series.GetOptions().SetBrush(LineBrush.None);
+			series.GetOptions().SetDashStyle(DashStyle.Solid);
 
 			// Point counts per block let the loop below replace one block's points without
 			// rebuilding the whole series.
 			int[] primaryCounts = new int[GraphSource.GetBlockCount()];
 			int[] secondaryCounts = new int[GraphSource.GetBlockCount()];
 
-			series = SecondaryChartSeries.Series().FindByName(ResourceKeys.GetText(-250844707));
+			series = SecondaryChartSeries.GetModel().FindByName(ResourceKeys.GetText(-250844707));
 			for (int block = 0; block < GraphSource.GetBlockCount(); block++)
 			{
 				// Each read advances the source to the next block; the counts are indexed by the
@@ -318,13 +318,13 @@ public sealed partial class MainForm2 : Form
 					{
 						series.AddPoint(point);
 						primaryCounts[GraphSource.GetCurrentBlock()]++;
-						GraphData.GetFirstPoints().Add(point);
+						GraphData.GetPrimaryPoints().Add(point);
 					}
 				}
 			}
-			ReferenceChartSeries.Series().FindByName(ResourceKeys.GetText(-250844728)).SetPoints(GraphData.BuildCurve(true, false));
+			ReferenceChartSeries.GetModel().FindByName(ResourceKeys.GetText(-250844728)).SetPoints(GraphData.GetPoints(true, false));
 
-			series = SecondaryChartSeries.Series().FindByName(ResourceKeys.GetText(-250845988));
+			series = SecondaryChartSeries.GetModel().FindByName(ResourceKeys.GetText(-250845988));
 			for (int block = 0; block < GraphSource.GetBlockCount(); block++)
 			{
 				GraphSource.ReadSecondaryBlock();
@@ -336,18 +336,18 @@ public sealed partial class MainForm2 : Form
 					{
 						series.AddPoint(point);
 						secondaryCounts[GraphSource.GetCurrentBlock()]++;
-						GraphData.GetSecondPoints().Add(point);
+						GraphData.GetSecondaryPoints().Add(point);
 					}
 				}
 			}
-			ReferenceChartSeries.Series().FindByName(ResourceKeys.GetText(-250846006)).SetPoints(GraphData.BuildCurve(false, false));
+			ReferenceChartSeries.GetModel().FindByName(ResourceKeys.GetText(-250846006)).SetPoints(GraphData.GetPoints(false, false));
 			series = null;
 
 			// Graph is shared with the UI thread's progress handlers; every access goes through
 			// this lock.
 			lock (Graph)
 			{
-				Graph.SetInvalidated(true);
+				Graph.Redraw();
 			}
 
 			int cycle = 1;
@@ -357,14 +357,14 @@ public sealed partial class MainForm2 : Form
 			if (batteryMonitor.GetStatus3Bit7())
 			{
 				primaryShown = false;
-				SecondaryChartSeries.Series().FindByName(ResourceKeys.GetText(-250845988)).GetStyle().SetVisible(true);
-				SecondaryChartSeries.Series().FindByName(ResourceKeys.GetText(-250844707)).GetStyle().SetVisible(false);
+				SecondaryChartSeries.GetModel().FindByName(ResourceKeys.GetText(-250845988)).GetOptions().SetVisible(true);
+				SecondaryChartSeries.GetModel().FindByName(ResourceKeys.GetText(-250844707)).GetOptions().SetVisible(false);
 			}
 			else
 			{
 				primaryShown = true;
-				SecondaryChartSeries.Series().FindByName(ResourceKeys.GetText(-250845988)).GetStyle().SetVisible(false);
-				SecondaryChartSeries.Series().FindByName(ResourceKeys.GetText(-250844707)).GetStyle().SetVisible(true);
+				SecondaryChartSeries.GetModel().FindByName(ResourceKeys.GetText(-250845988)).GetOptions().SetVisible(false);
+				SecondaryChartSeries.GetModel().FindByName(ResourceKeys.GetText(-250844707)).GetOptions().SetVisible(true);
 			}
 
 			// Runs until cancelled; each pass sleeps 100 ms, so a counter of 50 passes is roughly
@@ -390,12 +390,12 @@ public sealed partial class MainForm2 : Form
 						if (primaryShown)
 						{
 							primaryShown = false;
-							SecondaryChartSeries.Series().FindByName(ResourceKeys.GetText(-250845988)).GetStyle().SetVisible(true);
-							SecondaryChartSeries.Series().FindByName(ResourceKeys.GetText(-250844707)).GetStyle().SetVisible(false);
+							SecondaryChartSeries.GetModel().FindByName(ResourceKeys.GetText(-250845988)).GetOptions().SetVisible(true);
+							SecondaryChartSeries.GetModel().FindByName(ResourceKeys.GetText(-250844707)).GetOptions().SetVisible(false);
 						}
 						GraphSource.ReadSecondaryBlock();
-						ChartSeries scatter = SecondaryChartSeries.Series().FindByName(ResourceKeys.GetText(-250845988));
-						lock (scatter.SyncRoot())
+						ChartSeries scatter = SecondaryChartSeries.GetModel().FindByName(ResourceKeys.GetText(-250845988));
+						lock (scatter.GetSyncRoot())
 						{
 							// An empty series means the points were cleared elsewhere, so the
 							// stale per-block counts are reset before they are used as offsets.
@@ -415,7 +415,7 @@ public sealed partial class MainForm2 : Form
 							// The points this block added last time are removed and then
 							// reinserted in place, so other blocks' points keep their positions in
 							// the series.
-							scatter.RemoveRange(start, secondaryCounts[GraphSource.GetCurrentBlock()]);
+							scatter.RemovePointRange(start, secondaryCounts[GraphSource.GetCurrentBlock()]);
 							secondaryCounts[GraphSource.GetCurrentBlock()] = 0;
 							int first = GraphSource.GetCurrentBlock() * GraphSource.GetBlockSize();
 							for (int i = first; i < GraphSource.GetBlockSize() + first; i++)
@@ -439,9 +439,9 @@ public sealed partial class MainForm2 : Form
 							// points and the counter starts again at 1.
 							if (cycle >= 40 && GraphSource.GetCurrentBlock() == GraphSource.GetBlockCount() - 1)
 							{
-								ChartSeries curve = ReferenceChartSeries.Series().FindByName(ResourceKeys.GetText(-250846006));
+								ChartSeries curve = ReferenceChartSeries.GetModel().FindByName(ResourceKeys.GetText(-250846006));
 								curve.ClearPoints();
-								GraphData.GetSecondPoints().Clear();
+								GraphData.GetSecondaryPoints().Clear();
 								for (int j = 0; j < scatter.PointCount(); j++)
 								{
 									if (GraphRefreshWorker.CancellationPending())
@@ -450,9 +450,9 @@ public sealed partial class MainForm2 : Form
 										return;
 									}
 									PointF point = scatter.GetPoint(j);
-									GraphData.GetSecondPoints().Add(new PointF(point.X, point.Y));
+									GraphData.GetSecondaryPoints().Add(new PointF(point.X, point.Y));
 								}
-								curve.SetPoints(GraphData.BuildCurve(false, false));
+								curve.SetPoints(GraphData.GetPoints(false, false));
 								cycle = 1;
 							}
 						}
@@ -462,12 +462,12 @@ public sealed partial class MainForm2 : Form
 						if (!primaryShown)
 						{
 							primaryShown = true;
-							SecondaryChartSeries.Series().FindByName(ResourceKeys.GetText(-250845988)).GetStyle().SetVisible(false);
-							SecondaryChartSeries.Series().FindByName(ResourceKeys.GetText(-250844707)).GetStyle().SetVisible(true);
+							SecondaryChartSeries.GetModel().FindByName(ResourceKeys.GetText(-250845988)).GetOptions().SetVisible(false);
+							SecondaryChartSeries.GetModel().FindByName(ResourceKeys.GetText(-250844707)).GetOptions().SetVisible(true);
 						}
 						GraphSource.ReadPrimaryBlock();
-						ChartSeries scatter = SecondaryChartSeries.Series().FindByName(ResourceKeys.GetText(-250844707));
-						lock (scatter.SyncRoot())
+						ChartSeries scatter = SecondaryChartSeries.GetModel().FindByName(ResourceKeys.GetText(-250844707));
+						lock (scatter.GetSyncRoot())
 						{
 							if (scatter.PointCount() == 0)
 							{
@@ -478,7 +478,7 @@ public sealed partial class MainForm2 : Form
 							{
 								start = primaryCounts[GraphSource.GetCurrentBlock() - 1];
 							}
-							scatter.RemoveRange(start, primaryCounts[GraphSource.GetCurrentBlock()]);
+							scatter.RemovePointRange(start, primaryCounts[GraphSource.GetCurrentBlock()]);
 							primaryCounts[GraphSource.GetCurrentBlock()] = 0;
 							int first = GraphSource.GetCurrentBlock() * GraphSource.GetBlockSize();
 							for (int i = first; i < GraphSource.GetBlockSize() + first; i++)
@@ -497,9 +497,9 @@ public sealed partial class MainForm2 : Form
 							}
 							if (cycle >= 40 && GraphSource.GetCurrentBlock() == GraphSource.GetBlockCount() - 1)
 							{
-								ChartSeries curve = ReferenceChartSeries.Series().FindByName(ResourceKeys.GetText(-250844728));
+								ChartSeries curve = ReferenceChartSeries.GetModel().FindByName(ResourceKeys.GetText(-250844728));
 								curve.ClearPoints();
-								GraphData.GetFirstPoints().Clear();
+								GraphData.GetPrimaryPoints().Clear();
 								for (int j = 0; j < scatter.PointCount(); j++)
 								{
 									if (GraphRefreshWorker.CancellationPending())
@@ -508,9 +508,9 @@ public sealed partial class MainForm2 : Form
 										return;
 									}
 									PointF point = scatter.GetPoint(j);
-									GraphData.GetFirstPoints().Add(new PointF(point.X, point.Y));
+									GraphData.GetPrimaryPoints().Add(new PointF(point.X, point.Y));
 								}
-								curve.SetPoints(GraphData.BuildCurve(true, false));
+								curve.SetPoints(GraphData.GetPoints(true, false));
 								cycle = 1;
 							}
 						}
@@ -525,8 +525,8 @@ public sealed partial class MainForm2 : Form
 				if (tick % 50 == 0)
 				{
 					valueTable.ResetToDefaults();
-					ChartSeries mapLine = chartControl.Series().FindByName(ResourceKeys.GetText(-250844639));
-					ChartSeries mapMarkers = chartControl.Series().FindByName(ResourceKeys.GetText(-250844609));
+					ChartSeries mapLine = chartControl.GetModel().FindByName(ResourceKeys.GetText(-250844639));
+					ChartSeries mapMarkers = chartControl.GetModel().FindByName(ResourceKeys.GetText(-250844609));
 					mapLine.ClearPoints();
 					mapMarkers.ClearPoints();
 					for (int k = 0; k < 11; k++)
@@ -556,31 +556,31 @@ public sealed partial class MainForm2 : Form
 					cycle++;
 				}
 				tick++;
-				chartControl.GetScale().SetYMin(AppInfo.VersionBase);
-				chartControl.GetScale().SetYMax(AppInfo.GetVersionCode());
+				chartControl.GetTransform().SetYMin(AppInfo.VersionBase);
+				chartControl.GetTransform().SetYMax(AppInfo.GetVersionCode());
 				if (Config.TURBO)
 				{
-					SecondaryChartSeries.GetScale().SetYMax(3f);
-					ReferenceChartSeries.GetScale().SetYMax(3f);
-					QuaternarySeries.GetScale().SetYMax(3f);
+					SecondaryChartSeries.GetTransform().SetYMax(3f);
+					ReferenceChartSeries.GetTransform().SetYMax(3f);
+					QuaternarySeries.GetTransform().SetYMax(3f);
 				}
 				else
 				{
-					SecondaryChartSeries.GetScale().SetYMax(1.5f);
-					ReferenceChartSeries.GetScale().SetYMax(1.5f);
-					QuaternarySeries.GetScale().SetYMax(1.5f);
+					SecondaryChartSeries.GetTransform().SetYMax(1.5f);
+					ReferenceChartSeries.GetTransform().SetYMax(1.5f);
+					QuaternarySeries.GetTransform().SetYMax(1.5f);
 				}
 				// The two black lines form a crosshair: series 0 is horizontal at the scaled
 				// counter value, series 1 vertical at the scaled reading.
-				QuaternarySeries.Series().GetAt(0).ClearPoints();
-				QuaternarySeries.Series().GetAt(0).AddPoint(new PointF(QuaternarySeries.GetScale().GetXMin(), batteryMonitor.GetScaledCounter()));
-				QuaternarySeries.Series().GetAt(0).AddPoint(new PointF(QuaternarySeries.GetScale().GetXMax(), batteryMonitor.GetScaledCounter()));
-				QuaternarySeries.Series().GetAt(1).ClearPoints();
-				QuaternarySeries.Series().GetAt(1).AddPoint(new PointF(batteryMonitor.GetScaledReading1(), QuaternarySeries.GetScale().GetYMin()));
-				QuaternarySeries.Series().GetAt(1).AddPoint(new PointF(batteryMonitor.GetScaledReading1(), QuaternarySeries.GetScale().GetYMax()));
+				QuaternarySeries.GetModel().GetItem(0).ClearPoints();
+				QuaternarySeries.GetModel().GetItem(0).AddPoint(new PointF(QuaternarySeries.GetTransform().GetXMin(), batteryMonitor.GetScaledCounter()));
+				QuaternarySeries.GetModel().GetItem(0).AddPoint(new PointF(QuaternarySeries.GetTransform().GetXMax(), batteryMonitor.GetScaledCounter()));
+				QuaternarySeries.GetModel().GetItem(1).ClearPoints();
+				QuaternarySeries.GetModel().GetItem(1).AddPoint(new PointF(batteryMonitor.GetScaledReading1(), QuaternarySeries.GetTransform().GetYMin()));
+				QuaternarySeries.GetModel().GetItem(1).AddPoint(new PointF(batteryMonitor.GetScaledReading1(), QuaternarySeries.GetTransform().GetYMax()));
 				lock (Graph)
 				{
-					Graph.SetDataChanged(true);
+					Graph.Redraw();
 				}
 				// Cancellation is checked again before reporting, so no progress event is queued
 				// after the worker has decided to stop.
@@ -597,16 +597,16 @@ public sealed partial class MainForm2 : Form
 		{
 			lock (Graph)
 			{
-				chartPanel.SetImage(Graph.GetImage());
+				chartPanel.SetChartImage(Graph.GetImage());
 			}
-			Rectangle bounds = chartPanel.GetBounds();
+			Rectangle bounds = chartPanel.GetPlotBounds();
 			bool resized = bounds.Height != Graph.GetBounds().Height || bounds.Width != Graph.GetBounds().Width;
-			Graph.SetBounds(chartPanel.GetBounds());
+			Graph.SetBounds(chartPanel.GetPlotBounds());
 			if (resized)
 			{
 				lock (Graph)
 				{
-					Graph.SetInvalidated(true);
+					Graph.Redraw();
 				}
 			}
 			if (e.ProgressPercentage == 1)

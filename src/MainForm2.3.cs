@@ -653,7 +653,7 @@ public sealed partial class MainForm2 : Form
 				break;
 			case Keys.Shift | Keys.Up:
 			case Keys.Shift | Keys.Down:
-				if ((chartPanel.GetMode() == ConnectionMode.CAN2) || (chartPanel.GetMode() == ConnectionMode.CAN1))
+				if ((chartPanel.GetMode() == ConnectionMode.Map) || (chartPanel.GetMode() == ConnectionMode.Mapping))
 				{
 					if (mainTabControl.SelectedTabPage == liveDataTab)
 					{
@@ -675,20 +675,20 @@ public sealed partial class MainForm2 : Form
 						ApplyMapValues(e, true, re);
 						if (ChartWorker.IsRunning())
 						{
-							ChartSeries ot = ChartSeriesSeven.GetCollection().Find("IOCActiveCAN_Table");
+							ChartSeries ot = ChartSeriesSeven.GetModel().FindByName("IOCActiveCAN_Table");
 							// The series sync root is taken before the Graph lock; code that takes
 							// both locks needs to use the same order.
 							lock (ot.GetSyncRoot())
 							{
 								GraphSource.Clear();
-								ot.Clear();
-								ChartSeriesEight.GetCollection().Find("ChannelCAN1_Table").Clear();
-								ChartSeriesSix.GetCollection().Find("ChannelCAN0_Table").Clear();
+								ot.ClearPoints();
+								ChartSeriesEight.GetModel().FindByName("ChannelCAN1_Table").ClearPoints();
+								ChartSeriesSix.GetModel().FindByName("ChannelCAN0_Table").ClearPoints();
 								GraphData.Reset();
 								lock (Graph)
 								{
 									PrepareVoltageSeries();
-									Graph.Invalidate(true);
+									Graph.Redraw();
 								}
 							}
 						}
@@ -715,7 +715,7 @@ public sealed partial class MainForm2 : Form
 			ConnectionMode fg = chartPanel.GetMode();
 			// The chart is redrawn only in CAN2 and CANQuad modes; capture and trigger settings
 			// are refreshed whenever the live-data tab is shown.
-			if ((fg == ConnectionMode.CAN2) || (fg == ConnectionMode.CANQuad))
+			if ((fg == ConnectionMode.Map) || (fg == ConnectionMode.Sampling))
 			{
 				RefreshChart();
 			}

@@ -498,15 +498,15 @@ public sealed partial class MainForm2 : Form
         chartControl.SetPlotBorderColor(Color.Black);
 
         // Klasa ramki wykresu
-        chartControl.SetScale(new PlotScale());
+        chartControl.SetTransform(new PlotScale());
 
         // Rozmiary ramki
-        chartControl.GetScale().SetXValues(Axes.GetXValues());
-        chartControl.GetScale().SetZoomLevel(GORA_DOL);
+        chartControl.GetTransform().SetXValues(Axes.GetXValues());
+        chartControl.GetTransform().SetZoomLevel(GORA_DOL);
 
         // Domyślne wielkości ramki
-        chartControl.GetScale().SetYMin(AppInfo.MinOffset);
-        chartControl.GetScale().SetYMax(AppInfo.GetVersionCode());
+        chartControl.GetTransform().SetYMin(AppInfo.MinOffset);
+        chartControl.GetTransform().SetYMax(AppInfo.GetVersionCode());
 
         chartControl.SetShowLastTick(true);
 
@@ -520,23 +520,23 @@ public sealed partial class MainForm2 : Form
         chartControl.SetShowAxisTitles(true);
 
         // dodanie linii
-        chartControl.GetSeriesList().Clear();
-        chartControl.GetSeriesList().Add(new ChartSeries("Minimalne napełnienie wtryskiwaczy"));
-        ChartSeries pl = chartControl.GetSeriesList().Find("Minimalne napełnienie wtryskiwaczy");
-        pl.GetStyle().SetColor(System.Drawing.Color.Blue);
-        pl.GetStyle().SetWidth(4f);
-        pl.GetStyle().SetAxis(LineBrush.Y1);
-        pl.GetStyle().SetDashStyle(DashStyle.Solid);
+        chartControl.GetModel().Clear();
+        chartControl.GetModel().AddUnique(new ChartSeries("Minimalne napełnienie wtryskiwaczy"));
+        ChartSeries pl = chartControl.GetModel().FindByName("Minimalne napełnienie wtryskiwaczy");
+        pl.GetOptions().SetColor(System.Drawing.Color.Blue);
+        pl.GetOptions().SetWidth(4f);
+        pl.GetOptions().SetBrush(LineBrush.None);
+        pl.GetOptions().SetDashStyle(DashStyle.Solid);
 
-        chartControl.GetSeriesList().Add(new ChartSeries("Synchronizowane z sercami"));
-        pl = chartControl.GetSeriesList().Find("Synchronizowane z sercami");
-        pl.GetStyle().SetColor(System.Drawing.Color.Red);
-        pl.GetStyle().SetWidth(6f);
-        pl.GetStyle().SetAxis(LineBrush.Y2);
-        pl.GetStyle().SetDashStyle(DashStyle.Solid);
+        chartControl.GetModel().AddUnique(new ChartSeries("Synchronizowane z sercami"));
+        pl = chartControl.GetModel().FindByName("Synchronizowane z sercami");
+        pl.GetOptions().SetColor(System.Drawing.Color.Red);
+        pl.GetOptions().SetWidth(6f);
+        pl.GetOptions().SetBrush(LineBrush.Round);
+        pl.GetOptions().SetDashStyle(DashStyle.Solid);
         // Both lookups return the series added just above. The same twelve points go into each.
-        ChartSeries PL_SerceOFF = chartControl.GetSeriesList().Find("Synchronizowane z sercami");
-        ChartSeries PL_24H = chartControl.GetSeriesList().Find("Minimalne napełnienie wtryskiwaczy");
+        ChartSeries PL_SerceOFF = chartControl.GetModel().FindByName("Synchronizowane z sercami");
+        ChartSeries PL_24H = chartControl.GetModel().FindByName("Minimalne napełnienie wtryskiwaczy");
 
         // dodanie punktów do wykresu
         for (int i = 0; i < 11; i++)
@@ -564,7 +564,7 @@ public sealed partial class MainForm2 : Form
         try
         {
             RenderChart();
-            Graph.SetEnabled(true);
+            Graph.SetPaused(false);
             chartPanel.SetChartReady(true);
             chartPanel.SetChartImage(Graph.GetImage());
         }

@@ -24,7 +24,7 @@ public sealed partial class MainForm2 : Form
 		Diagnostic.Forms.FormAutoadaptation formAutoadaptation = null;
 		// The connection mode decides which map the dialog works on: the advanced correction table
 		// in mode 3, or the standard values in mode 2.
-		formAutoadaptation = ((chartPanel.ywr() != 0) ? new Diagnostic.Forms.FormAutoadaptation(Correction.ToTable(), (ConnectionMode)3, Config.SwitchOnTime) : new Diagnostic.Forms.FormAutoadaptation(valueTable.GetValues(), (ConnectionMode)2, Config.SwitchOnTime));
+		formAutoadaptation = ((chartPanel.GetConnectionMode() != 0) ? new Diagnostic.Forms.FormAutoadaptation(Correction.ToTable(), (ConnectionMode)3, Config.SwitchOnTime) : new Diagnostic.Forms.FormAutoadaptation(valueTable.GetValues(), (ConnectionMode)2, Config.SwitchOnTime));
 		formAutoadaptation.Owner = this;
 		formAutoadaptation.SetCOIL = delegate(ushort value)
 		{
@@ -149,7 +149,7 @@ public sealed partial class MainForm2 : Form
 	{
 		// The mode read here is the map type being switched to. The old map is converted first,
 		// and only then does SetMapMode change the displayed type.
-		ConnectionMode2 mode = chartPanel.ywr();
+		ConnectionMode2 mode = chartPanel.GetConnectionMode();
 		switch (mode)
 		{
 		case (ConnectionMode2)0:

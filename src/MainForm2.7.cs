@@ -105,18 +105,18 @@ public sealed partial class MainForm2 : Form
 
     private void PrepareChart()
     {
-        Graph.acbz();
+        Graph.Reset();
         BuildChart();
-        Graph.acbs(chartControl);
-        Graph.acbu(ResourceKeys.zjr(-250843840), PrimaryChartSeries);
-        Graph.acbq(chartPanel.yyn());
-        Graph.acca();
+        Graph.SetChart(chartControl);
+        Graph.AddLayer(ResourceKeys.zjr(-250843840), PrimaryChartSeries);
+        Graph.SetBounds(chartPanel.GetPlotBounds());
+        Graph.Render();
     }
 
     private void FinishChart()
     {
-        PrimaryChartSeries.adbk().yno();
-        Graph.acbw(ResourceKeys.zjr(-250843840));
+        PrimaryChartSeries.GetModel().Clear();
+        Graph.RemoveLayer(ResourceKeys.zjr(-250843840));
         RefreshChart();
     }
 
@@ -173,7 +173,7 @@ public sealed partial class MainForm2 : Form
             MainLayout.ResumeLayout();
 
             // Update controls
-            FileExporter.xqu(valueTable.GetValues());
+            FileExporter.ResetChannels(valueTable.GetValues());
             StartButton.Enabled = false;
 
             ResetPidSelection();
@@ -182,7 +182,7 @@ public sealed partial class MainForm2 : Form
             {
                 // If the connection mode cannot be switched, this returns with the button already
                 // disabled and the PID selection reset.
-                if (!SetMapMode(ConnectionMode.ObdAutoTune, true, true, true))
+                if (!SetMapMode(ConnectionMode.Sampling, true, true, true))
                     return;
             }
 
@@ -208,7 +208,7 @@ public sealed partial class MainForm2 : Form
 
             if (stopProcessesOnBtnEnable)
             {
-                SetMapMode(ConnectionMode.Idle, true, true, false);
+                SetMapMode(ConnectionMode.Map, true, true, false);
             }
         }
     }
@@ -225,7 +225,7 @@ public sealed partial class MainForm2 : Form
             SampleWorker.aczj();
 
             if (releaseStuckEcu)
-                SetMapMode(ConnectionMode.Idle, true, true, false);
+                SetMapMode(ConnectionMode.Map, true, true, false);
         }
     }
 
@@ -302,14 +302,14 @@ public sealed partial class MainForm2 : Form
             MainLayout.ResumeLayout();
 
             // Update controls
-            FileExporter.xqu(valueTable.GetValues());
+            FileExporter.ResetChannels(valueTable.GetValues());
             StartButton.Enabled = false;
 
             ResetPidSelection();
 
             // The mode is switched only when suspendWideband is true. If the switch fails, the
             // chart and worker are not started.
-            if (suspendWideband && !SetMapMode(ConnectionMode.AutoTune, true, true, true))
+            if (suspendWideband && !SetMapMode(ConnectionMode.Calibration, true, true, true))
                 return;
 
             PrepareChart();
@@ -342,20 +342,20 @@ public sealed partial class MainForm2 : Form
 
             // The primary series copies the axis limits of chartControl so that its marker lines up with
             // the map curves drawn on chartControl.
-            PrimaryChartSeries.adbh(new PlotScale());
-            PrimaryChartSeries.adbg().SetXMin(chartControl.adbg().GetXMin());
-            PrimaryChartSeries.adbg().SetXMax(chartControl.adbg().GetXMax());
-            PrimaryChartSeries.adbg().SetYMin(chartControl.adbg().GetYMin());
-            PrimaryChartSeries.adbg().SetYMax(chartControl.adbg().GetYMax());
+            PrimaryChartSeries.SetTransform(new PlotScale());
+            PrimaryChartSeries.GetTransform().SetXMin(chartControl.GetTransform().GetXMin());
+            PrimaryChartSeries.GetTransform().SetXMax(chartControl.GetTransform().GetXMax());
+            PrimaryChartSeries.GetTransform().SetYMin(chartControl.GetTransform().GetYMin());
+            PrimaryChartSeries.GetTransform().SetYMax(chartControl.GetTransform().GetYMax());
 
-            PrimaryChartSeries.adbk().yno();
-            PrimaryChartSeries.adbk().ynm(new ChartSeries(ResourceKeys.zjr(-250843915)));
-            series = PrimaryChartSeries.adbk().ynq(ResourceKeys.zjr(-250843915));
+            PrimaryChartSeries.GetModel().Clear();
+            PrimaryChartSeries.GetModel().AddUnique(new ChartSeries(ResourceKeys.zjr(-250843915)));
+            series = PrimaryChartSeries.GetModel().FindByName(ResourceKeys.zjr(-250843915));
 
-            series.xsg().wt(Color.Black);
-            series.xsg().wz(3f);
-            series.xsg().wx(LineBrush.Solid);
-            series.xsg().wv(DashStyle.Solid);
+            series.GetOptions().SetColor(Color.Black);
+            series.GetOptions().SetWidth(3f);
+            series.GetOptions().SetBrush(LineBrush.None);
+            series.GetOptions().SetDashStyle(DashStyle.Solid);
         }
         else
         {
@@ -365,7 +365,7 @@ public sealed partial class MainForm2 : Form
         // Graph is also locked from the UI thread in ShowSampleProgress, so every access from the
         // worker is done under the same lock.
         lock (Graph)
-            Graph.accd(true);
+            Graph.Redraw();
 
         // Runs until cancellation is requested. Each pass sleeps 100 ms, so the loop only ends
         // through the cancellation check at the top.
@@ -409,27 +409,27 @@ public sealed partial class MainForm2 : Form
                     // which skips that update.
                     if (longValid && batteryMonitor.GetStatus3Bit7())
                     {
-                        FileExporter.xqv(GetPressureIndex(), longTrim, shortTrim, AppInfo.acit, AppInfo.GetVersionCode());
+                        FileExporter.AddSample(GetPressureIndex(), longTrim, shortTrim, AppInfo.acit, AppInfo.GetVersionCode());
                         // This call overwrites shortValid. The value is not read again in this
                         // pass, and it is reset to false at the top of the next pass.
-                        var values = FileExporter.xqw(out shortValid);
+                        var values = FileExporter.GetLatestValues(out shortValid);
                         for (var i = 0; i < valueTable.ValuesCount; i++)
                             valueTable.SetValue(i, (int) values[i], Config.TURBO);
 
-                        var curve = chartControl.adbk().ynq(ResourceKeys.zjr(-250844639));
-                        curve.xru();
-                        var reference = chartControl.adbk().ynq(ResourceKeys.zjr(-250844609));
-                        reference.xru();
+                        var curve = chartControl.GetModel().FindByName(ResourceKeys.zjr(-250844639));
+                        curve.ClearPoints();
+                        var reference = chartControl.GetModel().FindByName(ResourceKeys.zjr(-250844609));
+                        reference.ClearPoints();
                         // Points 0 to 10 sit at their axis positions. The twelfth value, index 11,
                         // is placed at lastX, one unit past the position of index 10, because
                         // Axes.st is only called for indices 0 to 10.
                         for (var i = 0; i < 11; i++)
                         {
-                            curve.xrr(new PointF(Axes.st(i), (float) valueTable.GetValue(i)));
-                            reference.xrr(new PointF(Axes.st(i), (float) valueTable.GetValue(i)));
+                            curve.AddPoint(new PointF(Axes.st(i), (float) valueTable.GetValue(i)));
+                            reference.AddPoint(new PointF(Axes.st(i), (float) valueTable.GetValue(i)));
                         }
-                        curve.xrr(new PointF(lastX, (float) valueTable.GetValue(11)));
-                        reference.xrr(new PointF(lastX, (float) valueTable.GetValue(11)));
+                        curve.AddPoint(new PointF(lastX, (float) valueTable.GetValue(11)));
+                        reference.AddPoint(new PointF(lastX, (float) valueTable.GetValue(11)));
 
                         SampleWorker.aczk(1);
                     }
@@ -441,14 +441,14 @@ public sealed partial class MainForm2 : Form
             // when the index is above 0. It joins index-1 and index.
             if (index > 0)
             {
-                series = PrimaryChartSeries.adbk().ynq(ResourceKeys.zjr(-250843915));
-                series.xru();
-                series.xrr(new PointF(Axes.st(index - 1), (float) valueTable.GetValue(index - 1)));
-                series.xrr(new PointF(Axes.st(index), (float) valueTable.GetValue(index)));
+                series = PrimaryChartSeries.GetModel().FindByName(ResourceKeys.zjr(-250843915));
+                series.ClearPoints();
+                series.AddPoint(new PointF(Axes.st(index - 1), (float) valueTable.GetValue(index - 1)));
+                series.AddPoint(new PointF(Axes.st(index), (float) valueTable.GetValue(index)));
             }
 
             lock (Graph)
-                Graph.acch(true);
+                Graph.Redraw();
 
             counter++;
             Thread.Sleep(100);
@@ -464,23 +464,23 @@ public sealed partial class MainForm2 : Form
         if (e.ProgressPercentage == 0)
         {
             lock (Graph)
-                chartPanel.yzc(Graph.acbn());
-            var panelBounds = chartPanel.yyn();
-            var graphBounds = Graph.acbp();
+                chartPanel.SetChartImage(Graph.GetImage());
+            var panelBounds = chartPanel.GetPlotBounds();
+            var graphBounds = Graph.GetBounds();
 
             // If the panel size differs from the graph size, the whole control is redrawn.
             // Otherwise only the bounds are updated.
-            if (panelBounds.Height != graphBounds.Height || panelBounds.Width != Graph.acbp().Width)
+            if (panelBounds.Height != graphBounds.Height || panelBounds.Width != Graph.GetBounds().Width)
             {
                 // graph's shape has been changed so redraw the whole
                 // control
-                Graph.acbq(chartPanel.yyn());
+                Graph.SetBounds(chartPanel.GetPlotBounds());
                 lock (Graph)
-                    Graph.accd(true);
+                    Graph.Redraw();
             }
             else
             {
-                Graph.acbq(chartPanel.yyn());
+                Graph.SetBounds(chartPanel.GetPlotBounds());
             }
 
             // UserState may be null, and the text boxes are only updated when it is not.
@@ -512,24 +512,24 @@ public sealed partial class MainForm2 : Form
 
     private void PrepareTrimSeries()
     {
-        Graph.acbz();
+        Graph.Reset();
         BuildChart();
-        Graph.acbs(chartControl);
-        Graph.acbu(ResourceKeys.zjr(-250843988), SecondaryChartSeries);
-        Graph.acbu(ResourceKeys.zjr(-250844023), ReferenceChartSeries);
-        Graph.acbu(ResourceKeys.zjr(-250844041), QuaternarySeries);
-        Graph.acbq(chartPanel.yyn());
-        Graph.acca();
+        Graph.SetChart(chartControl);
+        Graph.AddLayer(ResourceKeys.zjr(-250843988), SecondaryChartSeries);
+        Graph.AddLayer(ResourceKeys.zjr(-250844023), ReferenceChartSeries);
+        Graph.AddLayer(ResourceKeys.zjr(-250844041), QuaternarySeries);
+        Graph.SetBounds(chartPanel.GetPlotBounds());
+        Graph.Render();
     }
 
     private void ClearTrimSeries()
     {
-        SecondaryChartSeries.adbk().yno();
-        ReferenceChartSeries.adbk().yno();
-        QuaternarySeries.adbk().yno();
-        Graph.acbw(ResourceKeys.zjr(-250843988));
-        Graph.acbw(ResourceKeys.zjr(-250844023));
-        Graph.acbw(ResourceKeys.zjr(-250844041));
+        SecondaryChartSeries.GetModel().Clear();
+        ReferenceChartSeries.GetModel().Clear();
+        QuaternarySeries.GetModel().Clear();
+        Graph.RemoveLayer(ResourceKeys.zjr(-250843988));
+        Graph.RemoveLayer(ResourceKeys.zjr(-250844023));
+        Graph.RemoveLayer(ResourceKeys.zjr(-250844041));
         RefreshChart();
     }
 
@@ -548,7 +548,7 @@ public sealed partial class MainForm2 : Form
             }
 
             if (stopProcessesOnBtnStart)
-                SetMapMode(ConnectionMode.Idle, true, true, false);
+                SetMapMode(ConnectionMode.Map, true, true, false);
         }
     }
 
@@ -584,7 +584,7 @@ public sealed partial class MainForm2 : Form
                 return;
 
             if (stopProcessesOnBtnDisable)
-                if (!SetMapMode(ConnectionMode.MapTuning, true, true, true))
+                if (!SetMapMode(ConnectionMode.SelfControl, true, true, true))
                     return;
 
             // The init command is sent before the three flags are raised. StopSelfControl clears
@@ -608,35 +608,35 @@ public sealed partial class MainForm2 : Form
     private void OnRecorderCompleted(object sender, RunWorkerCompletedEventArgs e)
     {
         ClearTrimSeries();
-        GraphData.adaj();
-        GraphData.adak();
+        GraphData.ClearSecondary();
+        GraphData.ClearPrimary();
         if (e.Error != null)
             throw new Exception(ResourceKeys.zjr(-250844135), e.Error);
     }
 
     private void PrepareVoltageSeries()
     {
-        Graph.acbz();
+        Graph.Reset();
         BuildChart();
-        Graph.acbs(chartControl);
-        Graph.acbu(ResourceKeys.zjr(-250850322), ChartSeriesSix);
-        Graph.acbu(ResourceKeys.zjr(-250850357), ChartSeriesSeven);
-        Graph.acbu(ResourceKeys.zjr(-250850372), ChartSeriesEight);
-        Graph.acbu(ResourceKeys.zjr(-250850394), ChartSeriesNine);
-        Graph.acbq(chartPanel.yyn());
-        Graph.acca();
+        Graph.SetChart(chartControl);
+        Graph.AddLayer(ResourceKeys.zjr(-250850322), ChartSeriesSix);
+        Graph.AddLayer(ResourceKeys.zjr(-250850357), ChartSeriesSeven);
+        Graph.AddLayer(ResourceKeys.zjr(-250850372), ChartSeriesEight);
+        Graph.AddLayer(ResourceKeys.zjr(-250850394), ChartSeriesNine);
+        Graph.SetBounds(chartPanel.GetPlotBounds());
+        Graph.Render();
     }
 
     private void ClearVoltageSeries()
     {
-        ChartSeriesSix.adbk().yno();
-        ChartSeriesSeven.adbk().yno();
-        ChartSeriesEight.adbk().yno();
-        ChartSeriesNine.adbk().yno();
-        Graph.acbw(ResourceKeys.zjr(-250850322));
-        Graph.acbw(ResourceKeys.zjr(-250850357));
-        Graph.acbw(ResourceKeys.zjr(-250850372));
-        Graph.acbw(ResourceKeys.zjr(-250850394));
+        ChartSeriesSix.GetModel().Clear();
+        ChartSeriesSeven.GetModel().Clear();
+        ChartSeriesEight.GetModel().Clear();
+        ChartSeriesNine.GetModel().Clear();
+        Graph.RemoveLayer(ResourceKeys.zjr(-250850322));
+        Graph.RemoveLayer(ResourceKeys.zjr(-250850357));
+        Graph.RemoveLayer(ResourceKeys.zjr(-250850372));
+        Graph.RemoveLayer(ResourceKeys.zjr(-250850394));
         RefreshChart();
     }
 
@@ -651,7 +651,7 @@ public sealed partial class MainForm2 : Form
                 Config.StartMapping = false;
 
             if (stopProcessesOnBtnStart)
-                SetMapMode(ConnectionMode.Idle, true, true, false);
+                SetMapMode(ConnectionMode.Map, true, true, false);
         }
     }
 
@@ -687,7 +687,7 @@ public sealed partial class MainForm2 : Form
                 return;
 
             if (stopProcessesOnBtnDisable)
-                if (!SetMapMode(ConnectionMode.WidebandMonitoring, true, true, true))
+                if (!SetMapMode(ConnectionMode.Mapping, true, true, true))
                     return;
 
             if (autorunMapTuning)

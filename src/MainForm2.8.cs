@@ -15,121 +15,121 @@ public sealed partial class MainForm2 : Form
     {
         float lastValue = Axes.GetPressure(10) + 1f;
 
-        ChartSeriesSix.SetScale(new PlotScale());
-        ChartSeriesSix.GetScale().SetXMin(chartControl.GetScale().GetXMin());
-        ChartSeriesSix.GetScale().SetXMax(chartControl.GetScale().GetXMax());
-        ChartSeriesSix.GetScale().SetYMin(chartControl.GetScale().GetYMin());
-        ChartSeriesSix.GetScale().SetYMax(chartControl.GetScale().GetYMax());
+        ChartSeriesSix.SetTransform(new PlotScale());
+        ChartSeriesSix.GetTransform().SetXMin(chartControl.GetTransform().GetXMin());
+        ChartSeriesSix.GetTransform().SetXMax(chartControl.GetTransform().GetXMax());
+        ChartSeriesSix.GetTransform().SetYMin(chartControl.GetTransform().GetYMin());
+        ChartSeriesSix.GetTransform().SetYMax(chartControl.GetTransform().GetYMax());
 
-        ChartSeriesNine.SetScale(new PlotScale());
-        ChartSeriesNine.GetScale().SetXMin(chartControl.GetScale().GetXMin());
-        ChartSeriesNine.GetScale().SetXMax(chartControl.GetScale().GetXMax());
-        ChartSeriesNine.GetScale().SetYMin(0f);
-
-        if (Config.TURBO)
-        {
-            ChartSeriesNine.GetScale().SetYMax(3f);
-        }
-        else
-        {
-            ChartSeriesNine.GetScale().SetYMax(1.5f);
-        }
-
-        ChartSeriesSeven.SetScale(new PlotScale());
-        ChartSeriesEight.SetScale(new PlotScale());
-
-        ChartSeriesSeven.GetScale().SetXMin(chartControl.GetScale().GetXMin());
-        ChartSeriesEight.GetScale().SetXMin(chartControl.GetScale().GetXMin());
-
-        ChartSeriesSeven.GetScale().SetXMax(chartControl.GetScale().GetXMax());
-        ChartSeriesEight.GetScale().SetXMax(chartControl.GetScale().GetXMax());
-
-        ChartSeriesSeven.GetScale().SetYMin(0f);
-        ChartSeriesEight.GetScale().SetYMin(0f);
+        ChartSeriesNine.SetTransform(new PlotScale());
+        ChartSeriesNine.GetTransform().SetXMin(chartControl.GetTransform().GetXMin());
+        ChartSeriesNine.GetTransform().SetXMax(chartControl.GetTransform().GetXMax());
+        ChartSeriesNine.GetTransform().SetYMin(0f);
 
         if (Config.TURBO)
         {
-            ChartSeriesSeven.GetScale().SetYMax(3f);
-            ChartSeriesEight.GetScale().SetYMax(3f);
+            ChartSeriesNine.GetTransform().SetYMax(3f);
         }
         else
         {
-            ChartSeriesSeven.GetScale().SetYMax(1.5f);
-            ChartSeriesEight.GetScale().SetYMax(1.5f);
+            ChartSeriesNine.GetTransform().SetYMax(1.5f);
         }
 
-        ChartSeriesSix.GetSeries().Clear();
-        ChartSeriesSix.GetSeries().Add(new ChartSeries(ResourceKeys.Get(-250846023)));
+        ChartSeriesSeven.SetTransform(new PlotScale());
+        ChartSeriesEight.SetTransform(new PlotScale());
 
-        ChartSeries series = ChartSeriesSix.GetSeries().Find(ResourceKeys.Get(-250846023));
-        series.GetStyle().SetColor(Color.Black);
-        series.GetStyle().SetWidth(3f);
-        series.GetStyle().SetBrush(LineBrush.Plain);
-        series.GetStyle().SetDashStyle(DashStyle.DashDot);
+        ChartSeriesSeven.GetTransform().SetXMin(chartControl.GetTransform().GetXMin());
+        ChartSeriesEight.GetTransform().SetXMin(chartControl.GetTransform().GetXMin());
 
-        ChartSeriesEight.GetSeries().Clear();
+        ChartSeriesSeven.GetTransform().SetXMax(chartControl.GetTransform().GetXMax());
+        ChartSeriesEight.GetTransform().SetXMax(chartControl.GetTransform().GetXMax());
 
-        ChartSeriesEight.GetSeries().Add(new ChartSeries(ResourceKeys.Get(-250844728)));
+        ChartSeriesSeven.GetTransform().SetYMin(0f);
+        ChartSeriesEight.GetTransform().SetYMin(0f);
 
-        series = ChartSeriesEight.GetSeries().Find(ResourceKeys.Get(-250844728));
-        series.GetStyle().SetColor(Color.Maroon);
-        series.GetStyle().SetWidth(2f);
-        series.GetStyle().SetBrush(LineBrush.Plain);
-        series.GetStyle().SetDashStyle(DashStyle.Solid);
-
-        ChartSeriesEight.GetSeries().Add(new ChartSeries(ResourceKeys.Get(-250846006)));
-
-        series = ChartSeriesEight.GetSeries().Find(ResourceKeys.Get(-250846006));
-        series.GetStyle().SetColor(Color.Green);
-        series.GetStyle().SetWidth(2f);
-        series.GetStyle().SetBrush(LineBrush.Plain);
-        series.GetStyle().SetDashStyle(DashStyle.Solid);
-
-        ChartSeriesSeven.GetSeries().Clear();
-
-        ChartSeriesSeven.GetSeries().Add(new ChartSeries(ResourceKeys.Get(-250844707)));
-
-        series = ChartSeriesSeven.GetSeries().Find(ResourceKeys.Get(-250844707));
-        series.GetStyle().SetColor(Color.Maroon);
-        series.GetStyle().SetWidth(6f);
-        series.GetStyle().SetBrush(LineBrush.Gradient);
-        series.GetStyle().SetDashStyle(DashStyle.Solid);
-
-        ChartSeriesSeven.GetSeries().Add(new ChartSeries(ResourceKeys.Get(-250845988)));
-
-        series = ChartSeriesSeven.GetSeries().Find(ResourceKeys.Get(-250845988));
-        series.GetStyle().SetColor(Color.Green);
-        series.GetStyle().SetWidth(6f);
-        series.GetStyle().SetBrush(LineBrush.Gradient);
-        series.GetStyle().SetDashStyle(DashStyle.Solid);
-
-        ChartSeriesNine.GetSeries().Clear();
-
-        ChartSeriesNine.GetSeries().Add(new ChartSeries(ResourceKeys.Get(-250844079)));
-
-        series = ChartSeriesNine.GetSeries().Find(ResourceKeys.Get(-250844079));
-        series.GetStyle().SetColor(Color.Black);
-        series.GetStyle().SetWidth(1f);
-        series.GetStyle().SetBrush(LineBrush.Plain);
-        series.GetStyle().SetDashStyle(DashStyle.Solid);
-
-        ChartSeriesNine.GetSeries().Add(new ChartSeries(ResourceKeys.Get(-250844100)));
-
-        series = ChartSeriesNine.GetSeries().Find(ResourceKeys.Get(-250844100));
-        series.GetStyle().SetColor(Color.Black);
-        series.GetStyle().SetWidth(1f);
-        series.GetStyle().SetBrush(LineBrush.Plain);
-        series.GetStyle().SetDashStyle(DashStyle.Solid);
-
-        GraphData.Calculate(Axes.GetPressures(), valueTable.GetValues());
-
-        series = ChartSeriesSix.GetSeries().Find(ResourceKeys.Get(-250846023));
-
-        if (GraphData.GetCurve() != null)
+        if (Config.TURBO)
         {
-            series.Clear();
+            ChartSeriesSeven.GetTransform().SetYMax(3f);
+            ChartSeriesEight.GetTransform().SetYMax(3f);
+        }
+        else
+        {
+            ChartSeriesSeven.GetTransform().SetYMax(1.5f);
+            ChartSeriesEight.GetTransform().SetYMax(1.5f);
+        }
 
-            double[] curve = GraphData.GetCurve();
+        ChartSeriesSix.GetModel().Clear();
+        ChartSeriesSix.GetModel().AddUnique(new ChartSeries(ResourceKeys.Get(-250846023)));
+
+        ChartSeries series = ChartSeriesSix.GetModel().FindByName(ResourceKeys.Get(-250846023));
+        series.GetOptions().SetColor(Color.Black);
+        series.GetOptions().SetWidth(3f);
+        series.GetOptions().SetBrush(LineBrush.None);
+        series.GetOptions().SetDashStyle(DashStyle.DashDot);
+
+        ChartSeriesEight.GetModel().Clear();
+
+        ChartSeriesEight.GetModel().AddUnique(new ChartSeries(ResourceKeys.Get(-250844728)));
+
+        series = ChartSeriesEight.GetModel().FindByName(ResourceKeys.Get(-250844728));
+        series.GetOptions().SetColor(Color.Maroon);
+        series.GetOptions().SetWidth(2f);
+        series.GetOptions().SetBrush(LineBrush.None);
+        series.GetOptions().SetDashStyle(DashStyle.Solid);
+
+        ChartSeriesEight.GetModel().AddUnique(new ChartSeries(ResourceKeys.Get(-250846006)));
+
+        series = ChartSeriesEight.GetModel().FindByName(ResourceKeys.Get(-250846006));
+        series.GetOptions().SetColor(Color.Green);
+        series.GetOptions().SetWidth(2f);
+        series.GetOptions().SetBrush(LineBrush.None);
+        series.GetOptions().SetDashStyle(DashStyle.Solid);
+
+        ChartSeriesSeven.GetModel().Clear();
+
+        ChartSeriesSeven.GetModel().AddUnique(new ChartSeries(ResourceKeys.Get(-250844707)));
+
+        series = ChartSeriesSeven.GetModel().FindByName(ResourceKeys.Get(-250844707));
+        series.GetOptions().SetColor(Color.Maroon);
+        series.GetOptions().SetWidth(6f);
+        series.GetOptions().SetBrush(LineBrush.Round);
+        series.GetOptions().SetDashStyle(DashStyle.Solid);
+
+        ChartSeriesSeven.GetModel().AddUnique(new ChartSeries(ResourceKeys.Get(-250845988)));
+
+        series = ChartSeriesSeven.GetModel().FindByName(ResourceKeys.Get(-250845988));
+        series.GetOptions().SetColor(Color.Green);
+        series.GetOptions().SetWidth(6f);
+        series.GetOptions().SetBrush(LineBrush.Round);
+        series.GetOptions().SetDashStyle(DashStyle.Solid);
+
+        ChartSeriesNine.GetModel().Clear();
+
+        ChartSeriesNine.GetModel().AddUnique(new ChartSeries(ResourceKeys.Get(-250844079)));
+
+        series = ChartSeriesNine.GetModel().FindByName(ResourceKeys.Get(-250844079));
+        series.GetOptions().SetColor(Color.Black);
+        series.GetOptions().SetWidth(1f);
+        series.GetOptions().SetBrush(LineBrush.None);
+        series.GetOptions().SetDashStyle(DashStyle.Solid);
+
+        ChartSeriesNine.GetModel().AddUnique(new ChartSeries(ResourceKeys.Get(-250844100)));
+
+        series = ChartSeriesNine.GetModel().FindByName(ResourceKeys.Get(-250844100));
+        series.GetOptions().SetColor(Color.Black);
+        series.GetOptions().SetWidth(1f);
+        series.GetOptions().SetBrush(LineBrush.None);
+        series.GetOptions().SetDashStyle(DashStyle.Solid);
+
+        GraphData.ComputeResult(Axes.GetPressures(), valueTable.GetValues());
+
+        series = ChartSeriesSix.GetModel().FindByName(ResourceKeys.Get(-250846023));
+
+        if (GraphData.GetResult() != null)
+        {
+            series.ClearPoints();
+
+            double[] curve = GraphData.GetResult();
 
             for (int index = 1; index < 12; index++)
             {
@@ -150,7 +150,7 @@ public sealed partial class MainForm2 : Form
         var primaryCounts = new int[GraphSource.GetPageCount()];
         var secondaryCounts = new int[GraphSource.GetPageCount()];
 
-        series = ChartSeriesSeven.GetSeries().Find(ResourceKeys.Get(-250844707));
+        series = ChartSeriesSeven.GetModel().FindByName(ResourceKeys.Get(-250844707));
 
         // Each page is read through GraphSource.GetX/GetY at absolute indices page * GetPageSize()
         // up to the next page start; points with X or Y of zero or below are dropped, so a page
@@ -178,9 +178,9 @@ public sealed partial class MainForm2 : Form
 
         // The primary fit is built from GraphData.GetPrimaryPoints(), so it must run after the
         // primary loop has filled that list.
-        ChartSeriesEight.GetSeries().Find(ResourceKeys.Get(-250844728)).SetPoints(GraphData.CreateFit(true, false));
+        ChartSeriesEight.GetModel().FindByName(ResourceKeys.Get(-250844728)).SetPoints(GraphData.GetPoints(true, false));
 
-        series = ChartSeriesSeven.GetSeries().Find(ResourceKeys.Get(-250845988));
+        series = ChartSeriesSeven.GetModel().FindByName(ResourceKeys.Get(-250845988));
 
         for (int page = 0; page < GraphSource.GetPageCount(); page++)
         {
@@ -201,7 +201,7 @@ public sealed partial class MainForm2 : Form
         }
 
         // Same as the primary fit, but from the secondary points gathered in the loop above.
-        ChartSeriesEight.GetSeries().Find(ResourceKeys.Get(-250846006)).SetPoints(GraphData.CreateFit(false, false));
+        ChartSeriesEight.GetModel().FindByName(ResourceKeys.Get(-250846006)).SetPoints(GraphData.GetPoints(false, false));
 
         // Graph is paused while the loop starts up and is resumed and redrawn under the same lock
         // at the end of each pass; other code touching Graph must take this lock too.
@@ -220,14 +220,14 @@ public sealed partial class MainForm2 : Form
         if (batteryMonitor.GetStatus3Bit7())
         {
             primaryVisible = false;
-            ChartSeriesSeven.GetSeries().Find(ResourceKeys.Get(-250845988)).GetStyle().SetVisible(true);
-            ChartSeriesSeven.GetSeries().Find(ResourceKeys.Get(-250844707)).GetStyle().SetVisible(false);
+            ChartSeriesSeven.GetModel().FindByName(ResourceKeys.Get(-250845988)).GetOptions().SetVisible(true);
+            ChartSeriesSeven.GetModel().FindByName(ResourceKeys.Get(-250844707)).GetOptions().SetVisible(false);
         }
         else
         {
             primaryVisible = true;
-            ChartSeriesSeven.GetSeries().Find(ResourceKeys.Get(-250845988)).GetStyle().SetVisible(false);
-            ChartSeriesSeven.GetSeries().Find(ResourceKeys.Get(-250844707)).GetStyle().SetVisible(true);
+            ChartSeriesSeven.GetModel().FindByName(ResourceKeys.Get(-250845988)).GetOptions().SetVisible(false);
+            ChartSeriesSeven.GetModel().FindByName(ResourceKeys.Get(-250844707)).GetOptions().SetVisible(true);
         }
 
         // The loop ends only when the worker is cancelled. Each pass sleeps 100 ms, so a
@@ -252,18 +252,18 @@ public sealed partial class MainForm2 : Form
                     if (primaryVisible)
                     {
                         primaryVisible = false;
-                        ChartSeriesSeven.GetSeries().Find(ResourceKeys.Get(-250845988)).GetStyle().SetVisible(true);
-                        ChartSeriesSeven.GetSeries().Find(ResourceKeys.Get(-250844707)).GetStyle().SetVisible(false);
+                        ChartSeriesSeven.GetModel().FindByName(ResourceKeys.Get(-250845988)).GetOptions().SetVisible(true);
+                        ChartSeriesSeven.GetModel().FindByName(ResourceKeys.Get(-250844707)).GetOptions().SetVisible(false);
                     }
                     GraphSource.SelectSecondary();
-                    ChartSeries secondarySeries = ChartSeriesSeven.GetSeries().Find(ResourceKeys.Get(-250845988));
+                    ChartSeries secondarySeries = ChartSeriesSeven.GetModel().FindByName(ResourceKeys.Get(-250845988));
 
                     lock (secondarySeries.GetSyncRoot())
                     {
                         // An empty series means its points were cleared elsewhere, so the old
                         // per-page counts no longer match it and are reset to zero before the
                         // range removal.
-                        if (secondarySeries.GetCount() == 0)
+                        if (secondarySeries.PointCount() == 0)
                         {
                             secondaryCounts = new int[GraphSource.GetPageCount()];
                         }
@@ -281,7 +281,7 @@ public sealed partial class MainForm2 : Form
 
                         // The page's old points are removed and new ones inserted at the same
                         // offset, so points of other pages keep their places in the series.
-                        secondarySeries.RemoveRange(offset, secondaryCounts[GraphSource.GetCurrentPage()]);
+                        secondarySeries.RemovePointRange(offset, secondaryCounts[GraphSource.GetCurrentPage()]);
                         secondaryCounts[GraphSource.GetCurrentPage()] = 0;
 
                         int start = GraphSource.GetCurrentPage() * GraphSource.GetPageSize();
@@ -301,18 +301,18 @@ public sealed partial class MainForm2 : Form
                         // back to 1 so the next rebuild waits another 40 passes.
                         if (refreshCounter >= 40 && GraphSource.GetCurrentPage() == GraphSource.GetPageCount() - 1)
                         {
-                            ChartSeries fitSeries = ChartSeriesEight.GetSeries().Find(ResourceKeys.Get(-250846006));
-                            fitSeries.Clear();
+                            ChartSeries fitSeries = ChartSeriesEight.GetModel().FindByName(ResourceKeys.Get(-250846006));
+                            fitSeries.ClearPoints();
                             GraphData.GetSecondaryPoints().Clear();
 
-                            for (int index = 0; index < secondarySeries.GetCount(); index++)
+                            for (int index = 0; index < secondarySeries.PointCount(); index++)
                             {
                                 // The points are copied under the series lock so that the fit sees
                                 // a consistent set.
                                 GraphData.GetSecondaryPoints().Add(new PointF(secondarySeries.GetPoint(index).X, secondarySeries.GetPoint(index).Y));
                             }
 
-                            fitSeries.SetPoints(GraphData.CreateFit(false, false));
+                            fitSeries.SetPoints(GraphData.GetPoints(false, false));
 
                             refreshCounter = 1;
                         }
@@ -323,17 +323,17 @@ public sealed partial class MainForm2 : Form
                     if (!primaryVisible)
                     {
                         primaryVisible = true;
-                        ChartSeriesSeven.GetSeries().Find(ResourceKeys.Get(-250845988)).GetStyle().SetVisible(false);
-                        ChartSeriesSeven.GetSeries().Find(ResourceKeys.Get(-250844707)).GetStyle().SetVisible(true);
+                        ChartSeriesSeven.GetModel().FindByName(ResourceKeys.Get(-250845988)).GetOptions().SetVisible(false);
+                        ChartSeriesSeven.GetModel().FindByName(ResourceKeys.Get(-250844707)).GetOptions().SetVisible(true);
                     }
                     GraphSource.SelectPrimary();
-                    ChartSeries primarySeries = ChartSeriesSeven.GetSeries().Find(ResourceKeys.Get(-250844707));
+                    ChartSeries primarySeries = ChartSeriesSeven.GetModel().FindByName(ResourceKeys.Get(-250844707));
 
                     // Same page reload as the secondary branch above, for the primary series and
                     // its own counts.
                     lock (primarySeries.GetSyncRoot())
                     {
-                        if (primarySeries.GetCount() == 0)
+                        if (primarySeries.PointCount() == 0)
                         {
                             primaryCounts = new int[GraphSource.GetPageCount()];
                         }
@@ -345,7 +345,7 @@ public sealed partial class MainForm2 : Form
                             offset = primaryCounts[GraphSource.GetCurrentPage() - 1];
                         }
 
-                        primarySeries.RemoveRange(offset, primaryCounts[GraphSource.GetCurrentPage()]);
+                        primarySeries.RemovePointRange(offset, primaryCounts[GraphSource.GetCurrentPage()]);
 
                         primaryCounts[GraphSource.GetCurrentPage()] = 0;
 
@@ -363,16 +363,16 @@ public sealed partial class MainForm2 : Form
 
                         if (refreshCounter >= 40 && GraphSource.GetCurrentPage() == GraphSource.GetPageCount() - 1)
                         {
-                            ChartSeries fitSeries = ChartSeriesEight.GetSeries().Find(ResourceKeys.Get(-250844728));
-                            fitSeries.Clear();
+                            ChartSeries fitSeries = ChartSeriesEight.GetModel().FindByName(ResourceKeys.Get(-250844728));
+                            fitSeries.ClearPoints();
                             GraphData.GetPrimaryPoints().Clear();
 
-                            for (int index = 0; index < primarySeries.GetCount(); index++)
+                            for (int index = 0; index < primarySeries.PointCount(); index++)
                             {
                                 GraphData.GetPrimaryPoints().Add(new PointF(primarySeries.GetPoint(index).X, primarySeries.GetPoint(index).Y));
                             }
 
-                            fitSeries.SetPoints(GraphData.CreateFit(true, false));
+                            fitSeries.SetPoints(GraphData.GetPoints(true, false));
 
                             refreshCounter = 1;
                         }
@@ -388,12 +388,12 @@ public sealed partial class MainForm2 : Form
             // every 50 passes.
             if (curveCounter % 50 == 0)
             {
-                ChartSeries curveSeries = ChartSeriesSix.GetSeries().Find(ResourceKeys.Get(-250846023));
-                GraphData.Calculate(Axes.GetPressures(), valueTable.GetValues());
-                if (GraphData.GetCurve() != null)
+                ChartSeries curveSeries = ChartSeriesSix.GetModel().FindByName(ResourceKeys.Get(-250846023));
+                GraphData.ComputeResult(Axes.GetPressures(), valueTable.GetValues());
+                if (GraphData.GetResult() != null)
                 {
-                    curveSeries.Clear();
-                    double[] curve = GraphData.GetCurve();
+                    curveSeries.ClearPoints();
+                    double[] curve = GraphData.GetResult();
 
                     // Curve entries 1 to 11 are plotted against pressure axis points 0 to 10, and
                     // each value is clamped between AppInfo.MinimumValue and
@@ -425,33 +425,33 @@ public sealed partial class MainForm2 : Form
 
             // The Y limits are set again on every pass so that changes to these values reach the
             // chart without restarting the worker.
-            chartControl.GetScale().SetYMin(AppInfo.MinimumValue);
-            chartControl.GetScale().SetYMax(AppInfo.GetVersionCode());
-            ChartSeriesSix.GetScale().SetYMin(AppInfo.MinimumValue);
-            ChartSeriesSix.GetScale().SetYMax(AppInfo.GetVersionCode());
+            chartControl.GetTransform().SetYMin(AppInfo.MinimumValue);
+            chartControl.GetTransform().SetYMax(AppInfo.GetVersionCode());
+            ChartSeriesSix.GetTransform().SetYMin(AppInfo.MinimumValue);
+            ChartSeriesSix.GetTransform().SetYMax(AppInfo.GetVersionCode());
 
             if (Config.TURBO)
             {
-                ChartSeriesSeven.GetScale().SetYMax(3f);
-                ChartSeriesEight.GetScale().SetYMax(3f);
-                ChartSeriesNine.GetScale().SetYMax(3f);
+                ChartSeriesSeven.GetTransform().SetYMax(3f);
+                ChartSeriesEight.GetTransform().SetYMax(3f);
+                ChartSeriesNine.GetTransform().SetYMax(3f);
             }
             else
             {
-                ChartSeriesSeven.GetScale().SetYMax(1.5f);
-                ChartSeriesEight.GetScale().SetYMax(1.5f);
-                ChartSeriesNine.GetScale().SetYMax(1.5f);
+                ChartSeriesSeven.GetTransform().SetYMax(1.5f);
+                ChartSeriesEight.GetTransform().SetYMax(1.5f);
+                ChartSeriesNine.GetTransform().SetYMax(1.5f);
             }
 
             // Series 0 is a horizontal line at batteryMonitor.GetScaledCounter() across the full X range;
             // series 1 is a vertical line at batteryMonitor.GetScaledReading1() across the full Y range.
             // Together they form a crosshair on the current reading.
-            ChartSeriesNine.GetSeries().GetAt(0).Clear();
-            ChartSeriesNine.GetSeries().GetAt(0).AddPoint(new PointF(ChartSeriesNine.GetScale().GetXMin(), batteryMonitor.GetScaledCounter()));
-            ChartSeriesNine.GetSeries().GetAt(0).AddPoint(new PointF(ChartSeriesNine.GetScale().GetXMax(), batteryMonitor.GetScaledCounter()));
-            ChartSeriesNine.GetSeries().GetAt(1).Clear();
-            ChartSeriesNine.GetSeries().GetAt(1).AddPoint(new PointF(batteryMonitor.GetScaledReading1(), ChartSeriesNine.GetScale().GetYMin()));
-            ChartSeriesNine.GetSeries().GetAt(1).AddPoint(new PointF(batteryMonitor.GetScaledReading1(), ChartSeriesNine.GetScale().GetYMax()));
+            ChartSeriesNine.GetModel().GetItem(0).ClearPoints();
+            ChartSeriesNine.GetModel().GetItem(0).AddPoint(new PointF(ChartSeriesNine.GetTransform().GetXMin(), batteryMonitor.GetScaledCounter()));
+            ChartSeriesNine.GetModel().GetItem(0).AddPoint(new PointF(ChartSeriesNine.GetTransform().GetXMax(), batteryMonitor.GetScaledCounter()));
+            ChartSeriesNine.GetModel().GetItem(1).ClearPoints();
+            ChartSeriesNine.GetModel().GetItem(1).AddPoint(new PointF(batteryMonitor.GetScaledReading1(), ChartSeriesNine.GetTransform().GetYMin()));
+            ChartSeriesNine.GetModel().GetItem(1).AddPoint(new PointF(batteryMonitor.GetScaledReading1(), ChartSeriesNine.GetTransform().GetYMax()));
 
             lock (Graph)
             {
@@ -497,7 +497,7 @@ public sealed partial class MainForm2 : Form
             queueList.Items.Add(new ListViewItem(new[] {string.Empty, resources.GetString(ResourceKeys.Get(-250844826))}));
         }
 
-        if (chartPanel.GetMode() == ConnectionMode.Connected)
+        if (chartPanel.GetMode() == ConnectionMode.Map)
         {
             // When connected, RefreshChart sets the chart titles; otherwise the axis titles are
             // set here.

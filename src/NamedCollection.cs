@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
+using Settings;
 
 /// <summary>
 /// Keeps ChartSeries items whose names must stay unique within the collection.
