@@ -7,6 +7,7 @@ using System.Drawing.Drawing2D;
 using System.Globalization;
 using System.Threading;
 using System.Windows.Forms;
+using Diagnostic;
 
 public sealed partial class MainForm2 : Form
 {
@@ -58,14 +59,14 @@ public sealed partial class MainForm2 : Form
 		PollWorker.SetWorkerSupportsCancellation(true);
 		// Sends the battery monitor request every 100 ms and reports progress 1 on every eleventh
 		// pass, 0 otherwise.
-		PollWorker.AddDoWork(new DoWorkEventHandler((sender, e) =>
+		PollWorker.AddDoWorkHandler(new DoWorkEventHandler((sender, e) =>
 		{
 			int ticks = 0;
 			int ticksPerReport = 10;
 			while (true)
 			{
 				Thread.Sleep(100);
-				if (PollWorker.CancellationPending())
+				if (PollWorker.GetCancellationPending())
 				{
 					e.Cancel = true;
 					return;
@@ -89,23 +90,23 @@ public sealed partial class MainForm2 : Form
 				}
 			}
 		}));
-		PollWorker.AddProgressChanged(new ProgressChangedEventHandler(OnPollProgressChanged));
-		PollWorker.AddRunWorkerCompleted(new RunWorkerCompletedEventHandler(OnPollCompleted));
+		PollWorker.AddProgressChangedHandler(new ProgressChangedEventHandler(OnPollProgressChanged));
+		PollWorker.AddRunWorkerCompletedHandler(new RunWorkerCompletedEventHandler(OnPollCompleted));
 
 		SampleWorker.SetWorkerReportsProgress(true);
 		SampleWorker.SetWorkerSupportsCancellation(true);
-		SampleWorker.AddDoWork(new DoWorkEventHandler(RunSampleWork));
-		SampleWorker.AddProgressChanged(new ProgressChangedEventHandler(ShowSampleProgress));
-		SampleWorker.AddRunWorkerCompleted(new RunWorkerCompletedEventHandler(OnSampleCompleted));
+		SampleWorker.AddDoWorkHandler(new DoWorkEventHandler(RunSampleWork));
+		SampleWorker.AddProgressChangedHandler(new ProgressChangedEventHandler(ShowSampleProgress));
+		SampleWorker.AddRunWorkerCompletedHandler(new RunWorkerCompletedEventHandler(OnSampleCompleted));
 
 		FuelTrimWorker.SetWorkerReportsProgress(true);
 		FuelTrimWorker.SetWorkerSupportsCancellation(true);
-		FuelTrimWorker.AddDoWork(new DoWorkEventHandler((sender, e) =>
+		FuelTrimWorker.AddDoWorkHandler(new DoWorkEventHandler((sender, e) =>
 		{
 			while (true)
 			{
 				Thread.Sleep(200);
-				if (FuelTrimWorker.CancellationPending())
+				if (FuelTrimWorker.GetCancellationPending())
 				{
 					e.Cancel = true;
 					return;
@@ -122,8 +123,8 @@ public sealed partial class MainForm2 : Form
 				FuelTrimWorker.ReportProgress(0);
 			}
 		}));
-		FuelTrimWorker.AddProgressChanged(new ProgressChangedEventHandler((sender, e) => RefreshLiveValues()));
-		FuelTrimWorker.AddRunWorkerCompleted(new RunWorkerCompletedEventHandler((sender, e) =>
+		FuelTrimWorker.AddProgressChangedHandler(new ProgressChangedEventHandler((sender, e) => RefreshLiveValues()));
+		FuelTrimWorker.AddRunWorkerCompletedHandler(new RunWorkerCompletedEventHandler((sender, e) =>
 		{
 			// Sampling depends on this polling, so it is cancelled whenever the fuel trim worker
 			// ends.
@@ -152,9 +153,9 @@ public sealed partial class MainForm2 : Form
 
 		ConnectionWorker.SetWorkerReportsProgress(true);
 		ConnectionWorker.SetWorkerSupportsCancellation(true);
-		ConnectionWorker.AddDoWork(new DoWorkEventHandler(OnConnectionDoWork));
-		ConnectionWorker.AddProgressChanged(new ProgressChangedEventHandler(OnConnectionProgressChanged));
-		ConnectionWorker.AddRunWorkerCompleted(new RunWorkerCompletedEventHandler((sender, e) =>
+		ConnectionWorker.AddDoWorkHandler(new DoWorkEventHandler(OnConnectionDoWork));
+		ConnectionWorker.AddProgressChangedHandler(new ProgressChangedEventHandler(OnConnectionProgressChanged));
+		ConnectionWorker.AddRunWorkerCompletedHandler(new RunWorkerCompletedEventHandler((sender, e) =>
 		{
 			// The session is reset before checking the outcome, so it is reset on success,
 			// cancellation and error alike.
@@ -179,8 +180,8 @@ public sealed partial class MainForm2 : Form
 
 		ChartWorker.SetWorkerReportsProgress(true);
 		ChartWorker.SetWorkerSupportsCancellation(true);
-		ChartWorker.AddDoWork(new DoWorkEventHandler(UpdateChartsInBackground));
-		ChartWorker.AddProgressChanged(new ProgressChangedEventHandler((sender, e) =>
+		ChartWorker.AddDoWorkHandler(new DoWorkEventHandler(UpdateChartsInBackground));
+		ChartWorker.AddProgressChangedHandler(new ProgressChangedEventHandler((sender, e) =>
 		{
 			chartPanel.CalculateEnrichmentButtonEnabled = GraphData.GetEnrichment() != null;
 			lock (Graph)
@@ -204,7 +205,7 @@ public sealed partial class MainForm2 : Form
 				UpdateMapCurve();
 			}
 		}));
-		ChartWorker.AddRunWorkerCompleted(new RunWorkerCompletedEventHandler((sender, e) =>
+		ChartWorker.AddRunWorkerCompletedHandler(new RunWorkerCompletedEventHandler((sender, e) =>
 		{
 			// Collected chart data is discarded whenever the chart worker ends, including on
 			// error.
@@ -219,7 +220,7 @@ public sealed partial class MainForm2 : Form
 
 		GraphRefreshWorker.SetWorkerReportsProgress(true);
 		GraphRefreshWorker.SetWorkerSupportsCancellation(true);
-		GraphRefreshWorker.AddDoWork(new DoWorkEventHandler((sender, e) =>
+		GraphRefreshWorker.AddDoWorkHandler(new DoWorkEventHandler((sender, e) =>
 		{
 			// Computed once, before the loop, so axis changes made after the worker starts do not
 			// move the last map point.
@@ -371,7 +372,7 @@ public sealed partial class MainForm2 : Form
 			// five seconds.
 			while (true)
 			{
-				if (GraphRefreshWorker.CancellationPending())
+				if (GraphRefreshWorker.GetCancellationPending())
 				{
 					e.Cancel = true;
 					return;
@@ -420,7 +421,7 @@ public sealed partial class MainForm2 : Form
 							int first = GraphSource.GetCurrentBlock() * GraphSource.GetBlockSize();
 							for (int i = first; i < GraphSource.GetBlockSize() + first; i++)
 							{
-								if (GraphRefreshWorker.CancellationPending())
+								if (GraphRefreshWorker.GetCancellationPending())
 								{
 									e.Cancel = true;
 									return;
@@ -444,7 +445,7 @@ public sealed partial class MainForm2 : Form
 								GraphData.GetSecondPoints().Clear();
 								for (int j = 0; j < scatter.PointCount(); j++)
 								{
-									if (GraphRefreshWorker.CancellationPending())
+									if (GraphRefreshWorker.GetCancellationPending())
 									{
 										e.Cancel = true;
 										return;
@@ -483,7 +484,7 @@ public sealed partial class MainForm2 : Form
 							int first = GraphSource.GetCurrentBlock() * GraphSource.GetBlockSize();
 							for (int i = first; i < GraphSource.GetBlockSize() + first; i++)
 							{
-								if (GraphRefreshWorker.CancellationPending())
+								if (GraphRefreshWorker.GetCancellationPending())
 								{
 									e.Cancel = true;
 									return;
@@ -502,7 +503,7 @@ public sealed partial class MainForm2 : Form
 								GraphData.GetFirstPoints().Clear();
 								for (int j = 0; j < scatter.PointCount(); j++)
 								{
-									if (GraphRefreshWorker.CancellationPending())
+									if (GraphRefreshWorker.GetCancellationPending())
 									{
 										e.Cancel = true;
 										return;
@@ -531,7 +532,7 @@ public sealed partial class MainForm2 : Form
 					mapMarkers.ClearPoints();
 					for (int k = 0; k < 11; k++)
 					{
-						if (GraphRefreshWorker.CancellationPending())
+						if (GraphRefreshWorker.GetCancellationPending())
 						{
 							e.Cancel = true;
 							return;
@@ -543,7 +544,7 @@ public sealed partial class MainForm2 : Form
 					// ends just beyond the last axis breakpoint.
 					mapLine.AddPoint(new PointF(lastBreakpoint, (float)valueTable.GetValue(11)));
 					mapMarkers.AddPoint(new PointF(lastBreakpoint, (float)valueTable.GetValue(11)));
-					if (GraphRefreshWorker.CancellationPending())
+					if (GraphRefreshWorker.GetCancellationPending())
 					{
 						e.Cancel = true;
 						return;
@@ -584,7 +585,7 @@ public sealed partial class MainForm2 : Form
 				}
 				// Cancellation is checked again before reporting, so no progress event is queued
 				// after the worker has decided to stop.
-				if (GraphRefreshWorker.CancellationPending())
+				if (GraphRefreshWorker.GetCancellationPending())
 				{
 					e.Cancel = true;
 					return;
@@ -593,7 +594,7 @@ public sealed partial class MainForm2 : Form
 				Thread.Sleep(100);
 			}
 		}));
-		GraphRefreshWorker.AddProgressChanged(new ProgressChangedEventHandler((sender, e) =>
+		GraphRefreshWorker.AddProgressChangedHandler(new ProgressChangedEventHandler((sender, e) =>
 		{
 			lock (Graph)
 			{
@@ -614,7 +615,7 @@ public sealed partial class MainForm2 : Form
 				UpdateMapCurve();
 			}
 		}));
-		GraphRefreshWorker.AddRunWorkerCompleted(new RunWorkerCompletedEventHandler(OnRecorderCompleted));
+		GraphRefreshWorker.AddRunWorkerCompletedHandler(new RunWorkerCompletedEventHandler(OnRecorderCompleted));
 
 		// Each PID maps to the controls that show it, with its checkbox first. The last two PIDs
 		// get empty lists because the shared list was cleared just before.

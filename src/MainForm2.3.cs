@@ -296,9 +296,9 @@ public sealed partial class MainForm2 : Form
 		}
 
 		// This check stops a second start when polling survived an earlier reset.
-		if (!PollWorker.IsRunning())
+		if (!PollWorker.IsBusy())
 		{
-			PollWorker.Start();
+			PollWorker.RunWorkerAsync();
 		}
 		ApplyInjectorPins();
 		deviceConnection.Refresh();
@@ -327,32 +327,32 @@ public sealed partial class MainForm2 : Form
 		do
 		{
 			// запрос остановки потоков
-			if (PollWorker.IsRunning())
+			if (PollWorker.IsBusy())
 			{
-				PollWorker.Stop();
+				PollWorker.CancelAsync();
 			}
-			if (SampleWorker.IsRunning())
+			if (SampleWorker.IsBusy())
 			{
-				SampleWorker.Stop();
+				SampleWorker.CancelAsync();
 			}
-			if (ChartWorker.IsRunning())
+			if (ChartWorker.IsBusy())
 			{
-				ChartWorker.Stop();
+				ChartWorker.CancelAsync();
 			}
-			if (GraphRefreshWorker.IsRunning())
+			if (GraphRefreshWorker.IsBusy())
 			{
-				GraphRefreshWorker.Stop();
+				GraphRefreshWorker.CancelAsync();
 			}
-			if (FuelTrimWorker.IsRunning())
+			if (FuelTrimWorker.IsBusy())
 			{
-				FuelTrimWorker.Stop();
+				FuelTrimWorker.CancelAsync();
 				// The PID monitor is reset only after the fuel-trim worker has been stopped and
 				// given 300 ms. Each pass can therefore take about 400 ms.
 				Thread.Sleep(300);
 				obdMonitor.SendReset();
 				obdMonitor.ResetSession();
 			}
-			if (ConnectionWorker.IsRunning())
+			if (ConnectionWorker.IsBusy())
 			{
 				ResetSession2();
 			}
@@ -361,7 +361,7 @@ public sealed partial class MainForm2 : Form
 			Thread.Sleep(100);
 
 			// продолжение цикла при наличии работающего потока 
-		} while ((co < 10) && ((PollWorker.IsRunning()) || (SampleWorker.IsRunning()) || (ChartWorker.IsRunning()) || (GraphRefreshWorker.IsRunning()) || (FuelTrimWorker.IsRunning()) || (ConnectionWorker.IsRunning())));
+		} while ((co < 10) && ((PollWorker.IsBusy()) || (SampleWorker.IsBusy()) || (ChartWorker.IsBusy()) || (GraphRefreshWorker.IsBusy()) || (FuelTrimWorker.IsBusy()) || (ConnectionWorker.IsBusy())));
 	}
 
 	/// <summary>
@@ -673,7 +673,7 @@ public sealed partial class MainForm2 : Form
 							}
 						}
 						ApplyMapValues(e, true, re);
-						if (ChartWorker.IsRunning())
+						if (ChartWorker.IsBusy())
 						{
 							ChartSeries ot = ChartSeriesSeven.GetCollection().Find("IOCActiveCAN_Table");
 							// The series sync root is taken before the Graph lock; code that takes

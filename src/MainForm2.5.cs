@@ -493,7 +493,7 @@ public sealed partial class MainForm2 : Form
 			}
 			ResetPidSelection();
 		}
-		if (ConnectionWorker.acyy())
+		if (ConnectionWorker.IsBusy())
 		{
 			Reader.SetPidActive(CynoRel.Data.Access.Enums.PIDCode.CalculatedEngineLoadValue, ((CheckBox)sender).Checked);
 		}
@@ -513,7 +513,7 @@ public sealed partial class MainForm2 : Form
 			}
 			ResetPidSelection();
 		}
-		if (ConnectionWorker.acyy())
+		if (ConnectionWorker.IsBusy())
 		{
 			Reader.SetPidActive(CynoRel.Data.Access.Enums.PIDCode.EngineCoolantTemperature, ((CheckBox)sender).Checked);
 		}
@@ -536,7 +536,7 @@ public sealed partial class MainForm2 : Form
 			}
 			ResetPidSelection();
 		}
-		if (ConnectionWorker.acyy())
+		if (ConnectionWorker.IsBusy())
 		{
 			Reader.SetPidActive(CynoRel.Data.Access.Enums.PIDCode.ShortTermFuelBank1, ((CheckBox)sender).Checked);
 		}
@@ -557,7 +557,7 @@ public sealed partial class MainForm2 : Form
 			}
 			ResetPidSelection();
 		}
-		if (ConnectionWorker.acyy())
+		if (ConnectionWorker.IsBusy())
 		{
 			Reader.SetPidActive(CynoRel.Data.Access.Enums.PIDCode.LongTermFuelBank1, ((CheckBox)sender).Checked);
 		}
@@ -577,7 +577,7 @@ public sealed partial class MainForm2 : Form
 			}
 			ResetPidSelection();
 		}
-		if (ConnectionWorker.acyy())
+		if (ConnectionWorker.IsBusy())
 		{
 			Reader.SetPidActive(CynoRel.Data.Access.Enums.PIDCode.VehicleSpeed, ((CheckBox)sender).Checked);
 		}
@@ -597,7 +597,7 @@ public sealed partial class MainForm2 : Form
 			}
 			ResetPidSelection();
 		}
-		if (ConnectionWorker.acyy())
+		if (ConnectionWorker.IsBusy())
 		{
 			Reader.SetPidActive(CynoRel.Data.Access.Enums.PIDCode.MAFAirFlowRate, ((CheckBox)sender).Checked);
 		}
@@ -617,7 +617,7 @@ public sealed partial class MainForm2 : Form
 			}
 			ResetPidSelection();
 		}
-		if (ConnectionWorker.acyy())
+		if (ConnectionWorker.IsBusy())
 		{
 			Reader.SetPidActive(CynoRel.Data.Access.Enums.PIDCode.ThrottlePosition, ((CheckBox)sender).Checked);
 		}
@@ -640,7 +640,7 @@ public sealed partial class MainForm2 : Form
 			// changes.
 			SyncSensorCheckState((CheckBox)sender, true);
 		}
-		if (ConnectionWorker.acyy())
+		if (ConnectionWorker.IsBusy())
 		{
 			Reader.SetPidActive(CynoRel.Data.Access.Enums.PIDCode.OxygenSensorBank1Sensor1, ((CheckBox)sender).Checked);
 		}
@@ -661,7 +661,7 @@ public sealed partial class MainForm2 : Form
 			ResetPidSelection();
 			SyncSensorCheckState((CheckBox)sender, true);
 		}
-		if (ConnectionWorker.acyy())
+		if (ConnectionWorker.IsBusy())
 		{
 			Reader.SetPidActive(CynoRel.Data.Access.Enums.PIDCode.OxygenSensorBank1Sensor3, ((CheckBox)sender).Checked);
 		}
@@ -682,7 +682,7 @@ public sealed partial class MainForm2 : Form
 			ResetPidSelection();
 			SyncSensorCheckState((CheckBox)sender, true);
 		}
-		if (ConnectionWorker.acyy())
+		if (ConnectionWorker.IsBusy())
 		{
 			Reader.SetPidActive(CynoRel.Data.Access.Enums.PIDCode.OxygenSensorBank2Sensor1, ((CheckBox)sender).Checked);
 		}
@@ -703,7 +703,7 @@ public sealed partial class MainForm2 : Form
 			ResetPidSelection();
 			SyncSensorCheckState((CheckBox)sender, true);
 		}
-		if (ConnectionWorker.acyy())
+		if (ConnectionWorker.IsBusy())
 		{
 			Reader.SetPidActive(CynoRel.Data.Access.Enums.PIDCode.OxygenSensorBank2Sensor2, ((CheckBox)sender).Checked);
 		}

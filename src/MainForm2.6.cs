@@ -720,7 +720,7 @@ public sealed partial class MainForm2 : Form
         // This pause is added to the 200 ms already spent in ResetSession2 before the connection
         // worker starts again.
         Thread.Sleep(200);
-        ConnectionWorker.Start();
+        ConnectionWorker.RunWorkerAsync();
         return true; 
     }
     /// <summary>
@@ -733,10 +733,10 @@ public sealed partial class MainForm2 : Form
         ResetDisplay();
         FuelModeBox.SelectedIndex = 0;
         
-        if(FuelTrimWorker.IsRunning())
-            FuelTrimWorker.Cancel();
-        if (ConnectionWorker.IsRunning())
-            ConnectionWorker.Cancel();
+        if(FuelTrimWorker.IsBusy())
+            FuelTrimWorker.CancelAsync();
+        if (ConnectionWorker.IsBusy())
+            ConnectionWorker.CancelAsync();
 
         Thread.Sleep(200);
     }
@@ -830,7 +830,7 @@ public sealed partial class MainForm2 : Form
                 connectedFlag = true;
             }
 
-            if (ConnectionWorker.IsCancellationPending())
+            if (ConnectionWorker.GetCancellationPending())
                 break;
         }
         // Reached only through a cancellation break, so the result is marked as cancelled.

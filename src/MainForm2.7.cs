@@ -126,7 +126,7 @@ public sealed partial class MainForm2 : Form
     /// </summary>
     private void StartSampling(bool suspendWideband, bool stopProcessesOnBtnDisable)
     {
-        if (GraphRefreshWorker.acyy() || ChartWorker.acyy())
+        if (GraphRefreshWorker.IsBusy() || ChartWorker.IsBusy())
         {
             // Map tuning is started
             var res = MessageBox.Show(resources.GetString(ResourceKeys.zjr(-250844740)),
@@ -142,9 +142,9 @@ public sealed partial class MainForm2 : Form
             if (!HasSession && !HasSamples)
                 return;
 
-            if (ChartWorker.acyy())
+            if (ChartWorker.IsBusy())
                 StopMapping(true, false);
-            if (GraphRefreshWorker.acyy())
+            if (GraphRefreshWorker.IsBusy())
                 StopSelfControl(true, false);
 
             MainLayout.SuspendLayout();
@@ -219,10 +219,10 @@ public sealed partial class MainForm2 : Form
     /// </summary>
     private void StopSampleRunner(bool releaseStuckEcu)
     {
-        if (SampleWorker.acyy())
+        if (SampleWorker.IsBusy())
         {
             // Stop async
-            SampleWorker.aczj();
+            SampleWorker.CancelAsync();
 
             if (releaseStuckEcu)
                 SetMapMode(ConnectionMode.Idle, true, true, false);
@@ -235,7 +235,7 @@ public sealed partial class MainForm2 : Form
     /// </summary>
     private void BeginSampling(bool suspendWideband)
     {
-        if (GraphRefreshWorker.acyy() || ChartWorker.acyy())
+        if (GraphRefreshWorker.IsBusy() || ChartWorker.IsBusy())
         {
             // Map tuning is started
             var res = MessageBox.Show(resources.GetString(ResourceKeys.zjr(-250844740)),
@@ -245,7 +245,7 @@ public sealed partial class MainForm2 : Form
                 return;
         }
 
-        if (SampleWorker.acyy())
+        if (SampleWorker.IsBusy())
         {
             // Auto Tune is already started. Do nothing
         }
@@ -272,10 +272,10 @@ public sealed partial class MainForm2 : Form
             }
 
             // WB Monitoring started
-            if (ChartWorker.acyy())
+            if (ChartWorker.IsBusy())
                 StopMapping(true, false);
             // M Tuning started
-            if (GraphRefreshWorker.acyy())
+            if (GraphRefreshWorker.IsBusy())
                 StopSelfControl(true, false);
 
             MainLayout.SuspendLayout();
@@ -316,7 +316,7 @@ public sealed partial class MainForm2 : Form
 
             // The detected bank method is passed as the worker argument, which RunSampleWork
             // unboxes as an int.
-            SampleWorker.__nf26f679b9367bff97613a7fc(method);
+            SampleWorker.RunWorkerAsync(method);
         }
     }
 
@@ -373,7 +373,7 @@ public sealed partial class MainForm2 : Form
         {
             double shortTrim = 0d;
             double longTrim = 0d;
-            if (SampleWorker.aczd())
+            if (SampleWorker.GetCancellationPending())
             {
                 e.Cancel = true;
                 return;
@@ -400,7 +400,7 @@ public sealed partial class MainForm2 : Form
                 // The progress report is sent even when the readings are invalid, so the trim text
                 // boxes may show the 0 defaults. With a method other than 1 or 2, both values stay
                 // 0.
-                SampleWorker.aczl(0, new[] { shortTrim, longTrim });
+                SampleWorker.ReportProgress(0, new[] { shortTrim, longTrim });
 
                 if (shortValid)
                 {
@@ -431,7 +431,7 @@ public sealed partial class MainForm2 : Form
                         curve.xrr(new PointF(lastX, (float) valueTable.GetValue(11)));
                         reference.xrr(new PointF(lastX, (float) valueTable.GetValue(11)));
 
-                        SampleWorker.aczk(1);
+                        SampleWorker.ReportProgress(1);
                     }
                 }
             }
@@ -535,10 +535,10 @@ public sealed partial class MainForm2 : Form
 
     private void StopSelfControl(bool releaseStuckEcu, bool stopProcessesOnBtnStart)
     {
-        if (GraphRefreshWorker.acyy())
+        if (GraphRefreshWorker.IsBusy())
         {
             // Stop async
-            GraphRefreshWorker.aczj();
+            GraphRefreshWorker.CancelAsync();
             // Release Stuck ECU
             if (releaseStuckEcu)
             {
@@ -558,7 +558,7 @@ public sealed partial class MainForm2 : Form
     /// </summary>
     private void StartSelfControl(bool autorunMapTuning, bool stopProcessesOnBtnDisable)
     {
-        if (SampleWorker.acyy() || ChartWorker.acyy() || Config.OBDAts)
+        if (SampleWorker.IsBusy() || ChartWorker.IsBusy() || Config.OBDAts)
         {
             var res = MessageBox.Show(resources.GetString(ResourceKeys.zjr(-250844740)),
                 resources.GetString(ResourceKeys.zjr(-250841360)),
@@ -567,14 +567,14 @@ public sealed partial class MainForm2 : Form
                 return;
 
             // Stop other processes
-            if (SampleWorker.acyy())
+            if (SampleWorker.IsBusy())
                 StopSampleRunner(false);
-            if (ChartWorker.acyy())
+            if (ChartWorker.IsBusy())
                 StopMapping(true, false);
             if (Config.OBDAts)
                 EndSession(true, true);
         }
-        if (GraphRefreshWorker.acyy())
+        if (GraphRefreshWorker.IsBusy())
         {
             // already started. Do nothing
         }
@@ -598,7 +598,7 @@ public sealed partial class MainForm2 : Form
             }
 
             PrepareTrimSeries();
-            GraphRefreshWorker.__n3d6f5b790b4fd66a5d34bf12();
+            GraphRefreshWorker.RunWorkerAsync();
         }
     }
 
@@ -642,10 +642,10 @@ public sealed partial class MainForm2 : Form
 
     private void StopMapping(bool releaseStuckEcu, bool stopProcessesOnBtnStart)
     {
-        if (ChartWorker.acyy())
+        if (ChartWorker.IsBusy())
         {
             // Stop async
-            ChartWorker.aczj();
+            ChartWorker.CancelAsync();
             // Release Stuck ECU
             if (releaseStuckEcu)
                 Config.StartMapping = false;
@@ -661,7 +661,7 @@ public sealed partial class MainForm2 : Form
     /// </summary>
     private void StartMappingMode(bool autorunMapTuning, bool stopProcessesOnBtnDisable)
     {
-        if (SampleWorker.acyy() || GraphRefreshWorker.acyy() || Config.OBDAts)
+        if (SampleWorker.IsBusy() || GraphRefreshWorker.IsBusy() || Config.OBDAts)
         {
             var res = MessageBox.Show(resources.GetString(ResourceKeys.zjr(-250844740)),
                 resources.GetString(ResourceKeys.zjr(-250841360)),
@@ -670,14 +670,14 @@ public sealed partial class MainForm2 : Form
                 return;
 
             // Stop other processes
-            if (SampleWorker.acyy())
+            if (SampleWorker.IsBusy())
                 StopSampleRunner(false);
-            if (GraphRefreshWorker.acyy())
+            if (GraphRefreshWorker.IsBusy())
                 StopSelfControl(true, false);
             if (Config.OBDAts)
                 EndSession(true, true);
         }
-        if (ChartWorker.acyy())
+        if (ChartWorker.IsBusy())
         {
             // already started. Do nothing
         }
@@ -694,7 +694,7 @@ public sealed partial class MainForm2 : Form
                 Config.StartMapping = true;
 
             PrepareVoltageSeries();
-            ChartWorker.__n3d6f5b790b4fd66a5d34bf12();
+            ChartWorker.RunWorkerAsync();
         }
     }
 }

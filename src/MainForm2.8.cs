@@ -235,7 +235,7 @@ public sealed partial class MainForm2 : Form
         // five seconds, plus the time each pass takes.
         while (true)
         {
-            if (ChartWorker.IsCancellationPending())
+            if (ChartWorker.GetCancellationPending())
             {
                 e.Cancel = true;
                 return;
