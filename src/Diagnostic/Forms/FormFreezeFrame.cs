@@ -22,7 +22,7 @@ namespace Diagnostic.Forms
         private DataStore _freezes = new DataStore();
 
         /// <summary>
-        /// Called on the worker thread. It must return a non-null store, because IsLoaded is read
+        /// Called on the worker thread. It must return a non-null store, because IsEnabled is read
         /// on the result.
         /// </summary>
         public GetFreezeFramesDelegate GetFreezeFrames;
@@ -126,18 +126,18 @@ namespace Diagnostic.Forms
             // Null entries are left out of the list.
             if (m_c_frame_no.Items.Count == 0)
             {
-                for (i = 0; i < _freezes.Count; i++)
+                for (i = 0; i < _freezes.GetCount(); i++)
                 {
-                    if (_freezes[i] != null)
-                        m_c_frame_no.Items.Add(_freezes[i].FrameCode);
+                    if (_freezes.GetItem(i) != null)
+                        m_c_frame_no.Items.Add(_freezes.GetItem(i).GetLabel());
                 }
             }
 
-            // These checks run only while the store's IsShow is false. When it is true, any index
+            // These checks run only while the store's IsComplete is false. When it is true, any index
             // is shown directly.
-            if (!_freezes.IsShow)
+            if (!_freezes.IsComplete())
             {
-                if (_freezes.Count == 0)
+                if (_freezes.GetCount() == 0)
                 {
                     MessageBox.Show(m_rm.GetString("message0"), m_rm.GetString("caption0"),
                                     MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -147,8 +147,8 @@ namespace Diagnostic.Forms
                     return;
                 }
 
-                count = _freezes.ConfigCount;
-                // A ConfigCount of -1 is reported as an error and ends the dialog.
+                count = _freezes.IndexOfValid();
+                // An IndexOfValid of -1 is reported as an error and ends the dialog.
                 if (count == -1)
                 {
                     MessageBox.Show(m_rm.GetString("message1"), m_rm.GetString("caption1"),
@@ -156,7 +156,7 @@ namespace Diagnostic.Forms
                     this.Close();
                     return;
                 }
-                // If the requested index does not match ConfigCount, the fields are reset to "-"
+                // If the requested index does not match IndexOfValid, the fields are reset to "-"
                 // and the dialog stays open so another frame can be picked.
                 if (count != index)
                 {
@@ -177,7 +177,7 @@ namespace Diagnostic.Forms
 
             // Only PIDs listed for the store are written. Fields for any other PID keep their
             // previous text, which is "-" after a clear or the earlier frame's value.
-            foreach (PIDCode type in _freezes.PIDCollection)
+            foreach (PIDCode type in _freezes.GetPids())
             {
                 float value_f, value_r;
                 // Numeric values use N2, so 12.345 shows as "12.35%" under the current culture's
@@ -185,93 +185,93 @@ namespace Diagnostic.Forms
                 switch (type)
                 {
                     case PIDCode.FuelSystemStatus:
-                        m_g_s_status.Text = _freezes[index].GetFuelStatus(true);
-                        m_g_delivery.Text = _freezes[index].GetFuelStatus(false);
+                        m_g_s_status.Text = _freezes.GetItem(index).GetCode(true);
+                        m_g_delivery.Text = _freezes.GetItem(index).GetCode(false);
                         break;
                     case PIDCode.CalculatedEngineLoadValue:
-                        m_g_c_engine_load_value.Text = string.Format("{0:N2}%", _freezes[index].CalculatedEngine);
+                        m_g_c_engine_load_value.Text = string.Format("{0:N2}%", _freezes.GetItem(index).GetOffset());
                         break;
                     case PIDCode.EngineCoolantTemperature:
-                        m_g_coolant_temp.Text = _freezes[index].CoolantTemp.ToString();
+                        m_g_coolant_temp.Text = _freezes.GetItem(index).GetTimeout().ToString();
                         break;
                     case PIDCode.ShortTermFuelBank1:
-                        m_g_short_term_b1.Text = string.Format("{0:N2}%", _freezes[index].STFB1);
+                        m_g_short_term_b1.Text = string.Format("{0:N2}%", _freezes.GetItem(index).GetFactorA());
                         break;
                     case PIDCode.LongTermFuelBank1:
-                        m_g_long_term_b1.Text = string.Format("{0:N2}%", _freezes[index].LTFB1);
+                        m_g_long_term_b1.Text = string.Format("{0:N2}%", _freezes.GetItem(index).GetFactorB());
                         break;
                     case PIDCode.ShortTermFuelBank2:
-                        m_g_short_term_b2.Text = string.Format("{0:N2}%", _freezes[index].STFB2);
+                        m_g_short_term_b2.Text = string.Format("{0:N2}%", _freezes.GetItem(index).GetFactorC());
                         break;
                     case PIDCode.LongTermFuelBank2:
-                        m_g_long_term_b2.Text = string.Format("{0:N2}%", _freezes[index].LTFB2);
+                        m_g_long_term_b2.Text = string.Format("{0:N2}%", _freezes.GetItem(index).GetFactorD());
                         break;
                     case PIDCode.FuelPressure:
-                        m_l_f_pressure.Text = _freezes[index].FuelPressure.ToString();
+                        m_l_f_pressure.Text = _freezes.GetItem(index).GetStatusCode().ToString();
                         break;
                     case PIDCode.IntakeManifoldAbsPressure:
-                        m_l_m_pressure.Text = _freezes[index].MAP.ToString();
+                        m_l_m_pressure.Text = _freezes.GetItem(index).GetLevel().ToString();
                         break;
                     case PIDCode.EngineRPM:
-                        m_l_rpm.Text = _freezes[index].RPM.ToString();
+                        m_l_rpm.Text = _freezes.GetItem(index).GetCounter().ToString();
                         break;
                     case PIDCode.VehicleSpeed:
-                        m_l_speed.Text = _freezes[index].Speed.ToString();
+                        m_l_speed.Text = _freezes.GetItem(index).GetFlags().ToString();
                         break;
                     case PIDCode.TimingAdvance:
-                        m_l_advance.Text = string.Format("{0:N2}%", _freezes[index].Advance);
+                        m_l_advance.Text = string.Format("{0:N2}%", _freezes.GetItem(index).GetThreshold());
                         break;
                     case PIDCode.IntakeAirTemperature:
-                        m_l_temperature.Text = _freezes[index].Temperature.ToString();
+                        m_l_temperature.Text = _freezes.GetItem(index).GetDelay().ToString();
                         break;
                     case PIDCode.MAFAirFlowRate:
-                        m_l_flow_rate.Text = string.Format("{0:N2}%", _freezes[index].AirFlowRate);
+                        m_l_flow_rate.Text = string.Format("{0:N2}%", _freezes.GetItem(index).GetRange());
                         break;
                     case PIDCode.ThrottlePosition:
-                        m_l_position.Text = string.Format("{0:N2}%", _freezes[index].Position);
+                        m_l_position.Text = string.Format("{0:N2}%", _freezes.GetItem(index).GetLimit());
                         break;
                     case PIDCode.CommandedSecondaryAirStatus:
-                        m_l_status.Text = _freezes[index].GetAirStatus();
+                        m_l_status.Text = _freezes.GetItem(index).GetTag();
                         break;
                     case PIDCode.OxygenSensorBank1Sensor1:
                         // The first out value goes to the o_v box and the second to the s_b box of
                         // the same sensor column.
-                        _freezes[index].GetSensorSV(true, 1, out value_f, out value_r);
+                        _freezes.GetItem(index).GetCalibration(true, 1, out value_f, out value_r);
                         m_o_v_e_1.Text = string.Format("{0:N2}%", value_f);
                         m_s_b_e_1.Text = string.Format("{0:N2}%", value_r);
                         break;
                     case PIDCode.OxygenSensorBank1Sensor2:
-                        _freezes[index].GetSensorSV(true, 2, out value_f, out value_r);
+                        _freezes.GetItem(index).GetCalibration(true, 2, out value_f, out value_r);
                         m_o_v_e_2.Text = string.Format("{0:N2}%", value_f);
                         m_s_b_e_2.Text = string.Format("{0:N2}%", value_r);
                         break;
                     case PIDCode.OxygenSensorBank1Sensor3:
-                        _freezes[index].GetSensorSV(true, 3, out value_f, out value_r);
+                        _freezes.GetItem(index).GetCalibration(true, 3, out value_f, out value_r);
                         m_o_v_e_3.Text = string.Format("{0:N2}%", value_f);
                         m_s_b_e_3.Text = string.Format("{0:N2}%", value_r);
                         break;
                     case PIDCode.OxygenSensorBank1Sensor4:
-                        _freezes[index].GetSensorSV(true, 4, out value_f, out value_r);
+                        _freezes.GetItem(index).GetCalibration(true, 4, out value_f, out value_r);
                         m_o_v_e_4.Text = string.Format("{0:N2}%", value_f);
                         m_s_b_e_4.Text = string.Format("{0:N2}%", value_r);
                         break;
                     case PIDCode.OxygenSensorBank2Sensor1:
-                        _freezes[index].GetSensorSV(true, 1, out value_f, out value_r);
+                        _freezes.GetItem(index).GetCalibration(false, 1, out value_f, out value_r);
                         m_o_v_r_1.Text = string.Format("{0:N2}%", value_f);
                         m_s_b_r_1.Text = string.Format("{0:N2}%", value_r);
                         break;
                     case PIDCode.OxygenSensorBank2Sensor2:
-                        _freezes[index].GetSensorSV(true, 2, out value_f, out value_r);
+                        _freezes.GetItem(index).GetCalibration(false, 2, out value_f, out value_r);
                         m_o_v_r_2.Text = string.Format("{0:N2}%", value_f);
                         m_s_b_r_2.Text = string.Format("{0:N2}%", value_r);
                         break;
                     case PIDCode.OxygenSensorBank2Sensor3:
-                        _freezes[index].GetSensorSV(true, 3, out value_f, out value_r);
+                        _freezes.GetItem(index).GetCalibration(false, 3, out value_f, out value_r);
                         m_o_v_r_3.Text = string.Format("{0:N2}%", value_f);
                         m_s_b_r_3.Text = string.Format("{0:N2}%", value_r);
                         break;
                     case PIDCode.OxygenSensorBank2Sensor4:
-                        _freezes[index].GetSensorSV(true, 4, out value_f, out value_r);
+                        _freezes.GetItem(index).GetCalibration(false, 4, out value_f, out value_r);
                         m_o_v_r_4.Text = string.Format("{0:N2}%", value_f);
                         m_s_b_r_4.Text = string.Format("{0:N2}%", value_r);
                         break;
@@ -287,9 +287,9 @@ namespace Diagnostic.Forms
         {
             string str = "-";
 
-            ControlUtils.SetPropertyOnControlsOfType<TextBox>(m_frame_tbl, "m_", str);
-            ControlUtils.SetPropertyOnControlsOfType<TextBox>(m_engine_info_tbl, "m_", str);
-            ControlUtils.SetPropertyOnControlsOfType<TextBox>(m_o_2_tbl, "m_", str);
+            ControlUtils.SetPropertyOnControlsOfType<TextBox>(m_frame_tbl, "Text", str);
+            ControlUtils.SetPropertyOnControlsOfType<TextBox>(m_engine_info_tbl, "Text", str);
+            ControlUtils.SetPropertyOnControlsOfType<TextBox>(m_o_2_tbl, "Text", str);
         }
 
         #endregion
@@ -307,12 +307,12 @@ namespace Diagnostic.Forms
 
             // Runs on the worker thread and touches no controls. It only replaces _freezes, which
             // the UI thread reads after RunWorkerCompleted.
-            m_bg.DoWork += new DoWorkEventHandler(
+            m_bg.AddDoWorkHandler(new DoWorkEventHandler(
                 delegate(object s, DoWorkEventArgs e)
                 {
                     // If either delegate is unset, the worker ends without cancelling. Completed
                     // then sees the initial empty DataStore, and unless that DataStore reports
-                    // IsLoaded, the dialog stays on the wait indicator.
+                    // IsEnabled, the dialog stays on the wait indicator.
                     if (GetFreezeFrames == null || IsProtocolConnected == null)
                         return;
 
@@ -321,23 +321,23 @@ namespace Diagnostic.Forms
                         // A lost connection is treated like a user cancel, so the completed
                         // handler closes the dialog instead of waiting for data that cannot
                         // arrive.
-                        if (m_bg.CancellationPending || !IsProtocolConnected())
+                        if (m_bg.GetCancellationPending() || !IsProtocolConnected())
                         {
                             e.Cancel = true;
                             break;
                         }
 
-                        // Polls the source every 500 ms until it reports IsLoaded. Each poll
+                        // Polls the source every 500 ms until it reports IsEnabled. Each poll
                         // replaces the whole store, so a partially filled store from an earlier
                         // poll is never shown.
                         _freezes = GetFreezeFrames();
-                        if (_freezes.IsLoaded) break;
+                        if (_freezes.IsEnabled()) break;
 
                         Thread.Sleep(500);
                     }
-                });
+                }));
 
-            m_bg.RunWorkerCompleted += new RunWorkerCompletedEventHandler(
+            m_bg.AddRunWorkerCompletedHandler(new RunWorkerCompletedEventHandler(
                 delegate(object s, RunWorkerCompletedEventArgs e)
                 {
                     // Rethrows a worker exception on the UI thread. Without this, BackgroundWorker
@@ -352,13 +352,13 @@ namespace Diagnostic.Forms
                         return;
                     }
 
-                    if (_freezes.IsLoaded)
+                    if (_freezes.IsEnabled())
                     {
                         GetFreezeFrameData(m_frameNo);
                     }
-                });
+                }));
 
-            m_bg.WorkerSupportsCancellation = true;
+            m_bg.SetWorkerSupportsCancellation(true);
 
             InitializeComponent();
         }
@@ -374,7 +374,7 @@ namespace Diagnostic.Forms
         /// </summary>
         private void FormFreezeFrame_FormClosing(object sender, FormClosingEventArgs e)
         {
-            if (m_bg.IsBusy)
+            if (m_bg.IsBusy())
                 m_bg.CancelAsync();
         }
 
@@ -384,7 +384,7 @@ namespace Diagnostic.Forms
         /// </summary>
         private void FormFreezeFrame_Shown(object sender, EventArgs e)
         {
-            if (!m_bg.IsBusy)
+            if (!m_bg.IsBusy())
                 m_bg.RunWorkerAsync(null);
         }
 
