@@ -1,19 +1,121 @@
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
+using System.ComponentModel;
+using System.Threading;
 using System.Windows.Forms;
+using Diagnostic;
 using Xunit;
 
 public class JobTests
 {
-	// Pumps the calling thread's messages until done() or five seconds pass.
-	static void PumpUntil(Func<bool> done)
+	// These tests' UI thread: what is posted to it runs on the thread that pumps. (Mono's
+	// WindowsFormsSynchronizationContext posts to the first thread that made one, which under xunit may be another.)
+	sealed class UiContext : SynchronizationContext
 	{
-		DateTime end = DateTime.Now.AddSeconds(5);
-		while (!done() && DateTime.Now < end)
+		readonly ConcurrentQueue<Action> posted = new ConcurrentQueue<Action>();
+
+		public override void Post(SendOrPostCallback d, object state)
 		{
-			Application.DoEvents();
-			System.Threading.Thread.Sleep(10);
+			posted.Enqueue(() => d(state));
 		}
+
+		// Runs what was posted and the thread's window messages until done() or five seconds pass.
+		public void PumpUntil(Func<bool> done)
+		{
+			DateTime end = DateTime.Now.AddSeconds(5);
+			while (!done() && DateTime.Now < end)
+			{
+				Action action;
+				while (posted.TryDequeue(out action))
+					action();
+				Application.DoEvents();
+				Thread.Sleep(10);
+			}
+		}
+	}
+
+	static void OnUiThread(Action<UiContext> body)
+	{
+		SynchronizationContext previous = SynchronizationContext.Current;
+		UiContext ui = new UiContext();
+		WindowsFormsSynchronizationContext.AutoInstall = false;
+		SynchronizationContext.SetSynchronizationContext(ui);
+		try
+		{
+			body(ui);
+		}
+		finally
+		{
+			SynchronizationContext.SetSynchronizationContext(previous);
+			WindowsFormsSynchronizationContext.AutoInstall = true;
+		}
+	}
+
+	[Fact]
+	public void JobWorksOnAnotherThreadAndReportsProgressAndCompletionOnTheUiThread()
+	{
+		OnUiThread(ui =>
+		{
+			int uiThread = Thread.CurrentThread.ManagedThreadId;
+			int workThread = uiThread;
+			List<string> progress = new List<string>();
+			RunWorkerCompletedEventArgs done = null;
+			bool handlersOnUi = true;
+			BackgroundJob job = new BackgroundJob(true, false);
+			job.AddDoWorkHandler((s, e) =>
+			{
+				workThread = Thread.CurrentThread.ManagedThreadId;
+				job.ReportProgress(50, "half");
+				e.Result = (int)e.Argument * 2;
+			});
+			job.AddProgressChangedHandler((s, e) =>
+			{
+				handlersOnUi &= Thread.CurrentThread.ManagedThreadId == uiThread;
+				progress.Add(e.ProgressPercentage + " " + e.UserState);
+			});
+			job.AddRunWorkerCompletedHandler((s, e) =>
+			{
+				handlersOnUi &= Thread.CurrentThread.ManagedThreadId == uiThread;
+				done = e;
+			});
+
+			job.RunWorkerAsync(21);
+			ui.PumpUntil(() => done != null);
+
+			Assert.NotEqual(uiThread, workThread);
+			Assert.Equal(new[] { "50 half" }, progress);
+			Assert.Equal(42, done.Result);
+			Assert.True(handlersOnUi);
+			Assert.False(job.IsBusy());
+		});
+	}
+
+	[Fact]
+	public void CancellingReachesTheWorkAndCompletionSaysCancelled()
+	{
+		OnUiThread(ui =>
+		{
+			RunWorkerCompletedEventArgs done = null;
+			BackgroundJob job = new BackgroundJob(false, true);
+			job.AddDoWorkHandler((s, e) =>
+			{
+				while (!job.GetCancellationPending())
+					Thread.Sleep(10);
+				e.Cancel = true;
+			});
+			job.AddRunWorkerCompletedHandler((s, e) => done = e);
+
+			job.RunWorkerAsync();
+			Assert.True(job.IsBusy());
+			job.CancelAsync();
+			ui.PumpUntil(() => done != null);
+
+			Assert.True(done.Cancelled);
+			Assert.False(job.IsBusy());
+			// The next run starts uncancelled.
+			Assert.False(job.GetCancellationPending());
+		});
 	}
 
 	[Fact]
@@ -38,22 +140,25 @@ public class JobTests
 		store.AddRange(new List<RecordReader> { new RecordReader(0, frame) });
 		store.SetEnabled(true);
 
-		using (Diagnostic.Forms.FormFreezeFrame form = new Diagnostic.Forms.FormFreezeFrame(0))
+		OnUiThread(ui =>
 		{
-			form.GetFreezeFrames = () => store;
-			form.IsProtocolConnected = () => true;
-			form.Show();
-			Func<string, string> text = name => form.Controls.Find(name, true)[0].Text;
-			PumpUntil(() => text("m_l_rpm") != "");
+			using (Diagnostic.Forms.FormFreezeFrame form = new Diagnostic.Forms.FormFreezeFrame(0))
+			{
+				form.GetFreezeFrames = () => store;
+				form.IsProtocolConnected = () => true;
+				form.Show();
+				Func<string, string> text = name => form.Controls.Find(name, true)[0].Text;
+				ui.PumpUntil(() => text("m_l_rpm") != "");
 
-			Assert.Equal("P0123", text("m_c_frame_no"));
-			Assert.Equal("90", text("m_g_coolant_temp"));
-			Assert.Equal("2500", text("m_l_rpm"));
-			Assert.Equal("80", text("m_l_speed"));
-			Assert.Equal(string.Format("{0:N2}%", 0.45f), text("m_o_v_r_1"));
-			Assert.Equal(string.Format("{0:N2}%", 0f), text("m_s_b_r_1"));
-			Assert.Equal("", text("m_o_v_e_1"));
-			Assert.False(form.Controls.Find("m_wait_pb", true)[0].Visible);
-		}
+				Assert.Equal("P0123", text("m_c_frame_no"));
+				Assert.Equal("90", text("m_g_coolant_temp"));
+				Assert.Equal("2500", text("m_l_rpm"));
+				Assert.Equal("80", text("m_l_speed"));
+				Assert.Equal(string.Format("{0:N2}%", 0.45f), text("m_o_v_r_1"));
+				Assert.Equal(string.Format("{0:N2}%", 0f), text("m_s_b_r_1"));
+				Assert.Equal("", text("m_o_v_e_1"));
+				Assert.False(form.Controls.Find("m_wait_pb", true)[0].Visible);
+			}
+		});
 	}
 }
