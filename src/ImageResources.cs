@@ -22,7 +22,7 @@ internal sealed class ImageResources
     {
         if (object.ReferenceEquals(resourceMan, null))
         {
-            var temp = new global::System.Resources.ResourceManager("z500plus_Diagnostic.API.Properties.Resources", typeof(ImageResources).Assembly);
+            var temp = new global::System.Resources.ResourceManager("ImageResources", typeof(ImageResources).Assembly);
             resourceMan = temp;
         }
         return resourceMan;
@@ -89,6 +89,48 @@ internal sealed class ImageResources
     internal static Bitmap GetBitmapSeventh()
     {
         object obj = GetResourceManager().GetObject("graphRangeColor", resourceCulture);
+        return (Bitmap)obj;
+    }
+
+    internal static Bitmap GetPauseImage()
+    {
+        object obj = GetResourceManager().GetObject("pause", resourceCulture);
+        return (Bitmap)obj;
+    }
+
+    internal static Bitmap GetPlayImage()
+    {
+        object obj = GetResourceManager().GetObject("play", resourceCulture);
+        return (Bitmap)obj;
+    }
+
+    internal static Bitmap GetRecordImage()
+    {
+        object obj = GetResourceManager().GetObject("record", resourceCulture);
+        return (Bitmap)obj;
+    }
+
+    internal static Bitmap GetRewindImage()
+    {
+        object obj = GetResourceManager().GetObject("rewind", resourceCulture);
+        return (Bitmap)obj;
+    }
+
+    internal static Bitmap GetForwardImage()
+    {
+        object obj = GetResourceManager().GetObject("forward", resourceCulture);
+        return (Bitmap)obj;
+    }
+
+    internal static Bitmap GetStopImage()
+    {
+        object obj = GetResourceManager().GetObject("stop", resourceCulture);
+        return (Bitmap)obj;
+    }
+
+    internal static Bitmap GetInformationImage()
+    {
+        object obj = GetResourceManager().GetObject("information", resourceCulture);
         return (Bitmap)obj;
     }
 

@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
+using Diagnostic;
 
 /// <summary>
 /// Records live trace, wave and power frames into a time-stamped folder, or replays such a
@@ -51,17 +52,17 @@ public sealed class RecorderForm : Form
     {
         InitializeComponent();
 
-        m_bwGenerateData.WorkerReportsProgress = true;
-        m_bwGenerateData.WorkerSupportsCancellation = true;
-        m_bwGenerateData.DoWork += new DoWorkEventHandler(bwGenerateData_DoWork);
-        m_bwGenerateData.ProgressChanged += new ProgressChangedEventHandler(bwGenerateData_ProgressChanged);
-        m_bwGenerateData.RunWorkerCompleted += new RunWorkerCompletedEventHandler(bwGenerateData_RunWorkerCompleted);
+        m_bwGenerateData.SetWorkerReportsProgress(true);
+        m_bwGenerateData.SetWorkerSupportsCancellation(true);
+        m_bwGenerateData.AddDoWorkHandler(new DoWorkEventHandler(bwGenerateData_DoWork));
+        m_bwGenerateData.AddProgressChangedHandler(new ProgressChangedEventHandler(bwGenerateData_ProgressChanged));
+        m_bwGenerateData.AddRunWorkerCompletedHandler(new RunWorkerCompletedEventHandler(bwGenerateData_RunWorkerCompleted));
 
-        m_bwPlaybackData.WorkerReportsProgress = true;
-        m_bwPlaybackData.WorkerSupportsCancellation = true;
-        m_bwPlaybackData.DoWork += new DoWorkEventHandler(bwPlaybackData_DoWork);
-        m_bwPlaybackData.ProgressChanged += new ProgressChangedEventHandler(bwPlaybackData_ProgressChanged);
-        m_bwPlaybackData.RunWorkerCompleted += new RunWorkerCompletedEventHandler(bwPlaybackData_RunWorkerCompleted);
+        m_bwPlaybackData.SetWorkerReportsProgress(true);
+        m_bwPlaybackData.SetWorkerSupportsCancellation(true);
+        m_bwPlaybackData.AddDoWorkHandler(new DoWorkEventHandler(bwPlaybackData_DoWork));
+        m_bwPlaybackData.AddProgressChangedHandler(new ProgressChangedEventHandler(bwPlaybackData_ProgressChanged));
+        m_bwPlaybackData.AddRunWorkerCompletedHandler(new RunWorkerCompletedEventHandler(bwPlaybackData_RunWorkerCompleted));
     }
 
     protected override void Dispose(bool disposing)
@@ -93,7 +94,7 @@ public sealed class RecorderForm : Form
         // 
         // btnAnalyze
         // 
-        this.btnAnalyze.Image = (Image)ImageResources.xtz();
+        this.btnAnalyze.Image = (Image)ImageResources.GetRecordImage();
         resources.ApplyResources(this.btnAnalyze, ResourceKeys.zjr(-250810286));
         this.btnAnalyze.Name = ResourceKeys.zjr(-250810286);
         this.btnAnalyze.UseVisualStyleBackColor = true;
@@ -106,7 +107,7 @@ public sealed class RecorderForm : Form
         // 
         // btnBrowse
         // 
-        this.btnBrowse.Image = (Image)ImageResources.xty();
+        this.btnBrowse.Image = (Image)ImageResources.GetPlayImage();
         resources.ApplyResources(this.btnBrowse, ResourceKeys.zjr(-250810297));
         this.btnBrowse.Name = ResourceKeys.zjr(-250810297);
         this.btnBrowse.UseVisualStyleBackColor = true;
@@ -114,7 +115,7 @@ public sealed class RecorderForm : Form
         // 
         // btnStop
         // 
-        this.btnStop.Image = (Image)ImageResources.xuc();
+        this.btnStop.Image = (Image)ImageResources.GetStopImage();
         resources.ApplyResources(this.btnStop, ResourceKeys.zjr(-250810316));
         this.btnStop.Name = ResourceKeys.zjr(-250810316);
         this.btnStop.UseVisualStyleBackColor = true;
@@ -123,7 +124,7 @@ public sealed class RecorderForm : Form
         // bSwapWave
         // 
         resources.ApplyResources(this.bSwapWave, ResourceKeys.zjr(-250810341));
-        this.bSwapWave.Image = (Image)ImageResources.xtx();
+        this.bSwapWave.Image = (Image)ImageResources.GetPauseImage();
         this.bSwapWave.Name = ResourceKeys.zjr(-250810341);
         this.bSwapWave.UseVisualStyleBackColor = true;
         this.bSwapWave.Click += new EventHandler(this.bSwapWave_Click);
@@ -131,7 +132,7 @@ public sealed class RecorderForm : Form
         // bRewind
         // 
         resources.ApplyResources(this.bRewind, ResourceKeys.zjr(-250810359));
-        this.bRewind.Image = (Image)ImageResources.xua();
+        this.bRewind.Image = (Image)ImageResources.GetRewindImage();
         this.bRewind.Name = ResourceKeys.zjr(-250810359);
         this.bRewind.UseVisualStyleBackColor = true;
         this.bRewind.MouseDown += new MouseEventHandler(this.bRewind_MouseDown);
@@ -140,7 +141,7 @@ public sealed class RecorderForm : Form
         // bFastFwd
         // 
         resources.ApplyResources(this.bFastFwd, ResourceKeys.zjr(-250808330));
-        this.bFastFwd.Image = (Image)ImageResources.xub();
+        this.bFastFwd.Image = (Image)ImageResources.GetForwardImage();
         this.bFastFwd.Name = ResourceKeys.zjr(-250808330);
         this.bFastFwd.UseVisualStyleBackColor = true;
         this.bFastFwd.MouseDown += new MouseEventHandler(this.bFastFwd_MouseDown);
@@ -214,7 +215,7 @@ public sealed class RecorderForm : Form
             }
             // Cancellation is checked only after a full set of frames is written, so each stopped
             // recording ends on whole frames, which playback relies on.
-            if (m_bwGenerateData.CancellationPending == true)
+            if (m_bwGenerateData.GetCancellationPending() == true)
             {
                 fsTrace.Close();
                 fsWave.Close();
@@ -338,7 +339,7 @@ public sealed class RecorderForm : Form
                     displayPower(powers[m_index / m_sampleRateForWave]);
                 }
             }
-            if (m_bwPlaybackData.CancellationPending)
+            if (m_bwPlaybackData.GetCancellationPending())
             {
                 e.Cancel = true;
                 return;
@@ -406,7 +407,7 @@ public sealed class RecorderForm : Form
 
     private void btnAnalyze_Click(object sender, EventArgs e)
     {
-        if (m_bwGenerateData.IsBusy)
+        if (m_bwGenerateData.IsBusy())
         {
             StopAnalysis();
         }
@@ -419,7 +420,7 @@ public sealed class RecorderForm : Form
     private void btnBrowse_Click(object sender, EventArgs e)
     {
         // While playback runs this button toggles pause rather than opening a new file.
-        if (m_bwPlaybackData.IsBusy)
+        if (m_bwPlaybackData.IsBusy())
         {
             m_pausePlayback = !m_pausePlayback;
             return;
@@ -480,7 +481,7 @@ public sealed class RecorderForm : Form
 
     private void StopPlayback()
     {
-        if (m_bwPlaybackData.IsBusy == true)
+        if (m_bwPlaybackData.IsBusy() == true)
         {
             m_bwPlaybackData.CancelAsync();
             // The worker stops only on its next tick, yet the controls are restored at once;
@@ -511,7 +512,7 @@ public sealed class RecorderForm : Form
 
     private void StopAnalysis()
     {
-        if (m_bwGenerateData.IsBusy == true)
+        if (m_bwGenerateData.IsBusy() == true)
         {
             m_bwGenerateData.CancelAsync();
             this.bSwapWave.Enabled = false;
@@ -523,11 +524,11 @@ public sealed class RecorderForm : Form
 
     private void btnStop_Click(object sender, EventArgs e)
     {
-        if (m_bwPlaybackData.IsBusy)
+        if (m_bwPlaybackData.IsBusy())
         {
             StopPlayback();
         }
-        if (m_bwGenerateData.IsBusy)
+        if (m_bwGenerateData.IsBusy())
         {
             StopAnalysis();
         }
