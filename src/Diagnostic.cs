@@ -282,3 +282,18 @@ internal enum InjectorFlagBits : ushort
   Off7 = 1 << 6,
   Off8 = 1 << 7,
 }
+
+/// <summary>
+/// What the OBD session worker reports to the window.
+/// </summary>
+internal enum ConnectionState2
+{
+  Disconnected,
+  Connecting,
+  Connected,
+  IniError,
+  ReadErrors,
+  FillErrorsList,
+  FillVisualization,
+  SetPidsControls,
+}

@@ -95,6 +95,28 @@ internal sealed class FuelMap : CommandBase<BlockWrapper>
         zce();
     }
 
+    /// <summary>
+    /// Writes every cell to the ECU, as after loading a configuration file, calling progress after
+    /// each cell.
+    /// </summary>
+    public unsafe void WriteAll(Delegate progress)
+    {
+        for (int injectorIndex = 0; injectorIndex < InjectorTimePointsCount; injectorIndex++)
+        {
+            for (int rpmIndex = 0; rpmIndex < RpmPointsCount; rpmIndex++)
+            {
+                fixed (byte* cells = ConfigStore2.Payload)
+                {
+                    SendCell((byte)injectorIndex, (byte)rpmIndex, cells[rpmIndex + injectorIndex * RpmPointsCount]);
+                }
+                if (progress != null)
+                {
+                    progress.DynamicInvoke(null);
+                }
+            }
+        }
+    }
+
     public int RpmPointsCount
     {
         get

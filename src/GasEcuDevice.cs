@@ -574,6 +574,23 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     }
 
     /// <summary>
+    /// Writes every settings cell the program holds to the ECU, as after loading a configuration
+    /// file, calling progress after each cell.
+    /// </summary>
+    public void WriteAll(Delegate progress)
+    {
+        byte[] image = GetData();
+        for (int index = 0; index < image.Length / 2; index++)
+        {
+            WriteSetting((byte)index, (ushort)(image[2 * index] | image[2 * index + 1] << 8));
+            if (progress != null)
+            {
+                progress.DynamicInvoke(null);
+            }
+        }
+    }
+
+    /// <summary>
     /// Zapisuje pojedyncze ustawienie o podanej nazwie.
     /// </summary>
     private void SetSettingSingle(string name, ushort value)

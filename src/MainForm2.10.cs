@@ -1,0 +1,197 @@
+using System;
+using System.ComponentModel;
+using System.Windows.Forms;
+using Diagnostic;
+
+public sealed partial class MainForm2 : Form
+{
+	/// <summary>
+	/// Shows the live record each poll reads: the dashboard (pressures, temperatures, the fuel in use
+	/// and the tank level) and the channels the four injector displays choose from: 1 rpm, 2 gas
+	/// pressure, 3 manifold pressure, 4 reducer and 5 gas temperature, 6 supply voltage, 7 and 8 the
+	/// lambda probes, 9 + i the petrol and 17 + i the gas injection time of injector i.
+	/// </summary>
+	private void OnPollProgressChanged(object sender, ProgressChangedEventArgs e)
+	{
+		float rpm = batteryMonitor.WriteControlWord(Config.COIL);
+		float pressure = batteryMonitor.GetScaledValueFlagged();
+		float manifold = batteryMonitor.GetScaledCounter();
+		LambdaSettings.SetPressureNeedle(pressure);
+		LambdaSettings.SetPressureValueText(pressure.ToString("0.00"));
+		LambdaSettings.SetManifoldValueText(manifold.ToString("0.00"));
+		LambdaSettings.SetReducerValueText(batteryMonitor.GetRawValue1().ToString());
+		LambdaSettings.SetGasValueText(batteryMonitor.GetRawValue2().ToString());
+		LambdaSettings.SetFuelMode(batteryMonitor.GetStatus3Bit7() ? ActionKind.Gas : batteryMonitor.GetStatus3Bit5() ? ActionKind.Auto : ActionKind.Petrol);
+		LambdaSettings.SetSpeedLevel((DashboardData)batteryMonitor.GetCurrentZone(Config.RezLeft, Config.poziomZeroJeden, Config.poziomJedenDwa, Config.poziomDwaTrzy, Config.poziomTrzyCztery));
+
+		injectorPinMap.SetStateValue((InjectorPin)1, rpm);
+		injectorPinMap.SetStateValue((InjectorPin)2, pressure);
+		injectorPinMap.SetStateValue((InjectorPin)3, manifold);
+		injectorPinMap.SetStateValue((InjectorPin)4, batteryMonitor.GetRawValue1());
+		injectorPinMap.SetStateValue((InjectorPin)5, batteryMonitor.GetRawValue2());
+		injectorPinMap.SetStateValue((InjectorPin)6, batteryMonitor.GetAdjustedValue3());
+		injectorPinMap.SetStateValue((InjectorPin)7, batteryMonitor.GetAdjustedValue1());
+		injectorPinMap.SetStateValue((InjectorPin)8, batteryMonitor.GetAdjustedValue2());
+		for (int i = 0; i < Config.InjectorsCount && i < 8; i++)
+		{
+			injectorPinMap.SetStateValue((InjectorPin)(9 + i), batteryMonitor.GetChannelValue(i, true));
+			injectorPinMap.SetStateValue((InjectorPin)(17 + i), batteryMonitor.GetChannelValue(i, false));
+		}
+	}
+
+	/// <summary>
+	/// Polling ends by itself only when the link is lost; the session is then closed.
+	/// </summary>
+	private void OnPollCompleted(object sender, RunWorkerCompletedEventArgs e)
+	{
+		if (!e.Cancelled && HasSession)
+		{
+			DisconnectAndReset();
+		}
+	}
+
+	/// <summary>
+	/// Looks for the vehicle's OBD protocol through the OBD bridge (every protocol for None) and,
+	/// once one answers, polls the OBD values.
+	/// </summary>
+	private void StartProtocol(ObdProtocol protocol)
+	{
+		ScanProgressForm scan = new ScanProgressForm(protocol);
+		scan.StateProvider = obdMonitor.ReadControlState;
+		scan.ProtocolSetterField = SelectProtocol;
+		scan.PidSenderField = obdMonitor.RequestPid;
+		scan.PidInitializer = obdMonitor.RefreshPid;
+		scan.PidFilterField = obdMonitor.IsPidAvailable;
+		scan.PidReadyCheckerField = obdMonitor.UpdatePid;
+		scan.Owner = this;
+		scan.ShowDialog(this);
+		ObdProtocol found = scan.GetScanResult();
+		scan.Dispose();
+		if (found != ObdProtocol.None)
+		{
+			infoLabel2.Text = found.ToString().Replace('_', ' ');
+			connectedGroup.Visible = true;
+			fuelSummaryGroup.Visible = true;
+			FuelTrimWorker.RunWorkerAsync();
+		}
+	}
+
+	private void SelectProtocol(ObdProtocol protocol)
+	{
+		obdMonitor.SendCommand(protocol);
+	}
+
+	/// <summary>
+	/// After OBD polling ends: the OBD buttons work again and the values are cleared.
+	/// </summary>
+	private void RestoreControls()
+	{
+		StartButton.Enabled = true;
+		freezeFramesButton.Enabled = true;
+		clearButton2.Enabled = true;
+		ResetDisplay();
+	}
+
+	/// <summary>
+	/// Clears the OBD values, their selection and the DTC list.
+	/// </summary>
+	private void ResetDisplay()
+	{
+		ControlUtils.SetCheckBoxes(dataLayout, false);
+		ControlUtils.SetCheckBoxes(fuelTrimsTable, false);
+		ControlUtils.SetCheckBoxes(oxygenLayout, false);
+		System.Collections.Generic.List<TextBox> none = new System.Collections.Generic.List<TextBox>();
+		ControlUtils.ClearTextBoxesExcept(dataLayout, ResourceKeys.GetText(-250845034), none);
+		ControlUtils.ClearTextBoxesExcept(fuelTrimsTable, ResourceKeys.GetText(-250845034), none);
+		ControlUtils.ClearTextBoxesExcept(oxygenLayout, ResourceKeys.GetText(-250845034), none);
+		queueList.Items.Clear();
+		infoLabel2.Text = string.Empty;
+	}
+
+	/// <summary>
+	/// Reads the ECU's working-time counters.
+	/// </summary>
+	private void LoadBlinkCodes()
+	{
+		timeSyncCommand.SendRequest();
+	}
+
+	/// <summary>
+	/// Reads the adaptation log's first bank, slot by slot.
+	/// </summary>
+	private void LoadAdaptationTable()
+	{
+		for (int i = 0; i < GraphSource.GetBankCount(); i++)
+		{
+			GraphSource.SendBankA();
+		}
+	}
+
+	/// <summary>
+	/// Reads the adaptation log's second bank, slot by slot.
+	/// </summary>
+	private void LoadFaultLogProperties()
+	{
+		for (int i = 0; i < GraphSource.GetBankCount(); i++)
+		{
+			GraphSource.SendBankB();
+		}
+	}
+
+	/// <summary>
+	/// Writes the configuration just loaded from a file to the ECU, module by module, one step of
+	/// the progress dialog a value, then puts back the PC history the file replaced (oldest first,
+	/// so the slots keep their order).
+	/// </summary>
+	private void RestoreSlots(CalendarDate[] slots, ProgressDialog progress)
+	{
+		progress.SetMaximum(128 + Axes.RpmPointsCount + Axes.InjectorTimePointsCount + valueTable.ValuesCount
+			+ Correction.RpmPointsCount * Correction.InjectorTimePointsCount + VehicleInfoPanel.CharacteristicPointsCount
+			+ VehicleInfoPanel.EnrichmentValuesCount + ignitionService.ShiftValuesCount + ignitionService.EnrichmentValuesCount
+			+ testService.ValuesCount + slots.Length);
+		Config.WriteAll(progress.WorkHandler);
+		Axes.WriteAll(progress.WorkHandler);
+		valueTable.ForEachValue(progress.WorkHandler);
+		Correction.WriteAll(progress.WorkHandler);
+		VehicleInfoPanel.ReplayAll(progress.WorkHandler);
+		ignitionService.WriteAll(progress.WorkHandler);
+		testService.WriteAll(progress.WorkHandler);
+		for (int i = slots.Length - 1; i >= 0; i--)
+		{
+			LiveDataReader.ShiftInSlot(slots[i]);
+			progress.WorkHandler();
+		}
+	}
+
+	/// <summary>
+	/// The live reading of the reserve-level sensor, for the level table dialog.
+	/// </summary>
+	private float GetReferenceValue()
+	{
+		return batteryMonitor.GetScaledEnergy();
+	}
+
+	private void FixThirdColumnWidths(object sender, EventArgs e)
+	{
+		if (queueList.Columns.Count >= 2)
+		{
+			queueList.Columns[1].Width = -2;
+		}
+	}
+
+	/// <summary>
+	/// Actuator tests need the ignition off: the live record's ignition flag is clear.
+	/// </summary>
+	private bool abyo()
+	{
+		return !batteryMonitor.GetStatus3Bit1();
+	}
+
+	/// <summary>
+	/// The engine speed for the actuator tests, which need it to be 0.
+	/// </summary>
+	private int abyp()
+	{
+		return batteryMonitor.WriteControlWord(Config.COIL);
+	}
+}
