@@ -1,5 +1,7 @@
 using System;
+using System.IO;
 using System.Linq;
+using System.Runtime.InteropServices;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Xunit;
@@ -11,9 +13,94 @@ using Xunit;
 [Collection("Windows Forms")]
 public class DialogTests
 {
+	[DllImport("libc", SetLastError = true)]
+	static extern int symlink(string target, string link);
+
 	static T Find<T>(Control form, string name) where T : Control
 	{
 		return (T)form.Controls.Find(name, true).Single();
+	}
+
+	[Fact]
+	public void AutodetectionFindsTheEcuAmongTheSerialPortsOrReportsNone()
+	{
+		using (EcuStandIn ecu = new EcuStandIn())
+		{
+			ecu.Connection.Close();
+			// The system lists /dev/ttyUSB* as serial ports; a link there to the stand-in needs root.
+			string port = Enumerable.Range(90, 10).Select(n => "/dev/ttyUSB" + n).First(p => !File.Exists(p));
+			Assert.Equal(0, symlink(ecu.Link, port));
+			try
+			{
+				Assert.Contains(port, Connection.GetPortNames());
+				foreach (int flashVersion in new[] { 0x0101, 0x0100 })
+				{
+					Connection connection = new Connection();
+					GasEcuDevice device = new GasEcuDevice();
+					device.SetConnection(connection);
+					using (FormPortAutodetection form = new FormPortAutodetection(connection))
+					{
+						form.ValidateDevice += () => device.ValidateDevice(true, flashVersion, true, true);
+						form.CheckAllAvaiblePorts = true;
+						bool found = form.SearchPorts();
+						Assert.Equal(flashVersion == 0x0100, found);
+						Assert.Equal(found, connection.IsOpen());
+					}
+					if (flashVersion == 0x0100)
+					{
+						Assert.Equal(port, connection.GetSettings().GetPortName());
+						Assert.True(device.IsSecEco);
+					}
+					connection.Dispose();
+				}
+			}
+			finally
+			{
+				File.Delete(port);
+			}
+		}
+	}
+
+	static string FirmwareFile(byte[] payload)
+	{
+		byte[] file = new byte[16 + payload.Length];
+		ushort sum = 0;
+		foreach (byte b in payload)
+		{
+			sum += b;
+		}
+		file[14] = (byte)sum;
+		file[15] = (byte)(sum >> 8);
+		payload.CopyTo(file, 16);
+		string path = Path.GetTempFileName();
+		File.WriteAllBytes(path, file);
+		return path;
+	}
+
+	[Fact]
+	public void FirmwareIsProgrammedOrTheRefusedOrCorruptImageReportedAsAbort()
+	{
+		byte[] payload = Enumerable.Range(0, 576).Select(i => (byte)(i * 3)).ToArray();
+		string path = FirmwareFile(payload);
+		using (EcuStandIn ecu = new EcuStandIn())
+		using (ConnectDialog dialog = new ConnectDialog(ecu.Connection, 8, false))
+		{
+			Assert.Equal(DialogResult.OK, dialog.Program(path));
+			Assert.Equal(payload, File.ReadAllBytes(ecu.FirmwarePath));
+			Assert.True(ecu.Connection.IsOpen());
+			byte[] corrupt = File.ReadAllBytes(path);
+			corrupt[30] ^= 0xFF;
+			File.WriteAllBytes(path, corrupt);
+			Assert.Equal(DialogResult.Abort, dialog.Program(path));
+		}
+		File.Delete(path);
+		path = FirmwareFile(payload);
+		using (EcuStandIn ecu = new EcuStandIn(state => state.Replace("\"refuse_code\": 0", "\"refuse_code\": 2")))
+		using (ConnectDialog dialog = new ConnectDialog(ecu.Connection, 8, false))
+		{
+			Assert.Equal(DialogResult.Abort, dialog.Program(path));
+		}
+		File.Delete(path);
 	}
 
 	[Fact]
