@@ -145,6 +145,129 @@ public sealed partial class MainForm2 : Form
 		return true;
 	}
 
+	// The auto-adaptation's setters and readings, in the order it is given them.
+	private void abxb(int point, ushort rpm)
+	{
+		Axes.SetRpmPoint(point, rpm, Config.COIL);
+	}
+
+	private void abxc(ushort rpm)
+	{
+		Config.RpmMapIdle = rpm;
+	}
+
+	private void abxd(int point, float time)
+	{
+		Axes.SetInjectorTime(point, time);
+	}
+
+	private void abxf(float value)
+	{
+		Config.PwmRpm = value;
+	}
+
+	private void abxg(float value)
+	{
+		Config.SwitchOnTime = value;
+	}
+
+	private void abxj(float value)
+	{
+		Config.PressureOnIdle = value;
+	}
+
+	private void abxk(float value)
+	{
+		Config.PSYS_LOW_OFF = value;
+	}
+
+	private void abxl(int e, int v, int value)
+	{
+		Correction.SetCell(e, v, value, Config.TURBO);
+	}
+
+	private void abxn(ConnectionMode mode)
+	{
+		// Config.MAP holds 1 for the standard map and 2 for the advanced one (SetMapMode).
+		Config.MAP = (ushort)((mode == (ConnectionMode)3) ? 2 : 1);
+	}
+
+	private void abxo(int injector, BitState state)
+	{
+		Config.ApplyBitMode(batteryMonitor.GetStatus2(), batteryMonitor.GetStatus1(), injector, state);
+	}
+
+	private void abxp(short value)
+	{
+		Config.PrzesIdle = value;
+	}
+
+	private void abxs()
+	{
+		GraphSource.Clear();
+	}
+
+	private bool abxt()
+	{
+		return batteryMonitor.GetStatus3Bit6();
+	}
+
+	private bool abxu()
+	{
+		return Config.CNG;
+	}
+
+	private short abxy()
+	{
+		return batteryMonitor.GetRawValue1();
+	}
+
+	private ushort abxz()
+	{
+		return Config.COIL;
+	}
+
+	private List<ushort> abya()
+	{
+		return Axes.GetAllRpmPoints(Config.COIL);
+	}
+
+	private int abyb()
+	{
+		return batteryMonitor.WriteControlWord(Config.COIL);
+	}
+
+	private byte abyc()
+	{
+		return Config.InjectorsCount;
+	}
+
+	private int abye(int injector)
+	{
+		return batteryMonitor.CountBalancingCells(injector);
+	}
+
+	private float abyg()
+	{
+		return batteryMonitor.GetScaledValueFlagged();
+	}
+
+	private float abyh()
+	{
+		return batteryMonitor.GetCurrent();
+	}
+
+	private int abyi()
+	{
+		// The value the ECU applies now: the map cell at the live injection time and rpm.
+		return (Config.MAP == 2) ? Correction.GetCell(GetPressureIndex(), GetCoilIndex()) : valueTable.GetValue(GetPressureIndex());
+	}
+
+	private bool abyl()
+	{
+		return Config.IsMiniSecE;
+	}
+
 	private void ApplyConnectionMode(object sender, ResultEventArgs e)
 	{
 		// The mode read here is the map type being switched to. The old map is converted first,
