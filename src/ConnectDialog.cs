@@ -41,7 +41,7 @@ public sealed class ConnectDialog : Form
         this.portBox.Enabled = choosePort;
         this.softwareLabel.Text = choosePort ? string.Empty : "Software ID: " + softwareId;
         this.programWorker.WorkerReportsProgress = true;
-        this.programWorker.DoWork += (sender, e) => e.Result = Program((string)e.Argument);
+        this.programWorker.DoWork += (sender, e) => e.Result = ProgramFirmware((string)e.Argument);
         this.programWorker.ProgressChanged += (sender, e) =>
         {
             this.progressBar.Maximum = (int)e.UserState;
@@ -53,7 +53,7 @@ public sealed class ConnectDialog : Form
     /// <summary>
     /// Connects to the bootloader on the connection's port and sends the firmware file.
     /// </summary>
-    internal DialogResult Program(string filePath)
+    internal DialogResult ProgramFirmware(string filePath)
     {
         this.flasher = new FirmwareFlasher(this.connection);
         this.flasher.AddProgressChanged((sender, e) => this.programWorker.ReportProgress(e.ProgressPercentage + 1, e.UserState));

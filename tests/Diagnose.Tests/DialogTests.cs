@@ -85,20 +85,20 @@ public class DialogTests
 		using (EcuStandIn ecu = new EcuStandIn())
 		using (ConnectDialog dialog = new ConnectDialog(ecu.Connection, 8, false))
 		{
-			Assert.Equal(DialogResult.OK, dialog.Program(path));
+			Assert.Equal(DialogResult.OK, dialog.ProgramFirmware(path));
 			Assert.Equal(payload, File.ReadAllBytes(ecu.FirmwarePath));
 			Assert.True(ecu.Connection.IsOpen());
 			byte[] corrupt = File.ReadAllBytes(path);
 			corrupt[30] ^= 0xFF;
 			File.WriteAllBytes(path, corrupt);
-			Assert.Equal(DialogResult.Abort, dialog.Program(path));
+			Assert.Equal(DialogResult.Abort, dialog.ProgramFirmware(path));
 		}
 		File.Delete(path);
 		path = FirmwareFile(payload);
 		using (EcuStandIn ecu = new EcuStandIn(state => state.Replace("\"refuse_code\": 0", "\"refuse_code\": 2")))
 		using (ConnectDialog dialog = new ConnectDialog(ecu.Connection, 8, false))
 		{
-			Assert.Equal(DialogResult.Abort, dialog.Program(path));
+			Assert.Equal(DialogResult.Abort, dialog.ProgramFirmware(path));
 		}
 		File.Delete(path);
 	}
