@@ -204,7 +204,7 @@ public sealed partial class MainForm2 : Form
 
 	private void abxs()
 	{
-		GraphSource.Clear();
+		GraphSource.SendEnableCommand();
 	}
 
 	private bool abxt()

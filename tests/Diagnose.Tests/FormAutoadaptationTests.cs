@@ -92,7 +92,7 @@ public class FormAutoadaptationTests
 	public void RunWritesEngineDataAxesPressuresAndCorrectedMapInOrderAndOkKeepsIt()
 	{
 		List<string> writes = new List<string>();
-		List<int> map = new List<int> { 0, 10, 20, 30, 40, 45, 0, -5, -50, 0, 0, 0 };
+		List<int> map = new List<int> { 0, 10, 20, 30, 40, 95, 0, -5, -100, 0, 0, 0 };
 		using (FormAutoadaptation form = Wire(writes, map, false))
 		{
 			Run(form);
@@ -102,8 +102,8 @@ public class FormAutoadaptationTests
 			expected.AddRange(new[] { 800, 1300, 1800, 2300, 2800, 3300 }.Select((v, i) => "SetRPMPoint " + i + " " + v));
 			expected.AddRange(Enumerable.Range(0, 11).Select(i => "SetInjectorTimePoint " + i + " " + (3f * (i + 1))));
 			expected.AddRange(new[] { "TurnGas", "SetPressureOnIdle 1", "SetLowBackToPetrolPress " + 0.5f, "ChangeMapType " + (ConnectionMode)2 });
-			// Injection 10% longer on gas: the map is raised by 10, within -50..50.
-			expected.AddRange(new[] { 10, 20, 30, 40, 50, 50, 10, 5, -40, 10, 10, 10 }.Select((v, i) => "SetStandardEnrichmentMapValue " + i + " " + v));
+			// Injection 10% longer on gas: the map is raised by 10, within -100..100.
+			expected.AddRange(new[] { 10, 20, 30, 40, 50, 100, 10, 5, -90, 10, 10, 10 }.Select((v, i) => "SetStandardEnrichmentMapValue " + i + " " + v));
 			expected.AddRange(new[] { "SetPrzesIDLE 0", "DeleteECUMappingPoints" });
 			Assert.Equal(expected, writes);
 
