@@ -196,12 +196,12 @@ public sealed class InjectorStatusPanel
     {
         var key = GetKey(fnkt);
 
-        // The settings are read, edited and written back with zfv. The edit is stored only through
+        // The settings are read, edited and written back with SetSettings. The edit is stored only through
         // that write.
-        var UIData = store.zfw(key);
-        UIData.xrd = visible;
+        var UIData = store.GetSettings(key);
+        UIData.IsVisible = visible;
 
-        store.zfv(key, UIData);
+        store.SetSettings(key, UIData);
     }
 
     void ShowState(InjectorPin fnkt)
@@ -218,42 +218,42 @@ public sealed class InjectorStatusPanel
     {
         var key = GetKey(fnkt);
 
-        var UIData = store.zfw(key);
-        UIData.xra = color;
+        var UIData = store.GetSettings(key);
+        UIData.Color = color;
 
-        store.zfv(key, UIData);
+        store.SetSettings(key, UIData);
     }
 
     public void ResetStates(InjectorPin[] initialStates)
     {
         // The store is emptied and every pin registered again with an empty colour. Pins left out
         // here are ignored later by SetState and SetStateValue.
-        store.zgb();
+        store.Clear();
 
-        store.zfu(GetKey(InjectorPin.InjectedGasVolume), CreateSettings(InjectorPin.InjectedGasVolume, System.Drawing.Color.Empty));
-        store.zfu(GetKey(InjectorPin.InjectedGasVolumeCyclic), CreateSettings(InjectorPin.InjectedGasVolumeCyclic, System.Drawing.Color.Empty));
-        store.zfu(GetKey(InjectorPin.InjectedGasVolumeAccumulated), CreateSettings(InjectorPin.InjectedGasVolumeAccumulated, System.Drawing.Color.Empty));
-        store.zfu(GetKey(InjectorPin.InjectedPetrolVolume), CreateSettings(InjectorPin.InjectedPetrolVolume, System.Drawing.Color.Empty));
-        store.zfu(GetKey(InjectorPin.InjectedPetrolVolumeCyclic), CreateSettings(InjectorPin.InjectedPetrolVolumeCyclic, System.Drawing.Color.Empty));
-        store.zfu(GetKey(InjectorPin.InjectedPetrolVolumeAccumulated), CreateSettings(InjectorPin.InjectedPetrolVolumeAccumulated, System.Drawing.Color.Empty));
-        store.zfu(GetKey(InjectorPin.LPGPressure), CreateSettings(InjectorPin.LPGPressure, System.Drawing.Color.Empty));
-        store.zfu(GetKey(InjectorPin.TankPressure), CreateSettings(InjectorPin.TankPressure, System.Drawing.Color.Empty));
-        store.zfu(GetKey(InjectorPin.PetrolRailPressure), CreateSettings(InjectorPin.PetrolRailPressure, System.Drawing.Color.Empty));
-        store.zfu(GetKey(InjectorPin.EngineTemperature), CreateSettings(InjectorPin.EngineTemperature, System.Drawing.Color.Empty));
-        store.zfu(GetKey(InjectorPin.IntakeAirTemperature), CreateSettings(InjectorPin.IntakeAirTemperature, System.Drawing.Color.Empty));
-        store.zfu(GetKey(InjectorPin.PetrolTemperature), CreateSettings(InjectorPin.PetrolTemperature, System.Drawing.Color.Empty));
-        store.zfu(GetKey(InjectorPin.TankGasTemperature), CreateSettings(InjectorPin.TankGasTemperature, System.Drawing.Color.Empty));
-        store.zfu(GetKey(InjectorPin.Lambda), CreateSettings(InjectorPin.Lambda, System.Drawing.Color.Empty));
-        store.zfu(GetKey(InjectorPin.Rpm), CreateSettings(InjectorPin.Rpm, System.Drawing.Color.Empty));
-        store.zfu(GetKey(InjectorPin.InjectorTPWOpen), CreateSettings(InjectorPin.InjectorTPWOpen, System.Drawing.Color.Empty));
-        store.zfu(GetKey(InjectorPin.InjectorTPWOpenGas), CreateSettings(InjectorPin.InjectorTPWOpenGas, System.Drawing.Color.Empty));
-        store.zfu(GetKey(InjectorPin.AirPressure), CreateSettings(InjectorPin.AirPressure, System.Drawing.Color.Empty));
-        store.zfu(GetKey(InjectorPin.BatteryVoltage), CreateSettings(InjectorPin.BatteryVoltage, System.Drawing.Color.Empty));
-        store.zfu(GetKey(InjectorPin.InjectedNitrousOxideMass), CreateSettings(InjectorPin.InjectedNitrousOxideMass, System.Drawing.Color.Empty));
-        store.zfu(GetKey(InjectorPin.InjectedNitrousOxideMassCyclic), CreateSettings(InjectorPin.InjectedNitrousOxideMassCyclic, System.Drawing.Color.Empty));
-        store.zfu(GetKey(InjectorPin.InjectedNitrousOxideMassAccumulated), CreateSettings(InjectorPin.InjectedNitrousOxideMassAccumulated, System.Drawing.Color.Empty));
-        store.zfu(GetKey(InjectorPin.NitrousOxidePressure), CreateSettings(InjectorPin.NitrousOxidePressure, System.Drawing.Color.Empty));
-        store.zfu(GetKey(InjectorPin.NitrousOxideTemperature), CreateSettings(InjectorPin.NitrousOxideTemperature, System.Drawing.Color.Empty));
+        store.Add(GetKey(InjectorPin.InjectedGasVolume), CreateSettings(InjectorPin.InjectedGasVolume, System.Drawing.Color.Empty));
+        store.Add(GetKey(InjectorPin.InjectedGasVolumeCyclic), CreateSettings(InjectorPin.InjectedGasVolumeCyclic, System.Drawing.Color.Empty));
+        store.Add(GetKey(InjectorPin.InjectedGasVolumeAccumulated), CreateSettings(InjectorPin.InjectedGasVolumeAccumulated, System.Drawing.Color.Empty));
+        store.Add(GetKey(InjectorPin.InjectedPetrolVolume), CreateSettings(InjectorPin.InjectedPetrolVolume, System.Drawing.Color.Empty));
+        store.Add(GetKey(InjectorPin.InjectedPetrolVolumeCyclic), CreateSettings(InjectorPin.InjectedPetrolVolumeCyclic, System.Drawing.Color.Empty));
+        store.Add(GetKey(InjectorPin.InjectedPetrolVolumeAccumulated), CreateSettings(InjectorPin.InjectedPetrolVolumeAccumulated, System.Drawing.Color.Empty));
+        store.Add(GetKey(InjectorPin.LPGPressure), CreateSettings(InjectorPin.LPGPressure, System.Drawing.Color.Empty));
+        store.Add(GetKey(InjectorPin.TankPressure), CreateSettings(InjectorPin.TankPressure, System.Drawing.Color.Empty));
+        store.Add(GetKey(InjectorPin.PetrolRailPressure), CreateSettings(InjectorPin.PetrolRailPressure, System.Drawing.Color.Empty));
+        store.Add(GetKey(InjectorPin.EngineTemperature), CreateSettings(InjectorPin.EngineTemperature, System.Drawing.Color.Empty));
+        store.Add(GetKey(InjectorPin.IntakeAirTemperature), CreateSettings(InjectorPin.IntakeAirTemperature, System.Drawing.Color.Empty));
+        store.Add(GetKey(InjectorPin.PetrolTemperature), CreateSettings(InjectorPin.PetrolTemperature, System.Drawing.Color.Empty));
+        store.Add(GetKey(InjectorPin.TankGasTemperature), CreateSettings(InjectorPin.TankGasTemperature, System.Drawing.Color.Empty));
+        store.Add(GetKey(InjectorPin.Lambda), CreateSettings(InjectorPin.Lambda, System.Drawing.Color.Empty));
+        store.Add(GetKey(InjectorPin.Rpm), CreateSettings(InjectorPin.Rpm, System.Drawing.Color.Empty));
+        store.Add(GetKey(InjectorPin.InjectorTPWOpen), CreateSettings(InjectorPin.InjectorTPWOpen, System.Drawing.Color.Empty));
+        store.Add(GetKey(InjectorPin.InjectorTPWOpenGas), CreateSettings(InjectorPin.InjectorTPWOpenGas, System.Drawing.Color.Empty));
+        store.Add(GetKey(InjectorPin.AirPressure), CreateSettings(InjectorPin.AirPressure, System.Drawing.Color.Empty));
+        store.Add(GetKey(InjectorPin.BatteryVoltage), CreateSettings(InjectorPin.BatteryVoltage, System.Drawing.Color.Empty));
+        store.Add(GetKey(InjectorPin.InjectedNitrousOxideMass), CreateSettings(InjectorPin.InjectedNitrousOxideMass, System.Drawing.Color.Empty));
+        store.Add(GetKey(InjectorPin.InjectedNitrousOxideMassCyclic), CreateSettings(InjectorPin.InjectedNitrousOxideMassCyclic, System.Drawing.Color.Empty));
+        store.Add(GetKey(InjectorPin.InjectedNitrousOxideMassAccumulated), CreateSettings(InjectorPin.InjectedNitrousOxideMassAccumulated, System.Drawing.Color.Empty));
+        store.Add(GetKey(InjectorPin.NitrousOxidePressure), CreateSettings(InjectorPin.NitrousOxidePressure, System.Drawing.Color.Empty));
+        store.Add(GetKey(InjectorPin.NitrousOxideTemperature), CreateSettings(InjectorPin.NitrousOxideTemperature, System.Drawing.Color.Empty));
 
         // states gets one None per combo box before any SetState call, because SetState indexes
         // states directly.
@@ -274,7 +274,7 @@ public sealed class InjectorStatusPanel
 
     public void ClearStore()
     {
-        store.zgb();
+        store.Clear();
     }
     public void SetState(int index, InjectorPin fnkt)
     {
@@ -295,7 +295,7 @@ public sealed class InjectorStatusPanel
         }
 
         // A pin with no registered key is ignored, and the column keeps its old selection.
-        if (!store.zgc(GetKey(fnkt)))// existuje funkce s takovym klicem?
+        if (!store.Contains(GetKey(fnkt)))// existuje funkce s takovym klicem?
             return;
 
         if (states[index] == InjectorPin.None)
@@ -371,20 +371,20 @@ public sealed class InjectorStatusPanel
         var key = GetKey(fnkt);
 
         // Values for unregistered pins are dropped silently.
-        if (store.zgc(key))
-            store.zfx(key, value);
+        if (store.Contains(key))
+            store.AddValue(key, value);
     }
     public void RemoveState(InjectorPin fnkt)
     {
         var key = GetKey(fnkt);
 
-        if (store.zgc(key))
-            store.zfy(key);
+        if (store.Contains(key))
+            store.Remove(key);
     }
 
     public void SaveStore()
     {
-        store.zfz();
+        store.Save();
     }
     #endregion
 }
