@@ -11,6 +11,13 @@ internal sealed class ExceptionGuard : IDisposable
     private EventHandler faulted;
     private EventHandler recovered;
 
+    // Hooks the handlers to the application's exception events; Dispose unhooks them.
+    public ExceptionGuard()
+    {
+        Application.ThreadException += new ThreadExceptionEventHandler(this.OnThreadException);
+        AppDomain.CurrentDomain.UnhandledException += new UnhandledExceptionEventHandler(OnUnhandledException);
+    }
+
     public void AddFaulted(EventHandler handler)
     {
         var current = faulted;

@@ -29,6 +29,11 @@ public sealed partial class ExceptionReportForm : Form
     private System.Windows.Forms.Panel panelOuter;
     private System.Windows.Forms.LinkLabel lblLink;
 
+    public ExceptionReportForm()
+    {
+        InitializeComponent();
+    }
+
     public ExceptionReportForm(Exception ex, DateTime time) : this()
     {
         exception = ex;
