@@ -38,6 +38,7 @@ public enum ObdProtocol
   KWP_2000_FAST,
   KWP_2000_SLOW,
   ISO_9141_2,
+  Count,
 }
 
 /// <summary>

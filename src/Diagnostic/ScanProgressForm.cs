@@ -74,7 +74,7 @@ namespace Diagnostic {
 			// For the background operation, try to open the connection to the Interface
 			worker.DoWork += (o, e) => {
 				if (StateProvider == null || ProtocolSetterField == null || PidReadyCheckerField == null ||
-					ProtocolSetterField == null || PidInitializer == null || PidFilterField == null) {
+					PidSenderField == null || PidInitializer == null || PidFilterField == null) {
 					return;
 				}
 
