@@ -215,8 +215,8 @@ public sealed partial class MainForm2 : Form
         InjectorSettings.SetFlashOn(Config.FlashOn);
         InjectorSettings.SetPulse(Config.Puls);
         InjectorSettings.SetFlashR(Config.FlashR);
-        InjectorSettings.SetMaxInjOn(Config.MaxInjOn);
-        InjectorSettings.SetMaxPetrolInj(Config.MaxPetInj);
+        InjectorSettings.SetChecked(Config.MaxInjOn);
+        InjectorSettings.SetValue(Config.MaxPetInj);
 
         if (Config.IsSecEco)
         {

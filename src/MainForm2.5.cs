@@ -131,8 +131,8 @@ public sealed partial class MainForm2 : Form
 				}
 			}
 			PwmRpmSpin.Value = (decimal)(float)Config.PwmRpm;
-			Config.FildTRpm = (ushort)InjectorSettings.zvo();
-			InjectorSettings.aabt(Config.SPORT);
+			Config.FildTRpm = (ushort)InjectorSettings.GetFilterDtRpm();
+			InjectorSettings.SetSportMode(Config.SPORT);
 			Config.RpmMapMin = (ushort)MinRpmMapSpin.Value;
 			Config.RpmMapMax = (ushort)MaxRpmMapSpin.Value;
 			settingSpin2.Value = (decimal)Config.PrzesIdle;

@@ -85,9 +85,9 @@ public sealed partial class MainForm2 : Form
 
     private void ShowControls()
     {
-        this.InjectorSettings.aacz(true);
-        this.InjectorSettings.aaeq(true);
-        this.InjectorSettings.aafm(true);
+        this.InjectorSettings.SetPetrolVisible(true);
+        this.InjectorSettings.SetFlashVisible(true);
+        this.InjectorSettings.SetGroupBoxVisible(true);
         this.LambdaSettings.SetTopPanelVisible(true);
         this.Lambda2Label.Visible = true;
         this.Lambda2Box.Visible = true;
@@ -95,9 +95,9 @@ public sealed partial class MainForm2 : Form
 
     private void HideControls()
     {
-        this.InjectorSettings.aacz(false);
-        this.InjectorSettings.aaeq(false);
-        this.InjectorSettings.aafm(false);
+        this.InjectorSettings.SetPetrolVisible(false);
+        this.InjectorSettings.SetFlashVisible(false);
+        this.InjectorSettings.SetGroupBoxVisible(false);
         this.LambdaSettings.SetTopPanelVisible(false);
         this.Lambda2Label.Visible = false;
         this.Lambda2Box.Visible = false;
@@ -146,6 +146,10 @@ public sealed partial class MainForm2 : Form
         if (disposing && this.components != null)
         {
             this.components.Dispose();
+        }
+        if (disposing)
+        {
+            this.HeaderBar.Dispose();
         }
         base.Dispose(disposing);
     }

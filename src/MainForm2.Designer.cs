@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraTab;
 
@@ -366,12 +367,16 @@ public sealed partial class MainForm2 : Form
 
 		// --- injector diagnostics page ---
 		diagnosticsLayout = new CustomLayoutPanel { Name = "diagnosticsLayout", Dock = DockStyle.Top, AutoSize = true, ColumnCount = 4 };
-		diagnosticsOneDisplay = NewCombo("diagnosticsOneDisplay");
-		diagnosticsTwoDisplay = NewCombo("diagnosticsTwoDisplay");
-		diagnosticsThreeDisplay = NewCombo("diagnosticsThreeDisplay");
-		diagnosticsFourDisplay = NewCombo("diagnosticsFourDisplay");
+		// The channels in InjectorPin order, as OnPollProgressChanged fills them.
+		string[] channels = new string[] { "None", "RPM", "Gas pressure", "Manifold pressure", "Reducer temperature", "Gas temperature", "Supply voltage", "Lambda 1", "Lambda 2" }
+			.Concat(Numbered("Petrol injection", 9).Skip(1)).Concat(Numbered("Gas injection", 9).Skip(1)).ToArray();
+		diagnosticsOneDisplay = NewCombo("diagnosticsOneDisplay", channels);
+		diagnosticsTwoDisplay = NewCombo("diagnosticsTwoDisplay", channels);
+		diagnosticsThreeDisplay = NewCombo("diagnosticsThreeDisplay", channels);
+		diagnosticsFourDisplay = NewCombo("diagnosticsFourDisplay", channels);
 		foreach (OwnerDrawComboBox display in new[] { diagnosticsOneDisplay, diagnosticsTwoDisplay, diagnosticsThreeDisplay, diagnosticsFourDisplay })
 		{
+			display.SelectedIndex = 0;
 			display.SelectedIndexChanged += OnSelectedIndexChanged;
 			diagnosticsLayout.Controls.Add(display);
 		}
@@ -417,7 +422,7 @@ public sealed partial class MainForm2 : Form
 
 	private static Label NewCaption(string name, string text)
 	{
-		return new Label { Name = name, Text = text, AutoSize = true, Anchor = AnchorStyles.Left };
+		return new Label { Name = name ?? text, Text = text, AutoSize = true, Anchor = AnchorStyles.Left };
 	}
 
 	private static Button NewButton(string name, string text)

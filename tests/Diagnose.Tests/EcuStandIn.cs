@@ -2,6 +2,9 @@ using System;
 using System.Diagnostics;
 using System.IO;
 
+// Windows Forms under Mono keeps one interface thread: the tests that make forms run one after another.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 /// <summary>
 /// Runs stubs/ecu/ecu_standin.py on a link of its own, from its starting state edited by the test,
 /// and gives a Connection opened on it.
