@@ -156,8 +156,8 @@ public sealed partial class MainForm2 : Form
 		Pair(adjustLayout, "Low pressure off", valueEditor7);
 		Pair(adjustLayout, "Low pressure delay", valueEditor6);
 		Pair(adjustLayout, "Frost protection", switchBox2);
-		InjectorSettings = new MaxInjectorTimeEditor { Name = "InjectorSettings", Dock = DockStyle.Bottom };
-		parameterTab = NewPage("parameterTab", "Settings", adjustLayout, InjectorSettings);
+		InjectorSettings = new MaxInjectorTimeEditor { Name = "InjectorSettings", Dock = DockStyle.Fill };
+		parameterTab = NewPage("parameterTab", "Settings", InjectorSettings, adjustLayout);
 
 		// --- advanced settings page ---
 		FlowLayoutPanel advanced = new FlowLayoutPanel { Name = "advancedLayout", Dock = DockStyle.Fill, AutoScroll = true, FlowDirection = FlowDirection.TopDown };
