@@ -194,4 +194,40 @@ public sealed partial class MainForm2 : Form
 	{
 		return batteryMonitor.WriteControlWord(Config.COIL);
 	}
+
+	/// <summary>
+	/// Loads a configuration file the user chooses into the connected ECU, then reads the ECU back.
+	/// </summary>
+	private void OnOpenConfigurationClick(object sender, EventArgs e)
+	{
+		if (HasSession && openFileDialog.ShowDialog(this) == DialogResult.OK)
+		{
+			LoadConfiguration(openFileDialog.FileName);
+			RunInitialization();
+		}
+	}
+
+	/// <summary>
+	/// Saves the connected ECU's configuration to a file the user chooses.
+	/// </summary>
+	private void OnSaveConfigurationClick(object sender, EventArgs e)
+	{
+		if (HasSession && saveFileDialog.ShowDialog(this) == DialogResult.OK)
+		{
+			SaveConfiguration(saveFileDialog.FileName);
+		}
+	}
+
+	/// <summary>
+	/// Shows the OBD freeze frames while the OBD values are polled.
+	/// </summary>
+	private void OnFreezeFramesClick(object sender, EventArgs e)
+	{
+		using (Diagnostic.Forms.FormFreezeFrame form = new Diagnostic.Forms.FormFreezeFrame(0))
+		{
+			form.GetFreezeFrames = obdMonitor.GetDataStore;
+			form.IsProtocolConnected = FuelTrimWorker.IsBusy;
+			form.ShowDialog(this);
+		}
+	}
 }

@@ -18,6 +18,13 @@ public sealed partial class MainForm2 : Form
 
 		// --- menus ---
 		mainMenu = new MenuStrip { Name = "mainMenu" };
+		fileMenuItem = new ToolStripMenuItem("File") { Name = "fileMenuItem" };
+		openMenuItem = new ToolStripMenuItem("Open configuration...", null, OnOpenConfigurationClick) { Name = "openMenuItem" };
+		fileMenuItem.DropDownItems.AddRange(new ToolStripItem[]
+		{
+			openMenuItem,
+			new ToolStripMenuItem("Save configuration...", null, OnSaveConfigurationClick) { Name = "saveConfigurationMenuItem" },
+		});
 		connectMenuItem = new ToolStripMenuItem("Connection") { Name = "connectMenuItem" };
 		readMenuItem = new ToolStripMenuItem("Autodetect", null, OnAutodetectClicked) { Name = "readMenuItem" };
 		disconnectMenuItem = new ToolStripMenuItem("Disconnect", null, OnResetClicked) { Name = "disconnectMenuItem" };
@@ -63,7 +70,7 @@ public sealed partial class MainForm2 : Form
 		languageMenuItem = new ToolStripMenuItem { Name = "languageMenuItem" };
 		backupMenuItem = new ToolStripMenuItem { Name = "backupMenuItem" };
 
-		mainMenu.Items.AddRange(new ToolStripItem[] { connectMenuItem, optionsMenuItem, toolsMenuItem, cutMenuItem });
+		mainMenu.Items.AddRange(new ToolStripItem[] { fileMenuItem, connectMenuItem, optionsMenuItem, toolsMenuItem, cutMenuItem });
 
 		// --- status strip ---
 		statusStrip = new StatusStrip { Name = "statusStrip" };
@@ -226,6 +233,7 @@ public sealed partial class MainForm2 : Form
 		connectedGroup = new GroupBox { Name = "connectedGroup", Text = "OBD", Dock = DockStyle.Fill, Visible = false };
 		StartButton = NewButton("StartButton", "Start");
 		freezeFramesButton = NewButton("freezeFramesButton", "Freeze frames");
+		freezeFramesButton.Click += OnFreezeFramesClick;
 		clearButton2 = NewButton("clearButton2", "Clear DTCs");
 		infoLabel2 = NewCaption("infoLabel2", "");
 		infoLabel1 = NewCaption("infoLabel1", "OBD is off");

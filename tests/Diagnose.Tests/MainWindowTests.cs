@@ -19,10 +19,10 @@ public class MainWindowTests
 			Application.DoEvents();
 
 			ToolStripItemCollection menus = form.MainMenuStrip.Items;
-			Assert.Equal(new[] { "Connection", "OBD protocol", "Tools", "Language" }, menus.Cast<ToolStripItem>().Select(m => m.Text));
-			ToolStripMenuItem connection = (ToolStripMenuItem)menus[0];
+			Assert.Equal(new[] { "File", "Connection", "OBD protocol", "Tools", "Language" }, menus.Cast<ToolStripItem>().Select(m => m.Text));
+			ToolStripMenuItem connection = (ToolStripMenuItem)menus[1];
 			Assert.Equal(new[] { "Autodetect", "Disconnect" }, connection.DropDownItems.Cast<ToolStripItem>().Select(m => m.Text));
-			Assert.Equal(8, ((ToolStripMenuItem)menus[3]).DropDownItems.Count);
+			Assert.Equal(8, ((ToolStripMenuItem)menus[4]).DropDownItems.Count);
 
 			XtraTabControl tabs = Find<XtraTabControl>(form, "mainTabControl");
 			Assert.Equal(new[] { "liveDataTab", "parameterTab", "settingsTab", "faultTab", "diagnosticsTab" }, Enumerable.Range(0, tabs.TabPages.Count).Select(i => tabs.TabPages[i].Name));
