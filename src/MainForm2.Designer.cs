@@ -84,7 +84,7 @@ public sealed partial class MainForm2 : Form
 		openFileDialog = new OpenFileDialog();
 		saveFileDialog = new SaveFileDialog();
 		toolTipController = new DevExpress.Utils.ToolTipController();
-		deviceConnection = new ConfigStore();
+		deviceConnection = new ConfigStore { Name = "deviceConnection", Dock = DockStyle.Fill };
 
 		// --- settings page ---
 		adjustLayout = NewTable("adjustLayout", 4);
@@ -388,7 +388,7 @@ public sealed partial class MainForm2 : Form
 			display.SelectedIndexChanged += OnSelectedIndexChanged;
 			diagnosticsLayout.Controls.Add(display);
 		}
-		diagnosticsTab = NewPage("diagnosticsTab", "Diagnostics", diagnosticsLayout);
+		diagnosticsTab = NewPage("diagnosticsTab", "Diagnostics", deviceConnection, diagnosticsLayout);
 
 		// --- summary page, taken out at setup ---
 		summaryLayout = NewTable("summaryLayout", 3);
