@@ -26,6 +26,12 @@ public sealed class ParametersDialog : Form
    private NumericUpDown thresholdNumericUpDown;
    private CheckBox optionCheckBox;
 
+   public ParametersDialog()
+   {
+      InitializeComponent();
+      SetThresholdEnabled(optionCheckBox.Checked);
+   }
+
    /// <summary>
    /// <see cref="ValueSet"/> 구조체 인스턴스를 생성해서 반환합니다.
    /// </summary>

@@ -7,6 +7,8 @@ using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
+// Windows Forms under Mono must not be used from two test threads at once.
+[Collection("Windows Forms")]
 public class SlotViewerTests
 {
 	[Fact]
