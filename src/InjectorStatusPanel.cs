@@ -196,8 +196,8 @@ public sealed class InjectorStatusPanel
     {
         var key = GetKey(fnkt);
 
-        // The settings are read, edited and written back with SetSettings. The edit is stored only through
-        // that write.
+        // The settings are read, edited and written back with SetSettings. The edit is stored only
+        // through that write.
         var UIData = store.GetSettings(key);
         UIData.IsVisible = visible;
 
