@@ -1,6 +1,8 @@
 /// <summary>
 /// The channels the injector status panel can show, in the order of its combo box items (None
-/// first). OxygenSensor is the OBD oxygen sensor reading, shown on the Lambda channel.
+/// first). The main window numbers them as the ECU's channels (MainForm2.ApplyInjectorPins and
+/// OnPollProgressChanged): 7 and 8 are its lambda inputs, so OxygenSensor, the OBD oxygen sensor
+/// reading shown in place of a missing first lambda input, is channel 7.
 /// </summary>
 public enum InjectorPin
 {
@@ -29,5 +31,5 @@ public enum InjectorPin
     InjectedNitrousOxideMassAccumulated,
     NitrousOxidePressure,
     NitrousOxideTemperature,
-    OxygenSensor = Lambda
+    OxygenSensor = 7
 }
