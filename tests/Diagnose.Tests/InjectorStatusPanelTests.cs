@@ -43,23 +43,23 @@ public class InjectorStatusPanelTests
 			form.Show();
 			panel.ResetStates(new InjectorPin[] { (InjectorPin)1, (InjectorPin)4, (InjectorPin)2, (InjectorPin)5 });
 
-			panel.SetStateFromIndex(0, 14);
+			panel.SetStateFromIndex(0, 7);
 			foreach (float value in new[] { 10f, 30f, 20f })
 				panel.SetStateValue(InjectorPin.OxygenSensor, value);
 			Assert.True(CountPixels(chart, Color.Red) > 0);
 
 			// The same channel chosen in another column moves there, in that column's colour.
-			panel.SetStateFromIndex(1, 14);
+			panel.SetStateFromIndex(1, 7);
 			Assert.Equal(0, boxes[0].SelectedIndex);
 			Assert.Equal(0, CountPixels(chart, Color.Red));
 			Assert.True(CountPixels(chart, Color.Blue) > 0);
 
 			// An unassigned channel leaves its column and cannot be chosen again.
 			boxes[2].SetValidationEnabled(true);
-			panel.UnassignState(InjectorPin.Lambda);
+			panel.UnassignState(InjectorPin.OxygenSensor);
 			Assert.Equal(0, boxes[1].SelectedIndex);
 			Assert.Equal(0, CountPixels(chart, Color.Blue));
-			Assert.Throws<InvalidOperationException>(() => boxes[2].SelectedIndex = 14);
+			Assert.Throws<InvalidOperationException>(() => boxes[2].SelectedIndex = 7);
 			Assert.Equal(2, boxes[2].SelectedIndex);
 		}
 	}
