@@ -161,17 +161,7 @@ public class DeviceLayerTests
 	public void FirmwareIsFlashedThroughTheBootloaderAndACorruptImageRefused()
 	{
 		byte[] payload = Enumerable.Range(0, 384).Select(i => (byte)(i * 7)).ToArray();
-		byte[] file = new byte[16 + payload.Length];
-		ushort sum = 0;
-		foreach (byte b in payload)
-		{
-			sum += b;
-		}
-		file[14] = (byte)sum;
-		file[15] = (byte)(sum >> 8);
-		payload.CopyTo(file, 16);
-		string path = Path.GetTempFileName();
-		File.WriteAllBytes(path, file);
+		string path = EcuStandIn.FirmwareFile(payload);
 		using (EcuStandIn ecu = new EcuStandIn())
 		{
 			FirmwareFlasher flasher = new FirmwareFlasher(ecu.Connection);
@@ -181,8 +171,9 @@ public class DeviceLayerTests
 			flasher.FlashFirmware();
 			Assert.Equal(payload, File.ReadAllBytes(ecu.FirmwarePath));
 
-			file[20] ^= 0xFF;
-			File.WriteAllBytes(path, file);
+			byte[] corrupt = File.ReadAllBytes(path);
+			corrupt[20] ^= 0xFF;
+			File.WriteAllBytes(path, corrupt);
 			flasher.ConnectDevice();
 			Assert.Throws<InvalidFirmwareException>(() => flasher.FlashFirmware());
 		}

@@ -61,27 +61,12 @@ public class DialogTests
 		}
 	}
 
-	static string FirmwareFile(byte[] payload)
-	{
-		byte[] file = new byte[16 + payload.Length];
-		ushort sum = 0;
-		foreach (byte b in payload)
-		{
-			sum += b;
-		}
-		file[14] = (byte)sum;
-		file[15] = (byte)(sum >> 8);
-		payload.CopyTo(file, 16);
-		string path = Path.GetTempFileName();
-		File.WriteAllBytes(path, file);
-		return path;
-	}
 
 	[Fact]
 	public void FirmwareIsProgrammedOrTheRefusedOrCorruptImageReportedAsAbort()
 	{
 		byte[] payload = Enumerable.Range(0, 576).Select(i => (byte)(i * 3)).ToArray();
-		string path = FirmwareFile(payload);
+		string path = EcuStandIn.FirmwareFile(payload);
 		using (EcuStandIn ecu = new EcuStandIn())
 		using (ConnectDialog dialog = new ConnectDialog(ecu.Connection, 8, false))
 		{

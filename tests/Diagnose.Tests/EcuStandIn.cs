@@ -49,6 +49,26 @@ sealed class EcuStandIn : IDisposable
 		File.Delete(FirmwarePath);
 	}
 
+	/// <summary>
+	/// A firmware file as FirmwareFlasher reads it: a 16-byte header whose last two bytes are the
+	/// payload's 16-bit sum, then the payload.
+	/// </summary>
+	public static string FirmwareFile(byte[] payload)
+	{
+		byte[] file = new byte[16 + payload.Length];
+		ushort sum = 0;
+		foreach (byte b in payload)
+		{
+			sum += b;
+		}
+		file[14] = (byte)sum;
+		file[15] = (byte)(sum >> 8);
+		payload.CopyTo(file, 16);
+		string path = Path.GetTempFileName();
+		File.WriteAllBytes(path, file);
+		return path;
+	}
+
 	private static string FindRoot()
 	{
 		string dir = AppDomain.CurrentDomain.BaseDirectory;
