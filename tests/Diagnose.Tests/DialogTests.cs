@@ -79,7 +79,7 @@ public class DialogTests
 			Assert.Equal(DialogResult.Abort, dialog.ProgramFirmware(path));
 		}
 		File.Delete(path);
-		path = FirmwareFile(payload);
+		path = EcuStandIn.FirmwareFile(payload);
 		using (EcuStandIn ecu = new EcuStandIn(state => state.Replace("\"refuse_code\": 0", "\"refuse_code\": 2")))
 		using (ConnectDialog dialog = new ConnectDialog(ecu.Connection, 8, false))
 		{
