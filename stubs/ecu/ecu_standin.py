@@ -15,6 +15,9 @@ written to a file. Frames it does not know get no reply.
 It prints "ready <link> -> <pty>" once the link is there, and removes the link when it ends. Mono
 6.8 opens a pty only with stubs/ecu/ptyfix.c preloaded into the program's process (see there).
 
+The starting state, ecu_standin.json, is a programmed ECO board (4 injectors, map type 1) whose engine
+runs on gas at 900 rpm, with one active fault and two in the fault history.
+
 State file (JSON). Images are hex text (a string or a list of lines, spaces ignored, padded with
 zeros to their size) of the structs as the program holds them (what its GetData gives); on the wire
 they go byte-reversed (16-bit words big-endian, last word first), except the fuel map and the log

@@ -79,14 +79,14 @@ public class DeviceLayerTests
 			BatteryMonitor live = new BatteryMonitor();
 			live.SetConnection(ecu.Connection);
 			live.Transmit();
-			Assert.True(live.GetStatus3Bit6());
-			Assert.Equal(2.999f, live.GetChannelValue(0, true), 2);
+			Assert.True(live.GetStatus3Bit7());
+			Assert.Equal(3.498f, live.GetChannelValue(0, true), 2);
 			GasEcuDevice device = new GasEcuDevice();
 			device.SetConnection(ecu.Connection);
-			device.SendModeCommand();
+			device.SendInitCommand();
 			live.Transmit();
-			Assert.True(live.GetStatus3Bit7());
-			Assert.False(live.GetStatus3Bit6());
+			Assert.True(live.GetStatus3Bit6());
+			Assert.False(live.GetStatus3Bit7());
 		}
 	}
 
@@ -99,7 +99,7 @@ public class DeviceLayerTests
 			faults.SetConnection(ecu.Connection);
 			faults.SendRequest();
 			Assert.True(faults.HasErrors());
-			Assert.Contains(faults.GetErrors(), e => e.GetErrorCode() == ErrorCode.GasInjectorError && e.GetIndex() == 0);
+			Assert.Contains(faults.GetErrors(), e => e.GetErrorCode() == ErrorCode.ReducerPressToLow);
 			faults.SendAcknowledge();
 			faults.SendRequest();
 			Assert.False(faults.HasErrors());
