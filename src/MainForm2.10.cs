@@ -6,32 +6,51 @@ using Diagnostic;
 public sealed partial class MainForm2 : Form
 {
 	/// <summary>
-	/// Shows the live record each poll reads: the dashboard (pressures, temperatures, the fuel in use
-	/// and the tank level) and the channels the four injector displays choose from: 1 rpm, 2 gas
-	/// pressure, 3 manifold pressure, 4 reducer and 5 gas temperature, 6 supply voltage, 7 and 8 the
-	/// lambda probes, 9 + i the petrol and 17 + i the gas injection time of injector i.
+	/// Shows the live record each poll reads. The dashboard: the tachometer (its scale runs to 8000)
+	/// the rpm, the pressure gauge (to 4) the gas pressure, each readout the value its caption above
+	/// it names (differential and manifold pressure, reducer and gas temperature, supply voltage),
+	/// the lambda bars the probes set in Lambda1 and Lambda2 (without the first, the OBD oxygen
+	/// sensor takes its place), the fuel in use and the tank level. The map cursor follows the
+	/// operating point. The injector displays' channels, grouped as InjectorStatusPanel scales them:
+	/// 1 rpm, 2 to 4 gas, manifold and differential pressure, 5 and 6 reducer and gas temperature,
+	/// 7 and 8 the lambda probes, 9 + i and 17 + i the petrol and gas injection time of injector i.
 	/// </summary>
 	private void OnPollProgressChanged(object sender, ProgressChangedEventArgs e)
 	{
-		float rpm = batteryMonitor.WriteControlWord(Config.COIL);
+		int rpm = batteryMonitor.WriteControlWord(Config.COIL);
 		float pressure = batteryMonitor.GetScaledValueFlagged();
 		float manifold = batteryMonitor.GetScaledCounter();
-		LambdaSettings.SetPressureNeedle(pressure);
-		LambdaSettings.SetPressureValueText(pressure.ToString("0.00"));
-		LambdaSettings.SetManifoldValueText(manifold.ToString("0.00"));
-		LambdaSettings.SetReducerValueText(batteryMonitor.GetRawValue1().ToString());
-		LambdaSettings.SetGasValueText(batteryMonitor.GetRawValue2().ToString());
-		LambdaSettings.SetFuelMode(batteryMonitor.GetStatus3Bit7() ? ActionKind.Gas : batteryMonitor.GetStatus3Bit5() ? ActionKind.Auto : ActionKind.Petrol);
+		LambdaSettings.SetPressureNeedle(rpm);
+		LambdaSettings.SetPressureText(rpm.ToString());
+		LambdaSettings.SetDifferentialNeedle(pressure);
+		LambdaSettings.SetDifferentialText(pressure.ToString("0.00"));
+		LambdaSettings.SetPressureValueText(batteryMonitor.GetCurrent().ToString("0.00"));
+		LambdaSettings.SetPressureUnitText(manifold.ToString("0.00"));
+		LambdaSettings.SetManifoldValueText(batteryMonitor.GetRawValue1().ToString());
+		LambdaSettings.SetReducerValueText(batteryMonitor.GetRawValue2().ToString());
+		LambdaSettings.SetGasValueText(batteryMonitor.GetAdjustedValue3().ToString("0.0"));
+		if (Config.Lambda1 != 0)
+		{
+			LambdaSettings.SetLinearValue(ConvertLambdaToVoltage(true));
+			LambdaSettings.SetRightDigitalText(String.Format(ResourceKeys.GetText(-250770115), batteryMonitor.GetAdjustedValue1()));
+			injectorPinMap.SetStateValue((InjectorPin)7, batteryMonitor.GetAdjustedValue1());
+		}
+		if (Config.Lambda2 != 0)
+		{
+			LambdaSettings.SetLeftLinearValue(ConvertLambdaToVoltage(false));
+			LambdaSettings.SetLeftDigitalText(String.Format(ResourceKeys.GetText(-250770115), batteryMonitor.GetAdjustedValue2()));
+			injectorPinMap.SetStateValue((InjectorPin)8, batteryMonitor.GetAdjustedValue2());
+		}
+		LambdaSettings.SetFuelMode(batteryMonitor.GetStatus3Bit5() ? ActionKind.Auto : batteryMonitor.GetStatus3Bit7() ? ActionKind.Gas : ActionKind.Petrol);
 		LambdaSettings.SetSpeedLevel((DashboardData)batteryMonitor.GetCurrentZone(Config.RezLeft, Config.poziomZeroJeden, Config.poziomJedenDwa, Config.poziomDwaTrzy, Config.poziomTrzyCztery));
+		ApplyGridChange();
 
 		injectorPinMap.SetStateValue((InjectorPin)1, rpm);
 		injectorPinMap.SetStateValue((InjectorPin)2, pressure);
 		injectorPinMap.SetStateValue((InjectorPin)3, manifold);
-		injectorPinMap.SetStateValue((InjectorPin)4, batteryMonitor.GetRawValue1());
-		injectorPinMap.SetStateValue((InjectorPin)5, batteryMonitor.GetRawValue2());
-		injectorPinMap.SetStateValue((InjectorPin)6, batteryMonitor.GetAdjustedValue3());
-		injectorPinMap.SetStateValue((InjectorPin)7, batteryMonitor.GetAdjustedValue1());
-		injectorPinMap.SetStateValue((InjectorPin)8, batteryMonitor.GetAdjustedValue2());
+		injectorPinMap.SetStateValue((InjectorPin)4, batteryMonitor.GetCurrent());
+		injectorPinMap.SetStateValue((InjectorPin)5, batteryMonitor.GetRawValue1());
+		injectorPinMap.SetStateValue((InjectorPin)6, batteryMonitor.GetRawValue2());
 		for (int i = 0; i < Config.InjectorsCount && i < 8; i++)
 		{
 			injectorPinMap.SetStateValue((InjectorPin)(9 + i), batteryMonitor.GetChannelValue(i, true));

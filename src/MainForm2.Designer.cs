@@ -89,6 +89,7 @@ public sealed partial class MainForm2 : Form
 		// --- settings page ---
 		adjustLayout = NewTable("adjustLayout", 4);
 		CoilTypeBox = NewCombo("CoilTypeBox", "60/s", "120/s", "180/s", "240/s", "300/s", "360/s", "480/s");
+		CoilTypeBox.SelectedIndexChanged += (sender, e) => ApplyRpmLimits();
 		adjustNameLabel = NewCaption("adjustNameLabel", "Coil type");
 		RpmPowerBox = NewCombo("RpmPowerBox", "1", "2", "3", "4");
 		adjustValueLabel = NewCaption("adjustValueLabel", "RPM power");
@@ -376,7 +377,7 @@ public sealed partial class MainForm2 : Form
 		// --- injector diagnostics page ---
 		diagnosticsLayout = new CustomLayoutPanel { Name = "diagnosticsLayout", Dock = DockStyle.Top, AutoSize = true, ColumnCount = 4 };
 		// The channels in InjectorPin order, as OnPollProgressChanged fills them.
-		string[] channels = new string[] { "None", "RPM", "Gas pressure", "Manifold pressure", "Reducer temperature", "Gas temperature", "Supply voltage", "Lambda 1", "Lambda 2" }
+		string[] channels = new string[] { "None", "RPM", "Gas pressure", "Manifold pressure", "Differential pressure", "Reducer temperature", "Gas temperature", "Lambda 1", "Lambda 2" }
 			.Concat(Numbered("Petrol injection", 9).Skip(1)).Concat(Numbered("Gas injection", 9).Skip(1)).ToArray();
 		diagnosticsOneDisplay = NewCombo("diagnosticsOneDisplay", channels);
 		diagnosticsTwoDisplay = NewCombo("diagnosticsTwoDisplay", channels);
