@@ -11,7 +11,7 @@ sealed class ConnectedWindow : IDisposable
 {
 	public readonly EcuStandIn Ecu;
 
-	public readonly MainForm2 Form = new MainForm2();
+	public readonly MainForm2 Form;
 
 	/// <summary>
 	/// Starts the stand-in from its state edited by editState and connects the window to it;
@@ -19,6 +19,8 @@ sealed class ConnectedWindow : IDisposable
 	/// </summary>
 	public ConnectedWindow(Func<string, string> editState = null, Action<Form> onDialog = null)
 	{
+		UnnameThread();
+		Form = new MainForm2();
 		Ecu = new EcuStandIn(editState);
 		Ecu.Connection.Close();
 		Form.Show();
@@ -91,5 +93,18 @@ sealed class ConnectedWindow : IDisposable
 		Form.Close();
 		Form.Dispose();
 		Ecu.Dispose();
+		UnnameThread();
+	}
+
+	/// <summary>
+	/// MainForm2 names its thread, which Program.Main makes anew; the tests make their windows one
+	/// after another on the one test thread, and Mono lets a thread be named once (a flag of its
+	/// internal thread), so the flag is cleared around each window.
+	/// </summary>
+	private static void UnnameThread()
+	{
+		object thread = typeof(System.Threading.Thread).GetField("internal_thread", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(System.Threading.Thread.CurrentThread);
+		FieldInfo flags = thread.GetType().GetField("flags", BindingFlags.Instance | BindingFlags.NonPublic);
+		flags.SetValue(thread, (IntPtr)((long)(IntPtr)flags.GetValue(thread) & ~2L));
 	}
 }
