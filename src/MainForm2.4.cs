@@ -410,14 +410,15 @@ public sealed partial class MainForm2 : Form
     }
 
     /// <summary>
-    /// Snaps the delay to a multiple of 10. For example, 37 becomes 40. Setting Value re-raises
-    /// this handler, which then passes the modulo check and stores the value.
+    /// Snaps the delay to the nearest multiple of 10, halves up. For example, 37 becomes 40 and 5
+    /// becomes 10. Setting Value re-raises this handler, which then passes the modulo check and
+    /// stores the value.
     /// </summary>
     private void OnPsysLowDelayChanged(object sender, EventArgs e)
     {
         if ((valueEditor6.Value % 10) != 0)
         {
-            decimal r = Math.Round(valueEditor6.Value / 10) * 10;
+            decimal r = Math.Round(valueEditor6.Value / 10, MidpointRounding.AwayFromZero) * 10;
             valueEditor6.Value = r;
         }
         Config.Del_PSYS_LOW = (ushort)valueEditor6.Value;

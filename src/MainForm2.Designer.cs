@@ -130,6 +130,8 @@ public sealed partial class MainForm2 : Form
 		switchValueTextBox = new TextBox { Name = "switchValueTextBox", ReadOnly = true };
 		valueEditor7 = NewSpin("valueEditor7");
 		valueEditor6 = NewSpin("valueEditor6");
+		// The ECU keeps the delay in tens.
+		valueEditor6.Properties.Increment = 10;
 		valueEditor6.ValueChanged += OnPsysLowDelayChanged;
 		switchBox2 = NewCombo("switchBox2", "Off", "On");
 		Pair(adjustLayout, adjustNameLabel, CoilTypeBox);
