@@ -41,7 +41,8 @@ public sealed partial class MainForm2 : Form
 		toolsMenuItem = new ToolStripMenuItem("Tools") { Name = "toolsMenuItem" };
 		diagnosticsMenuItem = new ToolStripMenuItem("Actuator tests...", null, OpenDiagnostics) { Name = "diagnosticsMenuItem" };
 		logMenuItem = new ToolStripMenuItem("Log") { Name = "logMenuItem" };
-		BuzzOffMenuItem = new ToolStripMenuItem("Buzzer off") { Name = "BuzzOffMenuItem" };
+		BuzzOffMenuItem = new ToolStripMenuItem("Buzzer off") { Name = "BuzzOffMenuItem", CheckOnClick = true };
+		BuzzOffMenuItem.CheckedChanged += (sender, e) => Config.BUZZ_OFF = BuzzOffMenuItem.Checked;
 		toolsMenuItem.DropDownItems.AddRange(new ToolStripItem[]
 		{
 			diagnosticsMenuItem,
@@ -134,6 +135,27 @@ public sealed partial class MainForm2 : Form
 		valueEditor6.Properties.Increment = 10;
 		valueEditor6.ValueChanged += OnPsysLowDelayChanged;
 		switchBox2 = NewCombo("switchBox2", "Off", "On");
+		// Each control LoadSettingsToControls fills from a Config property writes its change back
+		// through that property's setter, the inverse of its fill. A time filled as a decimal
+		// from its float (RawToVoltage, PwmRpm) has none: the decimal keeps 7 digits, so the
+		// setter would write again at each fill, one step lower for many values.
+		CoilTypeBox.SelectedIndexChanged += (sender, e) => Config.COIL = (ushort)CoilTypeBox.SelectedIndex;
+		RpmPowerBox.SelectedIndexChanged += (sender, e) => Config.RPM_POWER = (ushort)RpmPowerBox.SelectedIndex;
+		TurboBox.SelectedIndexChanged += (sender, e) => Config.TURBO = Convert.ToBoolean(TurboBox.SelectedIndex);
+		CngBox.SelectedIndexChanged += (sender, e) => Config.CNG = Convert.ToBoolean(CngBox.SelectedIndex);
+		SensorTypeBox.SelectedIndexChanged += (sender, e) => Config.RodzajWtryskiwaczy = (ushort)SensorTypeBox.SelectedIndex;
+		ReserveLevelBox.SelectedIndexChanged += (sender, e) => Config.RodzajSzkielkaRezerwy = (ushort)ReserveLevelBox.SelectedIndex;
+		CzTrBox.SelectedIndexChanged += (sender, e) => Config.CzTr = (ushort)CzTrBox.SelectedIndex;
+		PsysRedBox.SelectedIndexChanged += (sender, e) => Config.PsysRedPresent = Convert.ToBoolean(PsysRedBox.SelectedIndex);
+		queueModeBox.SelectedIndexChanged += (sender, e) => Config.POD = Convert.ToBoolean(queueModeBox.SelectedIndex);
+		Lambda1Box.SelectedIndexChanged += (sender, e) => Config.Lambda1 = (ushort)Lambda1Box.SelectedIndex;
+		Lambda2Box.SelectedIndexChanged += (sender, e) => Config.Lambda2 = (ushort)Lambda2Box.SelectedIndex;
+		valueEditor2.ValueChanged += (sender, e) => Config.rpm_switch = (ushort)valueEditor2.Value;
+		valueEditor3.ValueChanged += (sender, e) => Config.Delay_PSYS_LPG = Convert.ToSingle(valueEditor3.Value);
+		valueEditor4.ValueChanged += (sender, e) => Config.MinRpm = (ushort)valueEditor4.Value;
+		switchBox1.SelectedIndexChanged += (sender, e) => valueEditor5.Enabled = Config.MaxRpmON = Convert.ToBoolean(switchBox1.SelectedIndex);
+		valueEditor5.ValueChanged += (sender, e) => Config.MaxRpm = (ushort)valueEditor5.Value;
+		valueEditor7.ValueChanged += (sender, e) => Config.PSYS_LOW_OFF = Convert.ToSingle(valueEditor7.Value);
 		Pair(adjustLayout, adjustNameLabel, CoilTypeBox);
 		Pair(adjustLayout, adjustValueLabel, RpmPowerBox);
 		Pair(adjustLayout, PwmLabel, PwmRpmSpin);
@@ -206,6 +228,35 @@ public sealed partial class MainForm2 : Form
 		StopAtsSpin = NewSpin("StopAtsSpin");
 		MappingTempSpin = NewSpin("MappingTempSpin");
 		ObdCorrectionSpin = NewSpin("ObdCorrectionSpin");
+		optionCheckBox16.CheckedChanged += (sender, e) => Config.JumpKor = optionCheckBox16.Checked;
+		RpmSignalSpin.ValueChanged += (sender, e) => Config.RpmSignal = (ushort)RpmSignalSpin.Value;
+		settingSpin1.ValueChanged += (sender, e) => Config.RpmMapIdle = (ushort)settingSpin1.Value;
+		SwitchOffTimeSpin.ValueChanged += (sender, e) => Config.SwitchOffTime = (ushort)SwitchOffTimeSpin.Value;
+		settingSpin2.ValueChanged += (sender, e) => Config.PrzesIdle = (short)settingSpin2.Value;
+		MinRpmMapSpin.ValueChanged += (sender, e) => Config.RpmMapMin = (ushort)MinRpmMapSpin.Value;
+		MaxRpmMapSpin.ValueChanged += (sender, e) => Config.RpmMapMax = (ushort)MaxRpmMapSpin.Value;
+		queueCheckBox1.CheckedChanged += (sender, e) => Config.RPMonlyInj = queueCheckBox1.Checked;
+		queueCheckBox2.CheckedChanged += (sender, e) => Config.MaxInjOn = queueCheckBox2.Checked;
+		sensorCheckBox6.CheckedChanged += (sender, e) => Config.MrozRed = sensorCheckBox6.Checked;
+		sensorCheckBox5.CheckedChanged += (sender, e) => Config.MrozLpg = sensorCheckBox5.Checked;
+		sensorCheckBox4.CheckedChanged += (sender, e) => Config.WylOdWtr = sensorCheckBox4.Checked;
+		sensorCheckBox3.CheckedChanged += (sender, e) => Config.MaxInjOff = sensorCheckBox3.Checked;
+		sensorCheckBox2.CheckedChanged += (sender, e) => Config.GTempSensor = sensorCheckBox2.Checked;
+		sensorCheckBox1.CheckedChanged += (sender, e) => Config.H2OTempSensor = sensorCheckBox1.Checked;
+		PressureSensorCheck.CheckedChanged += (sender, e) => Config.PresSensor = PressureSensorCheck.Checked;
+		VacuumSensorCheck.CheckedChanged += (sender, e) => Config.VacumSensor = VacuumSensorCheck.Checked;
+		PlusInjOnCheck.CheckedChanged += (sender, e) => Config.PlusInjOn = PlusInjOnCheck.Checked;
+		writeCheckBox1.CheckedChanged += (sender, e) => Config.FlashOn = writeCheckBox1.Checked;
+		writeCheckBox2.CheckedChanged += (sender, e) => Config.OBDOn = writeCheckBox2.Checked;
+		diagnosticsCheckBox.CheckedChanged += (sender, e) => Config.SAS = diagnosticsCheckBox.Checked;
+		ObdAtsCheck.CheckedChanged += (sender, e) => Config.OBDAts = ObdAtsCheck.Checked;
+		diagnosticsSpin.ValueChanged += (sender, e) => Config.EngineCyl = (ushort)diagnosticsSpin.Value;
+		calibrationSpin.ValueChanged += (sender, e) => Config.PressureOnIdle = (float)calibrationSpin.Value;
+		FlashRSpin.ValueChanged += (sender, e) => Config.FlashR = (ushort)FlashRSpin.Value;
+		PulseSpin.ValueChanged += (sender, e) => Config.Puls = (ushort)PulseSpin.Value;
+		GasPulseSensSpin.ValueChanged += (sender, e) => Config.GasPulsSens = (ushort)GasPulseSensSpin.Value;
+		MappingTempSpin.ValueChanged += (sender, e) => Config.TempMapowania = (ushort)MappingTempSpin.Value;
+		ObdCorrectionSpin.ValueChanged += (sender, e) => Config.KorektaOBD = (short)ObdCorrectionSpin.Value;
 		advanced.Controls.AddRange(new Control[]
 		{
 			optionCheckBox16, Labelled("RPM signal", RpmSignalSpin), Labelled("Map idle RPM", settingSpin1),
