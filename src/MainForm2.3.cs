@@ -1146,5 +1146,26 @@ public sealed partial class MainForm2 : Form
 		// This button toggles bit 5.
 		SendProtocolCommand(5);
 	}
+
+	/// <summary>
+	/// Кнопки панели приборов: бензин, автоматическое переключение, газ
+	/// </summary>
+	/// <param name="sender">объект-источник программного события</param>
+	/// <param name="request">запрошенный режим топлива</param>
+	void OnFuelModeRequested(object sender, ActionRequest request)
+	{
+		switch (request.GetPayload())
+		{
+		case ActionKind.Petrol:
+			Config.SendInitCommand();
+			break;
+		case ActionKind.Auto:
+			Config.SendAltModeCommand();
+			break;
+		case ActionKind.Gas:
+			Config.SendModeCommand();
+			break;
+		}
+	}
 	#endregion
 }

@@ -459,6 +459,7 @@ public sealed partial class MainForm2 : Form
 
 		// --- window: tabs beside the dashboard ---
 		LambdaSettings = new GaugeDashboardPanel { Name = "LambdaSettings", Dock = DockStyle.Fill };
+		LambdaSettings.AddStateChanged(new DashboardController(OnFuelModeRequested));
 		rootLayout = new TableLayoutPanel { Name = "rootLayout", Dock = DockStyle.Fill, ColumnCount = 2, RowCount = 1 };
 		rootLayout.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 84.26f));
 		rootLayout.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 15.74f));
