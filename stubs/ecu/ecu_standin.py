@@ -16,7 +16,11 @@ It prints "ready <link> -> <pty>" once the link is there, and removes the link w
 6.8 opens a pty only with stubs/ecu/ptyfix.c preloaded into the program's process (see there).
 
 The starting state, ecu_standin.json, is a programmed ECO board (4 injectors, map type 1) whose engine
-runs on gas at 900 rpm, with one active fault and two in the fault history.
+runs on gas at 900 rpm, with one active fault and two in the fault history. Three copies differ
+only in the identity, each for a refusal of the program's connect: ecu_standin_refused.json
+(software id 5, below the ECO board's window 6..12: the device is refused), ecu_standin_flash.json
+(flash version 0x0101, not the program's setting) and ecu_standin_too_old.json (software id 13,
+above the window: accepted, then flagged as too old, so no session starts).
 
 State file (JSON). Images are hex text (a string or a list of lines, spaces ignored, padded with
 zeros to their size) of the structs as the program holds them (what its GetData gives); on the wire
