@@ -90,7 +90,6 @@ public sealed partial class MainForm2 : Form
 		// --- settings page ---
 		adjustLayout = NewTable("adjustLayout", 4);
 		CoilTypeBox = NewCombo("CoilTypeBox", "60/s", "120/s", "180/s", "240/s", "300/s", "360/s", "480/s");
-		CoilTypeBox.SelectedIndexChanged += (sender, e) => ApplyRpmLimits();
 		adjustNameLabel = NewCaption("adjustNameLabel", "Coil type");
 		RpmPowerBox = NewCombo("RpmPowerBox", "1", "2", "3", "4");
 		adjustValueLabel = NewCaption("adjustValueLabel", "RPM power");
@@ -141,6 +140,7 @@ public sealed partial class MainForm2 : Form
 		// from its float (RawToVoltage, PwmRpm) has none: the decimal keeps 7 digits, so the
 		// setter would write again at each fill, one step lower for many values.
 		CoilTypeBox.SelectedIndexChanged += (sender, e) => Config.COIL = (ushort)CoilTypeBox.SelectedIndex;
+		CoilTypeBox.SelectedIndexChanged += (sender, e) => ApplyRpmLimits();
 		RpmPowerBox.SelectedIndexChanged += (sender, e) => Config.RPM_POWER = (ushort)RpmPowerBox.SelectedIndex;
 		TurboBox.SelectedIndexChanged += (sender, e) => Config.TURBO = Convert.ToBoolean(TurboBox.SelectedIndex);
 		CngBox.SelectedIndexChanged += (sender, e) => Config.CNG = Convert.ToBoolean(CngBox.SelectedIndex);

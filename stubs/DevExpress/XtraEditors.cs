@@ -1,6 +1,7 @@
 // Stand-in for the DevExpress editors (XtraEditors, their look-and-feel settings and Utils.HorzAlignment),
 // a vendor library no registry here serves. Plain Windows Forms code with only the members the program calls:
-// SpinEdit is a numeric editor on a NumericUpDown whose Properties.MinValue/MaxValue clamp its Value.
+// SpinEdit is a numeric editor on a NumericUpDown whose Properties.MinValue/MaxValue clamp each Value assigned
+// (new limits leave the current value until the next one).
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -183,7 +184,6 @@ namespace DevExpress.XtraEditors
 			box.DecimalPlaces = Properties.IsFloatValue ? 2 : 0;
 			box.TextAlign = Properties.Appearance.Options.UseTextOptions && Properties.Appearance.TextOptions.HAlignment == HorzAlignment.Near
 				? HorizontalAlignment.Left : HorizontalAlignment.Right;
-			Value = value;
 		}
 	}
 }

@@ -13,9 +13,8 @@ public class EditorControlTests
 			editor.Properties.MinValue = 800;
 			editor.Value = 500;
 			Assert.Equal(800, editor.Value);
-			editor.Value = 6500;
-			Assert.Equal(6500, editor.Value);
 			editor.Properties.MaxValue = 6000;
+			editor.Value = 6500;
 			Assert.Equal(6000, editor.Value);
 		}
 	}
