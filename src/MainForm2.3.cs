@@ -645,8 +645,10 @@ public sealed partial class MainForm2 : Form
 				AsyncCallback completionCallback = delegate(IAsyncResult ar)
 				{
 					// SendRequest runs on a thread-pool thread; EndInvoke in the callback
-					// completes the call and raises any exception it threw on that thread.
+					// completes the call and raises any exception it threw on that thread. The
+					// fault lists are then shown again on the UI thread.
 					o.EndInvoke(ar);
+					asyncOp.Post(delegate { RefreshValueLists(); }, null);
 				};
 				o.BeginInvoke(completionCallback, null);
 				// break, not return, so Ctrl+E still passes on to base.ProcessCmdKey.

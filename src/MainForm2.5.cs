@@ -508,8 +508,8 @@ public sealed partial class MainForm2 : Form
 
 	/// <summary>
 	/// The acknowledge goes out first. The request then runs on a thread-pool thread, and its
-	/// completion is posted back through the AsyncOperation so that OnDiagnosticsShown runs on the
-	/// UI thread.
+	/// completion is posted back through the AsyncOperation so that the fault lists are shown again
+	/// and OnDiagnosticsShown runs on the UI thread.
 	/// </summary>
 	private void StartBackgroundLoad(object sender, EventArgs e)
 	{
@@ -519,6 +519,7 @@ public sealed partial class MainForm2 : Form
 		{
 			operation.Post(delegate
 			{
+				RefreshValueLists();
 				OnDiagnosticsShown(this, e);
 			}, null);
 		}, null);

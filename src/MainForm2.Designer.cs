@@ -368,7 +368,9 @@ public sealed partial class MainForm2 : Form
 		writeButton.Click += OnSendCommandFiveClicked;
 		TableLayoutPanel faultLayout = NewTable("faultLayout", 2);
 		faultLayout.Dock = DockStyle.Fill;
-		faultLayout.Controls.AddRange(new Control[] { NewCaption(null, "Active faults"), NewCaption(null, "Fault history"), faultList, historyList });
+		// RefreshValueLists fills historyList from the fault words (the active faults) and faultList
+		// from the fault slots (the history).
+		faultLayout.Controls.AddRange(new Control[] { NewCaption(null, "Active faults"), NewCaption(null, "Fault history"), historyList, faultList });
 		FlowLayoutPanel faultButtons = new FlowLayoutPanel { Dock = DockStyle.Bottom, AutoSize = true };
 		faultButtons.Controls.AddRange(new Control[] { clearFaultsButton, exportButton, readButton, writeButton });
 		faultTab = NewPage("faultTab", "Faults", faultLayout, faultButtons);
