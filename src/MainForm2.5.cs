@@ -603,6 +603,38 @@ public sealed partial class MainForm2 : Form
 	/// when aaph() holds, resets the selection, and mirrors the checked state to Reader when acyy()
 	/// holds. The two branches are independent, so both can run.
 	/// </summary>
+	/// <summary>
+	/// The PID check boxes with no handler of their own: the PID is the one controlsByPid lists the
+	/// box under, and it is chosen or dropped as the other PID boxes do.
+	/// </summary>
+	private void OnPidChecked(object sender, EventArgs e)
+	{
+		foreach (KeyValuePair<CynoRel.Data.Access.Enums.PIDCode, List<Control>> pair in controlsByPid)
+		{
+			if (!pair.Value.Contains((Control)sender))
+			{
+				continue;
+			}
+			if (obdMonitor.IsPolling())
+			{
+				if (((CheckBox)sender).Checked)
+				{
+					obdMonitor.RefreshPid(pair.Key);
+				}
+				else
+				{
+					obdMonitor.DropPid(pair.Key);
+				}
+				ResetPidSelection();
+				SyncSensorCheckState((CheckBox)sender, true);
+			}
+			if (ConnectionWorker.IsBusy())
+			{
+				Reader.SetPidActive(pair.Key, ((CheckBox)sender).Checked);
+			}
+		}
+	}
+
 	private void OnEngineLoadChecked(object sender, EventArgs e)
 	{
 		if (obdMonitor.IsPolling())

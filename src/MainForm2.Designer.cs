@@ -235,6 +235,7 @@ public sealed partial class MainForm2 : Form
 		freezeFramesButton = NewButton("freezeFramesButton", "Freeze frames");
 		freezeFramesButton.Click += OnFreezeFramesClick;
 		clearButton2 = NewButton("clearButton2", "Clear DTCs");
+		clearButton2.Click += OnDiagnosticsShown;
 		infoLabel2 = NewCaption("infoLabel2", "");
 		infoLabel1 = NewCaption("infoLabel1", "OBD is off");
 		infoLabel1.Visible = false;
@@ -246,9 +247,9 @@ public sealed partial class MainForm2 : Form
 		fuelSummaryGroup = new GroupBox { Name = "fuelSummaryGroup", Text = "Fuel trims", Dock = DockStyle.Fill, Visible = false };
 		fuelTrimsTable = NewTable("fuelTrimsTable", 6);
 		autoConnectCheckBox = NewCheck("autoConnectCheckBox", "STFT 1");
-		autoConnectCheckBox.CheckedChanged += OnShortTermFuelChecked;
+		autoConnectCheckBox.Click += OnShortTermFuelChecked;
 		autoReadCheckBox = NewCheck("autoReadCheckBox", "LTFT 1");
-		autoReadCheckBox.CheckedChanged += OnLongTermFuelChecked;
+		autoReadCheckBox.Click += OnLongTermFuelChecked;
 		autoSaveCheckBox = NewCheck("autoSaveCheckBox", "STFT 2");
 		autoScrollCheckBox = NewCheck("autoScrollCheckBox", "LTFT 2");
 		ShortTermFuelBank1Text = NewValue("ShortTermFuelBank1Text");
@@ -267,20 +268,20 @@ public sealed partial class MainForm2 : Form
 		dataLayout = NewTable("dataLayout", 10);
 		optionCheckBox4 = NewCheck("optionCheckBox4", "Fuel system");
 		optionCheckBox5 = NewCheck("optionCheckBox5", "Engine load");
-		optionCheckBox5.CheckedChanged += OnEngineLoadChecked;
+		optionCheckBox5.Click += OnEngineLoadChecked;
 		optionCheckBox6 = NewCheck("optionCheckBox6", "Coolant temperature");
-		optionCheckBox6.CheckedChanged += OnCoolantTempChecked;
+		optionCheckBox6.Click += OnCoolantTempChecked;
 		optionCheckBox7 = NewCheck("optionCheckBox7", "Fuel pressure");
 		optionCheckBox8 = NewCheck("optionCheckBox8", "Manifold pressure");
 		optionCheckBox9 = NewCheck("optionCheckBox9", "Engine RPM");
 		optionCheckBox10 = NewCheck("optionCheckBox10", "Vehicle speed");
-		optionCheckBox10.CheckedChanged += OnVehicleSpeedChecked;
+		optionCheckBox10.Click += OnVehicleSpeedChecked;
 		optionCheckBox11 = NewCheck("optionCheckBox11", "Timing advance");
 		optionCheckBox12 = NewCheck("optionCheckBox12", "Intake air temperature");
 		optionCheckBox13 = NewCheck("optionCheckBox13", "MAF air flow");
-		optionCheckBox13.CheckedChanged += OnMafChecked;
+		optionCheckBox13.Click += OnMafChecked;
 		optionCheckBox14 = NewCheck("optionCheckBox14", "Throttle position");
-		optionCheckBox14.CheckedChanged += OnThrottleChecked;
+		optionCheckBox14.Click += OnThrottleChecked;
 		optionCheckBox15 = NewCheck("optionCheckBox15", "Secondary air");
 		dataText4 = NewValue("dataText4");
 		dataText2 = NewValue("dataText2");
@@ -304,15 +305,15 @@ public sealed partial class MainForm2 : Form
 
 		oxygenLayout = NewTable("oxygenLayout", 6);
 		enableLoggingCheckBox = NewCheck("enableLoggingCheckBox", "O2 bank 1 sensor 1");
-		enableLoggingCheckBox.CheckedChanged += OnO2Bank1Sensor1Checked;
+		enableLoggingCheckBox.Click += OnO2Bank1Sensor1Checked;
 		enableTraceCheckBox = NewCheck("enableTraceCheckBox", "O2 bank 1 sensor 2");
 		enableChecksumCheckBox = NewCheck("enableChecksumCheckBox", "O2 bank 1 sensor 3");
-		enableChecksumCheckBox.CheckedChanged += OnO2Bank1Sensor3Checked;
+		enableChecksumCheckBox.Click += OnO2Bank1Sensor3Checked;
 		optionCheckBox2 = NewCheck("optionCheckBox2", "O2 bank 1 sensor 4");
 		enableAlarmCheckBox = NewCheck("enableAlarmCheckBox", "O2 bank 2 sensor 1");
-		enableAlarmCheckBox.CheckedChanged += OnO2Bank2Sensor1Checked;
+		enableAlarmCheckBox.Click += OnO2Bank2Sensor1Checked;
 		enableFilterCheckBox = NewCheck("enableFilterCheckBox", "O2 bank 2 sensor 2");
-		enableFilterCheckBox.CheckedChanged += OnO2Bank2Sensor2Checked;
+		enableFilterCheckBox.Click += OnO2Bank2Sensor2Checked;
 		optionCheckBox1 = NewCheck("optionCheckBox1", "O2 bank 2 sensor 3");
 		optionCheckBox3 = NewCheck("optionCheckBox3", "O2 bank 2 sensor 4");
 		Oxygen1Sensor1Voltage = NewValue("Oxygen1Sensor1Voltage");
@@ -331,6 +332,11 @@ public sealed partial class MainForm2 : Form
 		Oxygen2Sensor3Trim = NewValue("Oxygen2Sensor3Trim");
 		Oxygen2Sensor4Voltage = NewValue("Oxygen2Sensor4Voltage");
 		Oxygen2Sensor4Trim = NewValue("Oxygen2Sensor4Trim");
+		foreach (CheckBox box in new CheckBox[] { optionCheckBox4, optionCheckBox7, optionCheckBox8, optionCheckBox9, optionCheckBox11, optionCheckBox12,
+			optionCheckBox15, autoSaveCheckBox, autoScrollCheckBox, enableTraceCheckBox, optionCheckBox2, optionCheckBox1, optionCheckBox3 })
+		{
+			box.Click += OnPidChecked;
+		}
 		oxygenLayout.Controls.AddRange(new Control[]
 		{
 			enableLoggingCheckBox, Oxygen1Sensor1Voltage, Oxygen1Sensor1Trim, enableAlarmCheckBox, Oxygen2Sensor1Voltage, Oxygen2Sensor1Trim,

@@ -16,7 +16,8 @@ It prints "ready <link> -> <pty>" once the link is there, and removes the link w
 6.8 opens a pty only with stubs/ecu/ptyfix.c preloaded into the program's process (see there).
 
 The starting state, ecu_standin.json, is a programmed ECO board (4 injectors, map type 1) whose engine
-runs on gas at 900 rpm, with one active fault and two in the fault history.
+runs on gas at 900 rpm, with one active fault and two in the fault history; its software (9) and
+settings have OBD through the ECU on.
 
 State file (JSON). Images are hex text (a string or a list of lines, spaces ignored, padded with
 zeros to their size) of the structs as the program holds them (what its GetData gives); on the wire
@@ -28,7 +29,8 @@ banks, which go straight, as the modules' parse hooks read them.
   live         152-byte live record ('V')
   log_banks    two 512-byte log banks ('p' bank A, 'P' bank B)
   ecu_obd      the ECU-side OBD record ('o') by field (ECU_OBD_FIELDS); its DTC count and codes
-               come from dtcs
+               come from dtcs; after 6A 01 (read) or 6A 02 (clear) the ECU reads the car's DTCs
+               for a second, with ReadNrErrors (bit 22) set in the selected mask meanwhile
   dtcs         the car's DTCs, 2 bytes each in hex ("0301" is P0301); the ECU side and the bridge
                read and clear the same list
   obd          the OBD bridge: present (answers status with OBD mode), detect_code (0x19 ok,
@@ -148,6 +150,7 @@ class StandIn:
         self.ecu_obd = dict(state['ecu_obd'])
         self.dtcs = [bytes.fromhex(code) for code in state.get('dtcs', [])]
         self.dtcs_read = False
+        self.dtcs_reading = 0                                   # until when 6A reads the DTCs
         obd = state['obd']
         self.obd_present = bool(obd.get('present', True))
         self.detect_code = num(obd.get('detect_code', 0x19))
@@ -195,10 +198,11 @@ class StandIn:
             return ecu_reply([0x6F], self.ecu_obd_record()[::-1])
         elif op == 0x6D:                                        # 'm' PID mask, high byte first
             self.ecu_obd['selected'] = c[1] << 24 | c[2] << 16 | c[3] << 8 | c[4]
-        elif op == 0x6A and c[1] == 1:                          # read the car's DTCs
+        elif op == 0x6A and c[1] in (1, 2):                     # read (1) or clear (2) the car's DTCs
+            if c[1] == 2:
+                self.clear_dtcs()
             self.dtcs_read = True
-        elif op == 0x6A and c[1] == 2:                          # clear the car's DTCs
-            self.clear_dtcs()
+            self.dtcs_reading = time.monotonic() + 1
         elif op in (0x70, 0x50):                                # 'p' / 'P' log bank A / B, slot c2
             bank, slot = self.banks[op == 0x50], c[2] & 1
             return ecu_reply([op], bank[slot * 128:slot * 128 + 128] + bank[256 + slot * 128:384 + slot * 128])
@@ -247,6 +251,8 @@ class StandIn:
             values = [num(v) for v in value] if isinstance(value, list) else [num(value)]
             struct.pack_into(fmt, record, offset, *values)
         record[ECU_OBD_DTC_COUNT] = min(len(self.dtcs), 255)
+        if time.monotonic() < self.dtcs_reading:
+            record[6] |= 0x40                                   # ReadNrErrors in the selected mask
         if self.dtcs_read:
             codes = b''.join(self.dtcs)[:32]
             record[ECU_OBD_DTCS:ECU_OBD_DTCS + len(codes)] = codes

@@ -20,7 +20,7 @@ public class DeviceLayerTests
 			Assert.Equal(4, device.InjectorsCount);
 			Assert.False(device.ValidateDevice(true, 0x0101, true, true));
 		}
-		using (EcuStandIn ecu = new EcuStandIn(state => state.Replace("\"software_id\": 8", "\"software_id\": 5")))
+		using (EcuStandIn ecu = new EcuStandIn(state => state.Replace("\"software_id\": 9", "\"software_id\": 5")))
 		{
 			GasEcuDevice device = new GasEcuDevice();
 			device.SetConnection(ecu.Connection);
