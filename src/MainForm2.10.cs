@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Threading;
 using System.Windows.Forms;
 using Diagnostic;
 
@@ -52,10 +53,22 @@ public sealed partial class MainForm2 : Form
 
 	/// <summary>
 	/// Looks for the vehicle's OBD protocol through the OBD bridge (every protocol for None) and,
-	/// once one answers, polls the OBD values.
+	/// once one answers, shows the VIN the scan read and polls the OBD values, the DTCs and the
+	/// freeze frames first. The OBD session running before (an earlier protocol's polling or OBD
+	/// through the ECU) ends first, as TryStartSession ends it, and the workers' completions (which
+	/// reset the bridge) run before the scan sets a protocol.
 	/// </summary>
 	private void StartProtocol(ObdProtocol protocol)
 	{
+		if (FuelTrimWorker.IsBusy() || ConnectionWorker.IsBusy())
+		{
+			ResetSession2();
+			for (int i = 0; i < 20 && (FuelTrimWorker.IsBusy() || ConnectionWorker.IsBusy()); i++)
+			{
+				Thread.Sleep(100);
+			}
+			Application.DoEvents();
+		}
 		ScanProgressForm scan = new ScanProgressForm(protocol);
 		scan.StateProvider = obdMonitor.ReadControlState;
 		scan.ProtocolSetterField = SelectProtocol;
@@ -72,6 +85,11 @@ public sealed partial class MainForm2 : Form
 			infoLabel2.Text = found.ToString().Replace('_', ' ');
 			connectedGroup.Visible = true;
 			fuelSummaryGroup.Visible = true;
+			bool read;
+			vinTextBox.Text = obdMonitor.GetVin(out read);
+			obdMonitor.RefreshPid(CynoRel.Data.Access.Enums.PIDCode.ReadError);
+			obdMonitor.RefreshPid(CynoRel.Data.Access.Enums.PIDCode.FreezeFrames);
+			ResetPidSelection();
 			FuelTrimWorker.RunWorkerAsync();
 		}
 	}
@@ -106,6 +124,7 @@ public sealed partial class MainForm2 : Form
 		ControlUtils.ClearTextBoxesExcept(oxygenLayout, ResourceKeys.GetText(-250845034), none);
 		queueList.Items.Clear();
 		infoLabel2.Text = string.Empty;
+		vinTextBox.Text = string.Empty;
 	}
 
 	/// <summary>

@@ -236,12 +236,14 @@ public sealed partial class MainForm2 : Form
 		freezeFramesButton.Click += OnFreezeFramesClick;
 		clearButton2 = NewButton("clearButton2", "Clear DTCs");
 		clearButton2.Click += OnDiagnosticsShown;
+		vinTextBox = NewValue("vinTextBox");
+		vinTextBox.Width = 160;
 		infoLabel2 = NewCaption("infoLabel2", "");
 		infoLabel1 = NewCaption("infoLabel1", "OBD is off");
 		infoLabel1.Visible = false;
 		PidCountText = new TextBox { Name = "PidCountText", ReadOnly = true, Width = 40 };
 		FlowLayoutPanel obdButtons = new FlowLayoutPanel { Dock = DockStyle.Fill };
-		obdButtons.Controls.AddRange(new Control[] { StartButton, freezeFramesButton, clearButton2, Labelled("PIDs", PidCountText), infoLabel2, infoLabel1 });
+		obdButtons.Controls.AddRange(new Control[] { StartButton, freezeFramesButton, clearButton2, Labelled("PIDs", PidCountText), Labelled("VIN", vinTextBox), infoLabel2, infoLabel1 });
 		connectedGroup.Controls.Add(obdButtons);
 
 		fuelSummaryGroup = new GroupBox { Name = "fuelSummaryGroup", Text = "Fuel trims", Dock = DockStyle.Fill, Visible = false };

@@ -17,7 +17,7 @@ It prints "ready <link> -> <pty>" once the link is there, and removes the link w
 
 The starting state, ecu_standin.json, is a programmed ECO board (4 injectors, map type 1) whose engine
 runs on gas at 900 rpm, with one active fault and two in the fault history; its software (9) and
-settings have OBD through the ECU on.
+settings have OBD through the ECU on, and the car holds two DTCs and a freeze frame.
 
 State file (JSON). Images are hex text (a string or a list of lines, spaces ignored, padded with
 zeros to their size) of the structs as the program holds them (what its GetData gives); on the wire
@@ -34,7 +34,9 @@ banks, which go straight, as the modules' parse hooks read them.
   dtcs         the car's DTCs, 2 bytes each in hex ("0301" is P0301); the ECU side and the bridge
                read and clear the same list
   obd          the OBD bridge: present (answers status with OBD mode), detect_code (0x19 ok,
-               0x21 PWM, 0x22 no OBD), pids ("0C": data bytes in hex, read while started), vin
+               0x21 PWM, 0x22 no OBD), protocol (the ObdProtocol number the car answers on; detect
+               gets no reply while another is selected; absent: any), pids ("0C": data bytes in
+               hex, read while started; no DTCs read as 00 00), vin
                (text, sent right-aligned in 20 bytes), freeze_frames (47-byte records)
   bootloader   type, major, minor, build (the info reply); refuse_code (0 off, 1 resend, 2 or 3
                device error) answers data blocks with that refusal, the first refuse_times of
@@ -154,6 +156,7 @@ class StandIn:
         obd = state['obd']
         self.obd_present = bool(obd.get('present', True))
         self.detect_code = num(obd.get('detect_code', 0x19))
+        self.car_protocol = num(obd.get('protocol', 0))
         self.pids = {int(pid, 16): bytes.fromhex(data) for pid, data in obd.get('pids', {}).items()}
         self.vin = obd.get('vin', '').encode('ascii')
         self.freeze_frames = [bytes(image(frame, 47)) for frame in obd.get('freeze_frames', [])]
@@ -271,7 +274,7 @@ class StandIn:
         elif c0 == CONTROL and c1 == STATUS:
             mode = 0x20 if self.obd_present else 0x00
             return obd_reply([START_PID, mode, self.protocol, len(self.started), len(self.dtcs)])
-        elif c0 == CONTROL and c1 == DETECT:
+        elif c0 == CONTROL and c1 == DETECT and self.car_protocol in (0, self.protocol):
             code = self.detect_code if self.obd_present else 0x22
             enabled = supported = 0
             if code == 0x19:
@@ -294,7 +297,7 @@ class StandIn:
 
     def pid_data(self, pid):
         if pid == READ_ERRORS:
-            return b''.join(self.dtcs)
+            return b''.join(self.dtcs) or bytes(2)
         if pid == VIN:
             return self.vin.rjust(20, b'\0')[-20:] if self.vin else b''
         if pid == FREEZE_COUNT:
