@@ -34,7 +34,7 @@ public class SessionTests
 		{
 			new[] { "\"hardware_id\": \"0x44\"", "\"hardware_id\": \"0x45\"", "No device found." },
 			new[] { "\"flash_version\": \"0x0100\"", "\"flash_version\": \"0x0101\"", "No device found." },
-			new[] { "\"software_id\": 8", "\"software_id\": 13", "MessageBoxForm" },
+			new[] { "\"software_id\": 9", "\"software_id\": 13", "MessageBoxForm" },
 		};
 		foreach (string[] refusal in cases)
 		{
