@@ -15,7 +15,7 @@ public class SessionTests
 		using (ConnectedWindow window = new ConnectedWindow())
 		{
 			Assert.True(window.Get<bool>("HasSession"));
-			Assert.Equal("HID: 68.  SID: 8.", window.Get<ToolStripStatusLabel>("deviceStatusLabel").Text);
+			Assert.Equal("HID: 68.  SID: 9.", window.Get<ToolStripStatusLabel>("deviceStatusLabel").Text);
 
 			window.Form.Close();
 
