@@ -599,11 +599,6 @@ public sealed partial class MainForm2 : Form
 	}
 
 	/// <summary>
-	/// Each OBD checkbox handler has the same shape: it adds or drops the PID in the obdMonitor queue
-	/// when aaph() holds, resets the selection, and mirrors the checked state to Reader when acyy()
-	/// holds. The two branches are independent, so both can run.
-	/// </summary>
-	/// <summary>
 	/// The PID check boxes with no handler of their own: the PID is the one controlsByPid lists the
 	/// box under, and it is chosen or dropped as the other PID boxes do.
 	/// </summary>
@@ -635,6 +630,11 @@ public sealed partial class MainForm2 : Form
 		}
 	}
 
+	/// <summary>
+	/// Each OBD checkbox handler has the same shape: it adds or drops the PID in the obdMonitor queue
+	/// when aaph() holds, resets the selection, and mirrors the checked state to Reader when acyy()
+	/// holds. The two branches are independent, so both can run.
+	/// </summary>
 	private void OnEngineLoadChecked(object sender, EventArgs e)
 	{
 		if (obdMonitor.IsPolling())
