@@ -424,6 +424,7 @@ public sealed partial class MainForm2 : Form
 		ResizeBegin += OnResizeBegin;
 		ResizeEnd += OnResizeEnd;
 		Load += ApplyPanelRowLayout;
+		Shown += (sender, e) => SplashForm.ReverseFade();
 		ResumeLayout(false);
 		PerformLayout();
 	}

@@ -13,7 +13,7 @@ public sealed partial class MainForm2 : Form
     /// keeps whatever values the first left.
     /// </summary>
     private bool isScanning;
-    private ChartControl chartControl;
+    private ChartControl chartControl = new ChartControl();
     /// <summary>
     /// This and the column index below start at 0 because they are int fields. Cell 0 is a real
     /// position, so an unset "previous" cell looks the same as the first row or column unless
