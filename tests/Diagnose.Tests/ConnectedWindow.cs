@@ -11,7 +11,7 @@ sealed class ConnectedWindow : IDisposable
 {
 	public readonly EcuStandIn Ecu;
 
-	public readonly MainForm2 Form = new MainForm2();
+	public readonly MainForm2 Form;
 
 	/// <summary>
 	/// Starts the stand-in from its state edited by editState and connects the window to it;
@@ -21,6 +21,8 @@ sealed class ConnectedWindow : IDisposable
 	{
 		Ecu = new EcuStandIn(editState);
 		Ecu.Connection.Close();
+		ForgetThreadName();
+		Form = new MainForm2();
 		Form.Show();
 		Application.DoEvents();
 		Get<Connection>("PollScheduler").GetSettings().SetPortName(Ecu.Link);
@@ -86,10 +88,22 @@ sealed class ConnectedWindow : IDisposable
 		}
 	}
 
+	/// <summary>
+	/// MainForm2 names its thread, which Mono allows once a thread; the tests make windows one after
+	/// another on one thread, so the name is forgotten before and after each.
+	/// </summary>
+	public static void ForgetThreadName()
+	{
+		object thread = typeof(System.Threading.Thread).GetField("internal_thread", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(System.Threading.Thread.CurrentThread);
+		FieldInfo flags = thread.GetType().GetField("flags", BindingFlags.Instance | BindingFlags.NonPublic);
+		flags.SetValue(thread, (IntPtr)((long)(IntPtr)flags.GetValue(thread) & ~2L));
+	}
+
 	public void Dispose()
 	{
 		Form.Close();
 		Form.Dispose();
 		Ecu.Dispose();
+		ForgetThreadName();
 	}
 }
