@@ -13,16 +13,6 @@ public sealed class TextViewerForm : Form
     private System.Windows.Forms.TableLayoutPanel tableHelpError;
     private System.Windows.Forms.Button btnClose;
 
-    public TextViewerForm()
-    {
-        InitializeComponent();
-    }
-
-    public void SetText(string text)
-    {
-        txtLog.Text = text;
-    }
-
     protected override void Dispose(bool disposing)
     {
         if (disposing && components != null)

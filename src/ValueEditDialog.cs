@@ -30,11 +30,6 @@ public sealed class ValueEditDialog : Form
     /// </summary>
     public delegate void ApplyAction();
 
-    public ValueEditDialog()
-    {
-        InitializeComponent();
-    }
-
     protected override void Dispose(bool disposing)
     {
         if (disposing && components != null)

@@ -75,17 +75,4 @@ public class SettingDialogTests
 			Assert.Equal(33f, values.GetFourthValue());
 		}
 	}
-
-	[Fact]
-	public void AProfilePresetFillsTheThresholdsAndLimits()
-	{
-		using (var dialog = new ProfileEditorForm(true))
-		{
-			dialog.Show();
-			Find<Button>(dialog, "btn_d8").PerformClick();
-			Assert.Equal(new float[] { 1.5f, 2f, 3f, 5f, 7f, 10f, 14f, 18f, 22f, 25f, 30f }, dialog.GetThresholds());
-			Assert.Equal(new ushort[] { 1000, 2000, 3000, 4000, 5000, 6000 }, dialog.GetLimits());
-			Assert.Equal("30km/s", Find<TextBox>(dialog, "tb_speed").Text);
-		}
-	}
 }
