@@ -489,6 +489,7 @@ public sealed partial class MainForm2 : Form
 		ResizeBegin += OnResizeBegin;
 		ResizeEnd += OnResizeEnd;
 		Load += ApplyPanelRowLayout;
+		Shown += (sender, e) => SplashForm.ReverseFade();
 		ResumeLayout(false);
 		PerformLayout();
 	}

@@ -101,7 +101,7 @@ sealed class ConnectedWindow : IDisposable
 	/// after another on the one test thread, and Mono lets a thread be named once (a flag of its
 	/// internal thread), so the flag is cleared around each window.
 	/// </summary>
-	private static void UnnameThread()
+	public static void UnnameThread()
 	{
 		object thread = typeof(System.Threading.Thread).GetField("internal_thread", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(System.Threading.Thread.CurrentThread);
 		FieldInfo flags = thread.GetType().GetField("flags", BindingFlags.Instance | BindingFlags.NonPublic);

@@ -8,24 +8,9 @@ using Diagnostic;
 using Xunit;
 
 [Collection("Windows Forms")]
-public class FaultAndObdTests : IDisposable
+public class FaultAndObdTests
 {
 	static readonly BindingFlags All = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
-
-	// MainForm2's constructor names its thread, which Mono lets happen once a thread: these tests
-	// open a window each on the one test thread, so the thread's name-set flag (2) is cleared
-	// before and after each.
-	public FaultAndObdTests()
-	{
-		Dispose();
-	}
-
-	public void Dispose()
-	{
-		object thread = typeof(System.Threading.Thread).GetField("internal_thread", All).GetValue(System.Threading.Thread.CurrentThread);
-		FieldInfo flags = thread.GetType().GetField("flags", All);
-		flags.SetValue(thread, (IntPtr)((long)(IntPtr)flags.GetValue(thread) & ~2L));
-	}
 
 	static IEnumerable<T> Find<T>(Control parent) where T : Control
 	{
