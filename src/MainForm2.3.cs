@@ -675,15 +675,15 @@ public sealed partial class MainForm2 : Form
 						ApplyMapValues(e, true, re);
 						if (ChartWorker.IsBusy())
 						{
-							ChartSeries ot = ChartSeriesSeven.GetModel().FindByName("IOCActiveCAN_Table");
+							ChartSeries ot = ChartSeriesSeven.GetModel().FindByName(ResourceKeys.Get(-250845988));
 							// The series sync root is taken before the Graph lock; code that takes
 							// both locks needs to use the same order.
 							lock (ot.GetSyncRoot())
 							{
 								GraphSource.SendEnableCommand();
 								ot.ClearPoints();
-								ChartSeriesEight.GetModel().FindByName("ChannelCAN1_Table").ClearPoints();
-								ChartSeriesSix.GetModel().FindByName("ChannelCAN0_Table").ClearPoints();
+								ChartSeriesEight.GetModel().FindByName(ResourceKeys.Get(-250846006)).ClearPoints();
+								ChartSeriesSix.GetModel().FindByName(ResourceKeys.Get(-250846023)).ClearPoints();
 								GraphData.Reset();
 								lock (Graph)
 								{

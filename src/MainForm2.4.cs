@@ -521,22 +521,22 @@ public sealed partial class MainForm2 : Form
 
         // dodanie linii
         chartControl.GetModel().Clear();
-        chartControl.GetModel().AddUnique(new ChartSeries("Minimalne napełnienie wtryskiwaczy"));
-        ChartSeries pl = chartControl.GetModel().FindByName("Minimalne napełnienie wtryskiwaczy");
+        chartControl.GetModel().AddUnique(new ChartSeries(ResourceKeys.GetText(-250844639)));
+        ChartSeries pl = chartControl.GetModel().FindByName(ResourceKeys.GetText(-250844639));
         pl.GetOptions().SetColor(System.Drawing.Color.Blue);
         pl.GetOptions().SetWidth(4f);
         pl.GetOptions().SetBrush(LineBrush.None);
         pl.GetOptions().SetDashStyle(DashStyle.Solid);
 
-        chartControl.GetModel().AddUnique(new ChartSeries("Synchronizowane z sercami"));
-        pl = chartControl.GetModel().FindByName("Synchronizowane z sercami");
+        chartControl.GetModel().AddUnique(new ChartSeries(ResourceKeys.GetText(-250844609)));
+        pl = chartControl.GetModel().FindByName(ResourceKeys.GetText(-250844609));
         pl.GetOptions().SetColor(System.Drawing.Color.Red);
         pl.GetOptions().SetWidth(6f);
         pl.GetOptions().SetBrush(LineBrush.Round);
         pl.GetOptions().SetDashStyle(DashStyle.Solid);
         // Both lookups return the series added just above. The same twelve points go into each.
-        ChartSeries PL_SerceOFF = chartControl.GetModel().FindByName("Synchronizowane z sercami");
-        ChartSeries PL_24H = chartControl.GetModel().FindByName("Minimalne napełnienie wtryskiwaczy");
+        ChartSeries PL_SerceOFF = chartControl.GetModel().FindByName(ResourceKeys.GetText(-250844609));
+        ChartSeries PL_24H = chartControl.GetModel().FindByName(ResourceKeys.GetText(-250844639));
 
         // dodanie punktów do wykresu
         for (int i = 0; i < 11; i++)
