@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 /// <summary>
 /// The chart area of the main window: a selector of the map type at the top, the chart image
-/// ChartSync renders in the middle, and under it the map being edited (the map values under the
+/// ChartSync renders in the middle (for the map type Map), and under it the map being edited (the map values under the
 /// X values, or the injector table with its rows) with the live operating point marked. It holds
 /// the window's chart mode and the map columns chosen for editing (clicked in the map row).
 /// </summary>
@@ -60,6 +60,7 @@ internal sealed class ChartPanel : Control
     {
         DoubleBuffered = true;
         ResizeRedraw = true;
+        mapTypeBox.Name = "mapTypeBox";
         mapTypeBox.DropDownStyle = ComboBoxStyle.DropDownList;
         mapTypeBox.Items.AddRange(Enum.GetNames(typeof(ConnectionMode2)));
         mapTypeBox.SelectedIndex = 0;
@@ -111,7 +112,7 @@ internal sealed class ChartPanel : Control
     }
 
     /// <summary>
-    /// The panel becomes active once the device is connected.
+    /// Set once the OBD session through the ECU is connected; the map type does not wait for it.
     /// </summary>
     public void SetActive(bool value)
     {
@@ -120,11 +121,11 @@ internal sealed class ChartPanel : Control
     }
 
     /// <summary>
-    /// The map type can be switched only while active and while no run is drawing on the map.
+    /// The map type can be switched only while a map is shown and no run is drawing on it.
     /// </summary>
     public void UpdateTriggers()
     {
-        mapTypeBox.Enabled = active && (mode == ConnectionMode.Map || mode == ConnectionMode.Injector);
+        mapTypeBox.Enabled = (mode == ConnectionMode.Map || mode == ConnectionMode.Injector);
         Invalidate();
     }
 
@@ -222,7 +223,7 @@ internal sealed class ChartPanel : Control
 
     /// <summary>
     /// The injector table: table[column, row], columns over the X values, rows over the rpm
-    /// points.
+    /// points (a row for each point it stays under, and one above the last).
     /// </summary>
     public void SetInjectorTable(int columns, int rows, List<float> xs, List<ushort> rowList, int[,] table)
     {
@@ -262,13 +263,14 @@ internal sealed class ChartPanel : Control
     /// </summary>
     private int GetTableHeight()
     {
-        int rows = connectionMode == ConnectionMode2.Map ? 1 : rowValues.Count;
+        int rows = connectionMode == ConnectionMode2.Map ? 1 : injectorTable.GetLength(1);
         return (rows + 1) * GetLineHeight();
     }
 
     private Rectangle GetCell(int row, int column)
     {
-        int width = ClientSize.Width / (xValues.Count + 1);
+        int columns = connectionMode == ConnectionMode2.Map ? mapValues.Count : injectorTable.GetLength(0);
+        int width = ClientSize.Width / (Math.Max(xValues.Count, columns) + 1);
         int top = ClientSize.Height - GetTableHeight() + row * GetLineHeight();
         return new Rectangle(column * width, top, width, GetLineHeight());
     }
@@ -296,7 +298,7 @@ internal sealed class ChartPanel : Control
     {
         base.OnPaint(e);
         Graphics grph = e.Graphics;
-        if (chartReady && chartImage != null)
+        if (chartReady && chartImage != null && connectionMode == ConnectionMode2.Map)
             grph.DrawImage(chartImage, GetPlotBounds().Location);
         StringFormat format = new StringFormat();
         format.Alignment = StringAlignment.Center;
@@ -311,10 +313,12 @@ internal sealed class ChartPanel : Control
                     selectedChannels.Contains(i) || i == cursorColumn, format);
             return;
         }
-        for (int row = 0; row < rowValues.Count; row++)
+        // The last row, above the highest rpm point, has no point of its own to show.
+        for (int row = 0; row < injectorTable.GetLength(1); row++)
         {
-            DrawCell(grph, GetCell(row + 1, 0), rowValues[row].ToString(), GetSeriesColor(injectorSeriesIndex), false, format);
-            for (int i = 0; i < xValues.Count && i < injectorTable.GetLength(0) && row < injectorTable.GetLength(1); i++)
+            if (row < rowValues.Count)
+                DrawCell(grph, GetCell(row + 1, 0), rowValues[row].ToString(), GetSeriesColor(injectorSeriesIndex), false, format);
+            for (int i = 0; i < injectorTable.GetLength(0); i++)
                 DrawCell(grph, GetCell(row + 1, i + 1), injectorTable[i, row].ToString(), GetSeriesColor(correctionSeriesIndex),
                     row == cursorRow && i == cursorColumn, format);
         }
