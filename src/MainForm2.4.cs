@@ -395,6 +395,21 @@ public sealed partial class MainForm2 : Form
         settigns.Dispose();
     }
     
+    /// <summary>
+    /// The custom injector's five values are written only when the user confirms with OK.
+    /// </summary>
+    private void OnInjectorSetupClick(object sender, EventArgs e)
+    {
+        ParametersDialog dialog = new ParametersDialog();
+        dialog.Owner = this;
+        dialog.SetParameters(Config.ReadInjectorTable());
+        if (dialog.ShowDialog() == DialogResult.OK)
+        {
+            Config.WriteInjectorTable(dialog.BuildParameters());
+        }
+        dialog.Dispose();
+    }
+
     private void OnStartOnGasChanged(object sender, EventArgs e)
     {
         Config.OdpalanieNaGazie = Convert.ToBoolean(StartOnGasBox.SelectedIndex);

@@ -98,6 +98,7 @@ public sealed partial class MainForm2 : Form
 		CngBox = NewCombo("CngBox", "LPG", "CNG");
 		SensorTypeBox = NewCombo("SensorTypeBox", Numbered("Injector", 30));
 		InjectorSetupButton = NewButton("InjectorSetupButton", "Setup...");
+		InjectorSetupButton.Click += OnInjectorSetupClick;
 		ReserveLevelBox = NewCombo("ReserveLevelBox", Numbered("Sensor", 9));
 		ReserveLevelSetupButton = NewButton("ReserveLevelSetupButton", "Setup...");
 		ReserveLevelSetupButton.Click += OnReferenceTimeClick;

@@ -50,6 +50,17 @@ public sealed class ParametersDialog : Form
       return result;
    }
    /// <summary>
+   /// Shows the five values of a <see cref="ValueSet"/>, as <see cref="BuildParameters"/> reads them back.
+   /// </summary>
+   public void SetParameters(ValueSet parameters)
+   {
+      firstNumericUpDown.Value = (decimal)parameters.GetFirstValue();
+      secondNumericUpDown.Value = (decimal)parameters.GetSecondValue();
+      thirdNumericUpDown.Value = (decimal)parameters.GetThirdValue();
+      fourthNumericUpDown.Value = (decimal)parameters.GetFourthValue();
+      fifthNumericUpDown.Value = (decimal)parameters.GetFifthValue();
+   }
+   /// <summary>
    /// 옵션의 선택 여부를 가져옵니다.
    /// </summary>
    public Boolean IsOptionChecked()
