@@ -11,7 +11,7 @@ sealed class ConnectedWindow : IDisposable
 {
 	public readonly EcuStandIn Ecu;
 
-	public readonly MainForm2 Form = new MainForm2();
+	public readonly MainForm2 Form;
 
 	/// <summary>
 	/// Starts the stand-in from its state edited by editState and connects the window to it;
@@ -20,6 +20,8 @@ sealed class ConnectedWindow : IDisposable
 	public ConnectedWindow(Func<string, string> editState = null, Action<Form> onDialog = null)
 	{
 		Ecu = new EcuStandIn(editState);
+		AllowThreadName();
+		Form = new MainForm2();
 		Ecu.Connection.Close();
 		Form.Show();
 		Application.DoEvents();
@@ -91,5 +93,18 @@ sealed class ConnectedWindow : IDisposable
 		Form.Close();
 		Form.Dispose();
 		Ecu.Dispose();
+		AllowThreadName();
+	}
+
+	/// <summary>
+	/// MainForm2 names its thread as Program.Main's; Mono lets a thread be named once, and the
+	/// tests make one window after another on their one thread, so its name-set flag is cleared
+	/// before and after each.
+	/// </summary>
+	private static void AllowThreadName()
+	{
+		object thread = typeof(System.Threading.Thread).GetField("internal_thread", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(System.Threading.Thread.CurrentThread);
+		FieldInfo flags = thread.GetType().GetField("flags", BindingFlags.Instance | BindingFlags.NonPublic);
+		flags.SetValue(thread, (IntPtr)((long)(IntPtr)flags.GetValue(thread) & ~2L));
 	}
 }
