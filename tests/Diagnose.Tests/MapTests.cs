@@ -214,7 +214,8 @@ public class MapTests
 			Assert.True(worker.IsBusy());
 
 			w.Call("StopMapping", true, true);
-			WaitUntil(() => !worker.IsBusy());
+			// The worker's completion, posted when it ends, removes its layers.
+			WaitUntil(() => !worker.IsBusy() && w.Get<ChartSync>("Graph").GetState() == 0);
 			Assert.False(worker.IsBusy());
 			Assert.Equal(ConnectionMode.Map, panel.GetMode());
 			Assert.Equal(0, w.Get<ChartSync>("Graph").GetState());
