@@ -68,6 +68,7 @@ public class SessionTests
 			Assert.Equal(3, window.Get<OwnerDrawComboBox>("SensorTypeBox").SelectedIndex);
 			Assert.Equal(1500m, window.Get<EditorControl>("valueEditor2").Value);
 			Assert.Equal(60m, window.Get<EditorControl>("valueEditor6").Value);
+			Assert.Equal("2", window.Get<OwnerDrawComboBox>("StartModeBox").Text);
 			Assert.Equal(1, window.Get<OwnerDrawComboBox>("switchBox1").SelectedIndex);
 			Assert.Equal(800m, window.Get<EditorControl>("MinRpmMapSpin").Value);
 			Assert.Equal(25m, window.Get<EditorControl>("calibrationSpin2").Value);
