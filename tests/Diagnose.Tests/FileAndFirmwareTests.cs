@@ -234,6 +234,9 @@ public class FileAndFirmwareTests
 	public void AnUnhandledExceptionShowsTheCrashReportWhichSavesItAndWithoutRestartClosesTheProgram()
 	{
 		string report = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".txt");
+		// Mono's file dialog opens in the folder it last used, else on the desktop, and warns when
+		// that is missing, as on a new machine.
+		Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.Desktop));
 		ConnectedWindow.UnnameThread();
 		MainForm2 form = new MainForm2();
 		form.Show();
