@@ -77,6 +77,22 @@ sealed class ConnectedWindow : IDisposable
 		}
 	}
 
+	/// <summary>Presses keys in the window, as Windows Forms hands a key down to ProcessCmdKey.</summary>
+	public bool Key(Keys keys)
+	{
+		return (bool)Call("ProcessCmdKey", new Message { Msg = 0x100 }, keys);
+	}
+
+	/// <summary>Lets the window work until done() holds or the time is up.</summary>
+	public static void PumpUntil(Func<bool> done, int milliseconds)
+	{
+		DateTime end = DateTime.Now.AddMilliseconds(milliseconds);
+		while (!done() && DateTime.Now < end)
+		{
+			Pump(50);
+		}
+	}
+
 	/// <summary>Lets the window's workers report for the given time.</summary>
 	public static void Pump(int milliseconds)
 	{

@@ -22,16 +22,6 @@ public class FaultAndObdTests
 		return list.Items.Cast<ListViewItem>().Select(item => item.SubItems[column].Text).ToArray();
 	}
 
-	// Lets the window work until done() or the time is up.
-	static void PumpUntil(Func<bool> done, int milliseconds)
-	{
-		DateTime end = DateTime.Now.AddMilliseconds(milliseconds);
-		while (!done() && DateTime.Now < end)
-		{
-			ConnectedWindow.Pump(50);
-		}
-	}
-
 	// Once ready() holds, runs then() on the UI thread (from inside a modal dialog's loop).
 	static void When(Func<bool> ready, Action then)
 	{
@@ -85,7 +75,7 @@ public class FaultAndObdTests
 
 			window.Get<DevExpress.XtraTab.XtraTabControl>("mainTabControl").SelectedTabPage = window.Get<DevExpress.XtraTab.XtraTabPage>("faultTab");
 			window.Get<Button>("clearFaultsButton").PerformClick();
-			PumpUntil(() => active.Items[0].SubItems[1].Text == "", 3000);
+			ConnectedWindow.PumpUntil(() => active.Items[0].SubItems[1].Text == "", 3000);
 
 			Assert.Equal(new[] { "" }, Column(active, 1));
 			Assert.Equal(new[] { "" }, Column(history, 1));
@@ -98,8 +88,8 @@ public class FaultAndObdTests
 		using (ConnectedWindow window = new ConnectedWindow())
 		{
 			ListView history = window.Get<ListView>("faultList");
-			window.Call("ProcessCmdKey", new Message { Msg = 0x100 }, Keys.Control | Keys.E);
-			PumpUntil(() => history.Items.Count == 1, 3000);
+			window.Key(Keys.Control | Keys.E);
+			ConnectedWindow.PumpUntil(() => history.Items.Count == 1, 3000);
 
 			Assert.Equal(new[] { "" }, Column(history, 1));
 			Assert.Equal(new[] { "" }, Column(window.Get<ListView>("historyList"), 1));
@@ -112,18 +102,18 @@ public class FaultAndObdTests
 		using (ConnectedWindow window = new ConnectedWindow())
 		{
 			ListView dtcs = window.Get<ListView>("queueList");
-			PumpUntil(() => dtcs.Items.Count == 2, 5000);
+			ConnectedWindow.PumpUntil(() => dtcs.Items.Count == 2, 5000);
 			Assert.Equal(2, dtcs.Items.Count);
 
 			CheckBox rpm = window.Get<CheckBox>("optionCheckBox9");
 			Click(rpm);
 			TextBox rpmText = window.Get<TextBox>("EngineRpmText");
-			PumpUntil(() => rpmText.Text == "800", 3000);
+			ConnectedWindow.PumpUntil(() => rpmText.Text == "800", 3000);
 			Assert.Equal("800", rpmText.Text);
 			Assert.True(rpm.Checked);
 
 			window.Get<Button>("clearButton2").PerformClick();
-			PumpUntil(() => dtcs.Items.Count == 1, 5000);
+			ConnectedWindow.PumpUntil(() => dtcs.Items.Count == 1, 5000);
 			Assert.Single(dtcs.Items);
 		}
 	}
@@ -150,7 +140,7 @@ public class FaultAndObdTests
 				ConnectedWindow.WhileModal(Answer(others), () => window.Call("OnIso9141Clicked", null, EventArgs.Empty));
 			}
 			ListView dtcs = window.Get<ListView>("queueList");
-			ConnectedWindow.WhileModal(Answer(others), () => PumpUntil(() => dtcs.Items.Count == 2, 3000));
+			ConnectedWindow.WhileModal(Answer(others), () => ConnectedWindow.PumpUntil(() => dtcs.Items.Count == 2, 3000));
 
 			Assert.Empty(others);
 			Assert.Equal("ISO 9141 2", window.Get<Label>("infoLabel2").Text);
@@ -161,7 +151,7 @@ public class FaultAndObdTests
 			// A PID box checked while the bridge polls: its value joins the polled ones.
 			Click(window.Get<CheckBox>("optionCheckBox9"));
 			TextBox rpm = window.Get<TextBox>("EngineRpmText");
-			PumpUntil(() => rpm.Text == "800", 3000);
+			ConnectedWindow.PumpUntil(() => rpm.Text == "800", 3000);
 			Assert.Equal("800", rpm.Text);
 		}
 	}

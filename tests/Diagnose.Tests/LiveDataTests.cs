@@ -66,12 +66,11 @@ public class LiveDataTests
 				GroupBox injectors = Field<GroupBox>(dialog, "groupBoxInjectors");
 				injector.PerformClick();
 				waited = !injectors.Enabled;
-				DateTime end = DateTime.Now.AddSeconds(5);
-				while (!injectors.Enabled && DateTime.Now < end)
+				ConnectedWindow.PumpUntil(() =>
 				{
 					blinked |= injector.BackColor == Color.Green;
-					ConnectedWindow.Pump(50);
-				}
+					return injectors.Enabled;
+				}, 5000);
 				ended = injectors.Enabled;
 				dialog.Close();
 			})), () => window.Call("OpenDiagnostics", null, EventArgs.Empty));

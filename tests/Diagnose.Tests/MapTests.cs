@@ -39,20 +39,6 @@ public class MapTests
 		return Find<ComboBox>(w.Get<ChartPanel>("chartPanel"), "mapTypeBox");
 	}
 
-	// A key pressed in the window, as Windows Forms hands it to ProcessCmdKey.
-	static bool Key(ConnectedWindow w, Keys keys)
-	{
-		object[] args = { Message.Create(w.Form.Handle, 0x100, IntPtr.Zero, IntPtr.Zero), keys };
-		try
-		{
-			return (bool)typeof(MainForm2).GetMethod("ProcessCmdKey", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(w.Form, args);
-		}
-		catch (TargetInvocationException e)
-		{
-			throw e.InnerException;
-		}
-	}
-
 	// The map as the ECU holds it, read again as the window reads it at connect.
 	static int[] EcuMap(ConnectedWindow w)
 	{
@@ -73,29 +59,26 @@ public class MapTests
 		return Enumerable.Range(0, line.PointCount()).Select(i => (int)line.GetPoint(i).Y).ToArray();
 	}
 
-	// Chooses the map type in its box; answer replies to each question it asks. Returns the questions asked.
-	static int ChooseMapType(ConnectedWindow w, int type, DialogResult answer)
+	// Runs body, answering each question it asks with answer. Returns the questions asked.
+	static int Asking(DialogResult answer, Action body)
 	{
 		int questions = 0;
 		ConnectedWindow.WhileModal(dialog =>
 		{
 			questions++;
 			dialog.DialogResult = answer;
-		}, () =>
+		}, body);
+		return questions;
+	}
+
+	// Chooses the map type in its box; answer replies to each question it asks. Returns the questions asked.
+	static int ChooseMapType(ConnectedWindow w, int type, DialogResult answer)
+	{
+		return Asking(answer, () =>
 		{
 			MapTypeBox(w).SelectedIndex = type;
 			ConnectedWindow.Pump(300);
 		});
-		return questions;
-	}
-
-	static void WaitUntil(Func<bool> done)
-	{
-		DateTime end = DateTime.Now.AddSeconds(5);
-		while (!done() && DateTime.Now < end)
-		{
-			ConnectedWindow.Pump(50);
-		}
 	}
 
 	[Fact]
@@ -163,14 +146,14 @@ public class MapTests
 	{
 		using (ConnectedWindow w = new ConnectedWindow())
 		{
-			Assert.True(Key(w, Keys.Shift | Keys.Up));
+			Assert.True(w.Key(Keys.Shift | Keys.Up));
 			// A click in the map row under the chart chooses that value.
 			ChartPanel panel = w.Get<ChartPanel>("chartPanel");
 			Rectangle cell = (Rectangle)typeof(ChartPanel).GetMethod("GetCell", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(panel, new object[] { 1, 4 });
 			typeof(Control).GetMethod("OnMouseClick", BindingFlags.Instance | BindingFlags.NonPublic)
 				.Invoke(panel, new object[] { new MouseEventArgs(MouseButtons.Left, 1, cell.X + 2, cell.Y + 2, 0) });
 			Assert.Equal(new List<int> { 3 }, panel.GetSelectedChannels());
-			Assert.True(Key(w, Keys.Shift | Keys.Down));
+			Assert.True(w.Key(Keys.Shift | Keys.Down));
 
 			int[] expected = map.Select((v, i) => i == 3 ? v : v + 1).ToArray();
 			Assert.Equal(expected, ChartLine(w));
@@ -185,13 +168,13 @@ public class MapTests
 		int[] stored = { 255, 110, 108, 106, 105, 104, 103, 102, 102, 101, 100, 0 };
 		using (ConnectedWindow w = new ConnectedWindow(s => Block("3", stored)(s.Replace(FlagsInstal, "\"AA AA 88 21"))))
 		{
-			Key(w, Keys.Shift | Keys.Up);
-			Key(w, Keys.Shift | Keys.Down);
-			Key(w, Keys.Shift | Keys.Down);
+			w.Key(Keys.Shift | Keys.Up);
+			w.Key(Keys.Shift | Keys.Down);
+			w.Key(Keys.Shift | Keys.Down);
 			Assert.Equal(new[] { 153, 9, 7, 5, 4, 3, 2, 1, 1, 0, -1, -100 }, EcuMap(w));
 			// On another page the keys are taken but change nothing.
 			w.Get<DevExpress.XtraTab.XtraTabControl>("mainTabControl").SelectedTabPage = w.Get<DevExpress.XtraTab.XtraTabPage>("parameterTab");
-			Assert.True(Key(w, Keys.Shift | Keys.Up));
+			Assert.True(w.Key(Keys.Shift | Keys.Up));
 			Assert.Equal(153, EcuMap(w)[0]);
 		}
 	}
@@ -209,13 +192,13 @@ public class MapTests
 			Assert.Equal(4, w.Get<ChartSync>("Graph").GetState());
 			ConnectedWindow.Pump(500);
 			// The edit clears what the run gathered on gas, in the series the mapping worker made.
-			Assert.True(Key(w, Keys.Shift | Keys.Up));
+			Assert.True(w.Key(Keys.Shift | Keys.Up));
 			Assert.Equal(map.Select(v => v + 1), EcuMap(w));
 			Assert.True(worker.IsBusy());
 
 			w.Call("StopMapping", true, true);
 			// The worker's completion, posted when it ends, removes its layers.
-			WaitUntil(() => !worker.IsBusy() && w.Get<ChartSync>("Graph").GetState() == 0);
+			ConnectedWindow.PumpUntil(() => !worker.IsBusy() && w.Get<ChartSync>("Graph").GetState() == 0, 5000);
 			Assert.False(worker.IsBusy());
 			Assert.Equal(ConnectionMode.Map, panel.GetMode());
 			Assert.Equal(0, w.Get<ChartSync>("Graph").GetState());
@@ -238,11 +221,11 @@ public class MapTests
 			Assert.True(worker.IsBusy());
 			Assert.Equal(map, ChartLine(w));
 			// Editing is for the map and mapping modes only.
-			Assert.True(Key(w, Keys.Shift | Keys.Up));
+			Assert.True(w.Key(Keys.Shift | Keys.Up));
 			Assert.Equal(map, EcuMap(w));
 
 			w.Call("StopSelfControl", true, true);
-			WaitUntil(() => !worker.IsBusy());
+			ConnectedWindow.PumpUntil(() => !worker.IsBusy(), 5000);
 			Assert.False(worker.IsBusy());
 			Assert.Equal(ConnectionMode.Map, panel.GetMode());
 			GasEcuDevice config = w.Get<GasEcuDevice>("Config");
@@ -280,13 +263,8 @@ public class MapTests
 			BackgroundJob selfControl = w.Get<BackgroundJob>("GraphRefreshWorker");
 			foreach (DialogResult answer in new[] { DialogResult.No, DialogResult.Yes })
 			{
-				int questions = 0;
-				ConnectedWindow.WhileModal(dialog =>
-				{
-					questions++;
-					dialog.DialogResult = answer;
-				}, () => w.Call("StartSelfControl", false, false));
-				WaitUntil(() => mapping.IsBusy() != (answer == DialogResult.Yes));
+				int questions = Asking(answer, () => w.Call("StartSelfControl", false, false));
+				ConnectedWindow.PumpUntil(() => mapping.IsBusy() != (answer == DialogResult.Yes), 5000);
 				Assert.Equal(1, questions);
 				Assert.Equal(answer == DialogResult.No, mapping.IsBusy());
 				Assert.Equal(answer == DialogResult.Yes, selfControl.IsBusy());

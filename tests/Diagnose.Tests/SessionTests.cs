@@ -106,8 +106,7 @@ public class SessionTests
 		{
 			BatteryMonitor live = window.Get<BatteryMonitor>("batteryMonitor");
 			GaugeDashboardPanel dashboard = window.Get<GaugeDashboardPanel>("LambdaSettings");
-			Message key = Message.Create(window.Form.Handle, 0x100, System.IntPtr.Zero, System.IntPtr.Zero);
-			window.Call("ProcessCmdKey", key, Keys.Space);
+			window.Key(Keys.Space);
 			ConnectedWindow.Pump(500);
 			Assert.Equal(ActionKind.Petrol, dashboard.GetFuelMode());
 
