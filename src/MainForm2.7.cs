@@ -254,7 +254,7 @@ public sealed partial class MainForm2 : Form
             if (!HasSession && !HasSamples)
                 return;
 
-            var method = obdMonitor.DetectFuelBank();
+            int method = obdMonitor.DetectFuelBank();
             if (method == 0)
             {
                 MessageBox.Show(resources.GetString(ResourceKeys.zjr(-250843869)), resources.GetString(ResourceKeys.zjr(-250841360)), MessageBoxButtons.OK,
@@ -302,7 +302,6 @@ public sealed partial class MainForm2 : Form
             MainLayout.ResumeLayout();
 
             // Update controls
-            FileExporter.ResetChannels(valueTable.GetValues());
             StartButton.Enabled = false;
 
             ResetPidSelection();
@@ -312,6 +311,8 @@ public sealed partial class MainForm2 : Form
             if (suspendWideband && !SetMapMode(ConnectionMode.Calibration, true, true, true))
                 return;
 
+            // The run starts from the map the auto-adaptation may just have written.
+            FileExporter.ResetChannels(valueTable.GetValues());
             PrepareChart();
 
             // The detected bank method is passed as the worker argument, which RunSampleWork

@@ -287,6 +287,7 @@ public sealed partial class MainForm2 : Form
 
 		connectedGroup = new GroupBox { Name = "connectedGroup", Text = "OBD", Dock = DockStyle.Fill, Visible = false };
 		StartButton = NewButton("StartButton", "Start");
+		StartButton.Click += (sender, e) => BeginSampling(true);
 		freezeFramesButton = NewButton("freezeFramesButton", "Freeze frames");
 		freezeFramesButton.Click += OnFreezeFramesClick;
 		clearButton2 = NewButton("clearButton2", "Clear DTCs");
@@ -489,7 +490,6 @@ public sealed partial class MainForm2 : Form
 		Resize += OnResize;
 		ResizeBegin += OnResizeBegin;
 		ResizeEnd += OnResizeEnd;
-		Load += ApplyPanelRowLayout;
 		Shown += (sender, e) => SplashForm.ReverseFade();
 		ResumeLayout(false);
 		PerformLayout();

@@ -39,7 +39,7 @@ public class FaultAndObdTests
 
 	// Answers the dialogs the OBD jobs open: the scan window is closed with its button once its scan
 	// ends, as a user does; any other dialog (a message box, a crash report) is noted and closed.
-	static Action<Form> Answer(List<string> others)
+	internal static Action<Form> Answer(List<string> others)
 	{
 		return dialog =>
 		{

@@ -87,6 +87,11 @@ public class MapTests
 		using (ConnectedWindow w = new ConnectedWindow())
 		{
 			ChartPanel panel = w.Get<ChartPanel>("chartPanel");
+			// The chart panel and the OBD group (once the OBD session through the ECU reports) show on
+			// the Live data page.
+			GroupBox obd = w.Get<GroupBox>("connectedGroup");
+			ConnectedWindow.PumpUntil(() => obd.Visible, 5000);
+			Assert.True(panel.Height > 0 && obd.Visible && obd.Height > 0);
 			Assert.Equal(ConnectionMode.Map, panel.GetMode());
 			Assert.Equal(map, ChartLine(w));
 			// The blue line and the red markers are drawn.
@@ -273,13 +278,18 @@ public class MapTests
 	}
 
 	[Fact]
-	public void AutoAdaptationOkShowsTheNewValuesAndAbortLoadsTheSavedOnesBack()
+	public void StartOffersTheAutoAdaptationWhoseOkStartsTheSamplingRunAndAbortLoadsTheSavedValuesBack()
 	{
-		using (ConnectedWindow w = new ConnectedWindow())
+		// Each answer on a new connection, as loading the saved configuration back switches to petrol.
+		foreach (DialogResult result in new[] { DialogResult.Abort, DialogResult.OK })
 		{
-			foreach (DialogResult result in new[] { DialogResult.Abort, DialogResult.OK })
+			using (ConnectedWindow w = new ConnectedWindow())
 			{
-				object shown = null;
+				BackgroundJob sampling = w.Get<BackgroundJob>("SampleWorker");
+				// The run reads the fuel trims from the OBD bridge, so a protocol is found first.
+				List<string> others = new List<string>();
+				ConnectedWindow.WhileModal(FaultAndObdTests.Answer(others), () => w.Call("OnIso9141Clicked", null, EventArgs.Empty));
+				int questions = 0, adaptations = 0;
 				ConnectedWindow.WhileModal(dialog =>
 				{
 					// What a run writes through the dialog's delegates: a map value and the coil type.
@@ -287,21 +297,50 @@ public class MapTests
 					FormAutoadaptation form = dialog as FormAutoadaptation;
 					if (form != null)
 					{
+						adaptations++;
 						form.SetStandardEnrichmentMapValue(0, 50);
 						form.SetCOIL(3);
 						form.DialogResult = result;
 					}
 					else if (!(dialog is ProgressDialog))
 					{
-						dialog.Close();
+						questions++;
+						dialog.DialogResult = DialogResult.Yes;
 					}
-				}, () => shown = w.Call("ShowAutoAdaptation"));
-				Assert.Equal(result == DialogResult.OK, shown);
-				int value = result == DialogResult.OK ? 50 : map[0];
+				}, () => w.Get<Button>("StartButton").PerformClick());
+				Assert.Empty(others);
+				Assert.Equal(1, questions);
+				Assert.Equal(1, adaptations);
+				bool ok = result == DialogResult.OK;
+				Assert.Equal(ok, sampling.IsBusy());
+				Assert.Equal(ok ? ConnectionMode.Calibration : ConnectionMode.Map, w.Get<ChartPanel>("chartPanel").GetMode());
+				if (ok)
+				{
+					// The run draws its marker on the chart and keeps the map the adaptation left.
+					ChartBase layer = w.Get<ChartBase>("PrimaryChartSeries");
+					ConnectedWindow.PumpUntil(() => layer.GetModel().FindByName(ResourceKeys.GetText(-250843915))?.PointCount() == 2, 3000);
+					Assert.Equal(2, layer.GetModel().FindByName(ResourceKeys.GetText(-250843915)).PointCount());
+					ConnectedWindow.Pump(1000);
+				}
+				int value = ok ? 50 : map[0];
 				Assert.Equal(value, ChartLine(w)[0]);
-				Assert.Equal(result == DialogResult.OK ? 3 : 1, w.Get<ComboBox>("CoilTypeBox").SelectedIndex);
+				Assert.Equal(ok ? 3 : 1, w.Get<ComboBox>("CoilTypeBox").SelectedIndex);
 				Assert.Equal(value, EcuMap(w)[0]);
 			}
+		}
+	}
+
+	[Fact]
+	public void StartWithoutAnObdBridgeProtocolRefusesTheSamplingRun()
+	{
+		using (ConnectedWindow w = new ConnectedWindow())
+		{
+			// The OBD group shows once the OBD session through the ECU reports.
+			ConnectedWindow.PumpUntil(() => w.Get<GroupBox>("connectedGroup").Visible, 5000);
+			Assert.Equal(1, Asking(DialogResult.OK, () => w.Get<Button>("StartButton").PerformClick()));
+			Assert.False(w.Get<BackgroundJob>("SampleWorker").IsBusy());
+			Assert.Equal(ConnectionMode.Map, w.Get<ChartPanel>("chartPanel").GetMode());
+			Assert.True(w.Get<Button>("StartButton").Enabled);
 		}
 	}
 
@@ -309,10 +348,9 @@ public class MapTests
 	public void SettingsDialogsShowTheEcuValuesAndWriteThemOnOk()
 	{
 		// The Setup... buttons show for the custom choices: level sensor and injectors of type 0 (the
-		// injectors' own values 30 ms, 2.5 ms, 5 ms, 35 and 1.25 ms), cold injection on (0x40 of
-		// settings cell 1) at power 5.
+		// starting state's injector values 30 ms, 2.5 ms, 5 ms, 35 and 1.25 ms), cold injection on
+		// (0x40 of settings cell 1) at power 5.
 		using (ConnectedWindow w = new ConnectedWindow(s => s.Replace("D5 00 52 04 02 00 03 00 01 00", "D5 00 52 04 00 00 00 00 01 00")
-			.Replace("\"01 00 00 00 01 00 40 02 1E 00 20 01 00 12 20 01", "\"01 00 00 00 01 00 40 02 0D 02 80 04 00 1B 20 01")
 			.Replace(FlagsInstal, "\"AA AA C8 01").Replace("\"00 00 20 01 00 24 0A 00", "\"05 00 20 01 00 24 0A 00")))
 		{
 			GasEcuDevice config = w.Get<GasEcuDevice>("Config");
