@@ -125,15 +125,15 @@ static class ByteConverter
     /// </summary>
     public static string DescribeHighBits(byte data)
     {
-        if (System.Convert.ToBoolean(data << 7))
+        if (System.Convert.ToBoolean(data >> 7))
         {
             return ResourceKeys.GetString(-250809451);
         }
-        else if (System.Convert.ToBoolean(data << 6))
+        else if (System.Convert.ToBoolean(data >> 6))
         {
             return ResourceKeys.GetString(-250809489);
         }
-        else if (System.Convert.ToBoolean(data << 5))
+        else if (System.Convert.ToBoolean(data >> 5))
         {
             return ResourceKeys.GetString(-250809529);
         }

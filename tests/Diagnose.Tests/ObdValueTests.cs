@@ -21,6 +21,15 @@ public class ObdValueTests
 	}
 
 	[Fact]
+	public void SecondaryAirStatusIsNamedByTheHighestOfBitsSevenToFive()
+	{
+		Assert.Equal(ResourceKeys.GetString(-250809451), ByteConverter.DescribeHighBits(0xA0));
+		Assert.Equal(ResourceKeys.GetString(-250809489), ByteConverter.DescribeHighBits(0x40));
+		Assert.Equal(ResourceKeys.GetString(-250809529), ByteConverter.DescribeHighBits(0x20));
+		Assert.Equal("", ByteConverter.DescribeHighBits(0x1F));
+	}
+
+	[Fact]
 	public void DtcCodesTakeTheirLetterFromTheTopBitsAndSkipEmptyPairs()
 	{
 		Assert.Equal(new[] { "P0123", "C0300", "U3FFF" },
