@@ -59,7 +59,7 @@ public sealed class DataStore
         }
         for (int i = 0; i < pidModeValues.Count; i++)
         {
-            if (pidModeValues[i].IsValid())
+            if (pidModeValues[i] != null && pidModeValues[i].IsValid())
             {
                 return i;
             }
