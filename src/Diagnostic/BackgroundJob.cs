@@ -258,6 +258,7 @@ namespace Diagnostic {
 				}
 				// Captures the calling thread's SynchronizationContext. Progress and completion
 				// handlers run there, so this should be called from the UI thread.
+				this.cancellationPending = false;
 				this.asyncOperation = AsyncOperationManager.CreateOperation(this);
 				WorkerDelegate workerCallback = delegate(object arg) {
 					Exception e = null;

@@ -113,8 +113,14 @@ public class JobTests
 
 			Assert.True(done.Cancelled);
 			Assert.False(job.IsBusy());
-			// The next run starts uncancelled.
+			// The next run starts uncancelled, also after a cancel asked for while no run went on.
 			Assert.False(job.GetCancellationPending());
+			job.CancelAsync();
+			done = null;
+			job.RunWorkerAsync();
+			Assert.False(job.GetCancellationPending());
+			job.CancelAsync();
+			ui.PumpUntil(() => done != null);
 		});
 	}
 
