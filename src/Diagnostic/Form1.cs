@@ -220,10 +220,10 @@ namespace Diagnostic
                             uint lastError = ErrHandling.GetLastError();
                             MessageBox.Show(((ErrCode)lastError).ToString() + "\nError Code: 0x" + lastError.ToString("X"));
                         }
-                        string name = MISC.WideString(returnBuf);
+                        string name = rlt ? MISC.WideString(returnBuf) : "";
                         // The first three characters of the reply are dropped and the rest is kept
                         // as the name.
-                        ModuleName[i - iSlotStart] = name.Substring(3);
+                        ModuleName[i - iSlotStart] = name.Length >= 3 ? name.Substring(3) : "";
                     }
                 }
                 else
