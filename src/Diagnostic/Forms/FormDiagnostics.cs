@@ -362,7 +362,9 @@ namespace Diagnostic.Forms
 
         private void ProgressChangedInjectors(int packetCounter)
         {
-            // An index outside the list throws here on the UI thread.
+            // Reports for an index no longer in the list (after the close emptied it) are ignored.
+            if (packetCounter >= this.btns_apply_injector.Count)
+                return;
             if (this.btns_apply_injector[packetCounter].BackColor == this.btnGaseInjectorColor)
                 this.btns_apply_injector[packetCounter].BackColor = this.ColorRunTest;
             else
