@@ -160,19 +160,24 @@ public sealed partial class ExceptionReportForm : Form
             // the next exception in the list and numbered from frame 0.
             if (strArray[i].Contains(ErrorFullReportConstants.TO_KEEP))
             {
-                var stackAr = new StackTrace(exceptionList[0]);
+                var stackAr = exceptionList.Count > 0 ? new StackTrace(exceptionList[0]) : null;
                 do
                 {
-                    // Assumes the run has no more lines than the StackTrace has frames; GetFrame
-                    // returns null past the end and GetILOffset would then throw.
-                    builder.AppendLine(strArray[i] + ErrorFullReportConstants.IL_OFFSET + stackAr.GetFrame(count).
-                        GetILOffset().ToString(ErrorFullReportConstants.HEX_FORMAT) + ErrorFullReportConstants.STACK_END);
+                    // GetFrame returns null past the end of the StackTrace; such lines are kept
+                    // without an IL offset.
+                    StackFrame frame = stackAr != null ? stackAr.GetFrame(count) : null;
+                    if (frame != null)
+                        builder.AppendLine(strArray[i] + ErrorFullReportConstants.IL_OFFSET + frame.
+                            GetILOffset().ToString(ErrorFullReportConstants.HEX_FORMAT) + ErrorFullReportConstants.STACK_END);
+                    else
+                        builder.AppendLine(strArray[i]);
                     count++;
                     i++;
                 } while (i < strArray.Length && strArray[i].Contains(ErrorFullReportConstants.TO_KEEP));
                 // The exception whose frames were just used is dropped so the next run pairs with
                 // the next outer exception.
-                exceptionList.RemoveAt(0);
+                if (exceptionList.Count > 0)
+                    exceptionList.RemoveAt(0);
                 count = 0;
             }
             else

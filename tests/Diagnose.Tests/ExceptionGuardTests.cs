@@ -6,11 +6,11 @@ using Xunit;
 [Collection("Windows Forms")]
 public class ExceptionGuardTests
 {
-	static Exception Thrown()
+	static Exception Thrown(Exception inner)
 	{
 		try
 		{
-			throw new InvalidOperationException("Test failure");
+			throw new InvalidOperationException("Test failure", inner);
 		}
 		catch (Exception ex)
 		{
@@ -18,10 +18,13 @@ public class ExceptionGuardTests
 		}
 	}
 
-	[Fact]
-	public void AnExceptionOnTheInterfaceThreadShowsTheCrashReportAndRestartCarriesOn()
+	[Theory]
+	[InlineData(false)]
+	[InlineData(true)]
+	public void AnExceptionOnTheInterfaceThreadShowsTheCrashReportAndRestartCarriesOn(bool withUnthrownInner)
 	{
-		Exception error = Thrown();
+		// An inner exception that was never thrown has no frames of its own.
+		Exception error = Thrown(withUnthrownInner ? new ArgumentException("Never thrown") : null);
 		int faulted = 0, recovered = 0;
 		Exception reported = null;
 		string log = null;
