@@ -516,7 +516,7 @@ internal sealed class FirmwareFlasher : UpdaterBase
             {
                 data = new Byte[fs.Length - value.Length];
 
-                numberOfBlocks = data.Length / 192;
+                numberOfBlocks = (data.Length + 191) / 192;
 
                 fs.Read(value, 0, value.Length);
                 fs.Read(data, 0, data.Length);
@@ -543,7 +543,8 @@ internal sealed class FirmwareFlasher : UpdaterBase
                     break;
                 }
 
-                System.Array.Copy(data, blockIndex * 192, this.blockBuffer, 0, this.blockBuffer.Length);
+                System.Array.Clear(this.blockBuffer, 0, this.blockBuffer.Length);
+                System.Array.Copy(data, blockIndex * 192, this.blockBuffer, 0, Math.Min(this.blockBuffer.Length, data.Length - blockIndex * 192));
 
                 this.blockAcknowledged = false;
 

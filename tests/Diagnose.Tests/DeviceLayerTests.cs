@@ -171,6 +171,16 @@ public class DeviceLayerTests
 			flasher.FlashFirmware();
 			Assert.Equal(payload, File.ReadAllBytes(ecu.FirmwarePath));
 
+			// A payload that ends in part of a block is sent whole, the last block padded with zeros.
+			byte[] partial = payload.Take(200).ToArray();
+			string partialPath = EcuStandIn.FirmwareFile(partial);
+			flasher.SetFilePath(partialPath);
+			flasher.ConnectDevice();
+			flasher.FlashFirmware();
+			Assert.Equal(partial.Concat(new byte[184]), File.ReadAllBytes(ecu.FirmwarePath));
+			File.Delete(partialPath);
+			flasher.SetFilePath(path);
+
 			byte[] corrupt = File.ReadAllBytes(path);
 			corrupt[20] ^= 0xFF;
 			File.WriteAllBytes(path, corrupt);
