@@ -251,6 +251,10 @@ public sealed class FrameStatsOverlay : ChartControl
 
         if (this.renderEnabled)
         {
+            if (this.PlotBounds.Width <= 0 || this.PlotBounds.Height <= 0)
+            {
+                return;
+            }
             // The old bitmap is disposed before the new one is assigned, so nothing else may keep
             // drawing from the previous instance.
             CachedBitmap.Dispose();
