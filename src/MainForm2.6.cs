@@ -749,7 +749,7 @@ public sealed partial class MainForm2 : Form
     {
         var connectionFlag = false;
         var connectedFlag = false;
-        while (true)
+        while (!ConnectionWorker.GetCancellationPending())
         {
             Thread.Sleep(200);
 
@@ -833,7 +833,7 @@ public sealed partial class MainForm2 : Form
             if (ConnectionWorker.GetCancellationPending())
                 break;
         }
-        // Reached only through a cancellation break, so the result is marked as cancelled.
+        // Reached only on cancellation, so the result is marked as cancelled.
         e.Cancel = true;
     }
     /// <summary>

@@ -80,6 +80,26 @@ public class FileAndFirmwareTests
 		File.Delete(path);
 	}
 
+	[Fact]
+	public void OpeningAConfigurationWhileTheObdSessionIsStillConnectingStartsTheSessionAgain()
+	{
+		string path = Path.GetTempFileName();
+		// Status bits 10 to 11 at 1: the ECU is still connecting to the car.
+		using (ConnectedWindow window = new ConnectedWindow(state => state.Replace("\"status\": \"0x0C86\"", "\"status\": \"0x0486\"")))
+		{
+			Diagnostic.BackgroundJob session = window.Get<Diagnostic.BackgroundJob>("ConnectionWorker");
+			ConnectedWindow.Pump(1000);
+			window.Call("SaveConfiguration", path);
+			ConnectedWindow.WhileModal(dialog => { if (!(dialog is ProgressDialog)) dialog.Close(); }, () =>
+			{
+				window.Call("LoadConfiguration", path);
+				window.Call("RunInitialization");
+			});
+			Assert.True(session.IsBusy());
+		}
+		File.Delete(path);
+	}
+
 	/// <summary>
 	/// Tools > Program firmware... on the connected window: yes to saving the configuration, then
 	/// the file in the programming dialog, which closes itself when the ECU is programmed (or is
