@@ -210,7 +210,7 @@ public abstract class MonitorBase : UpdaterBase, FramedResponseHandler
     /// </summary>
     private bool CheckLastCmd(byte[] val)
     {
-        if (val == null || val.Length < ProtocolBytes.MinFrameLength)
+        if (val == null || val.Length < ProtocolBytes.MinFrameLength || val.Length < responseBuffer.Length)
         {
             return false;
         }
