@@ -28,19 +28,19 @@ public sealed class NamedCollection
     }
 
     /// <summary>
-    /// Throws when the new item has the same name as the item it replaces; other entries are not
-    /// checked for a clash.
+    /// Throws when the new item has the same name as another entry; the item it replaces is
+    /// not counted as a clash.
     /// </summary>
     public void SetItem(int index, ChartSeries value)
     {
-        if (diaginfo[index].GetName().Equals(value.GetName()))
+        for (int i = 0; i < diaginfo.Count; i++)
         {
-            throw new ArgumentException(DiagnosticResource.Diagnostic_Info_AddItem_InvalidOperationException);
+            if (i != index && diaginfo[i].GetName().Equals(value.GetName()))
+            {
+                throw new ArgumentException(DiagnosticResource.Diagnostic_Info_AddItem_InvalidOperationException);
+            }
         }
-        else
-        {
-            diaginfo[index] = value;
-        }
+        diaginfo[index] = value;
     }
 
     public int GetCount()
