@@ -1102,17 +1102,24 @@ public sealed class ObdPidMonitor : MonitorBase
 				// When all but at most one entry are protected, the second entry is evicted
 				// instead of the head. For example, with [ReadError, FreezeFrames, VIN, Speed] the
 				// count is 3, and 3 + 1 >= 4, so FreezeFrames at index 1 is dropped.
+				PIDCode evicted;
 				if (num + 1 >= this.pidList.Count)
 				{
+					evicted = this.pidList[1];
 					this.pidList.RemoveAt(1);
 				}
 				else
 				{
+					evicted = this.pidList[0];
 					this.pidList.RemoveAt(0);
+				}
+				if (this.OnPidRemoved != null)
+				{
+					this.OnPidRemoved(evicted);
 				}
 			}
 			// The add callback runs after the list is updated and only for a PID that is really
-			// new; evicted PIDs get no removal callback here.
+			// new; an evicted PID gets the removal callback before it.
 			this.pidList.Add(pidCodeToAdd);
 			if (this.OnPidAdded != null)
 			{
