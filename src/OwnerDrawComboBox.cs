@@ -129,7 +129,7 @@ public sealed class OwnerDrawComboBox : ComboBox
                 {
                     // Rolls back to the previous item and marks the change as rejected so
                     // OnDropDownClosed reopens the list.
-                    this.SelectedIndex = this.prevSelectedIndex;
+                    base.SelectedIndex = this.prevSelectedIndex;
                     this.isChanging = false;
                     return;
                 }
