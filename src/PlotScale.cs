@@ -147,10 +147,13 @@ public sealed class PlotScale
     /// </summary>
     public void SetXValues(List<float> value)
     {
+      List<float> copy = new List<float>(value);
       (this.xValues).Clear();
-      (this.xValues).AddRange(value);
-      (this.xMin) = value[0];
-      (this.xMax) = value[value.Count - 1];
+      (this.xValues).AddRange(copy);
+      if (copy.Count == 0)
+        return;
+      (this.xMin) = copy[0];
+      (this.xMax) = copy[copy.Count - 1];
     }
     /// <summary>
     /// Y 축의 눈금 값 목록을 가져옵니다.
@@ -164,10 +167,13 @@ public sealed class PlotScale
     /// </summary>
     public void SetYValues(List<float> value)
     {
+      List<float> copy = new List<float>(value);
       (this.yValues).Clear();
-      (this.yValues).AddRange(value);
-      (this.yMin) = value[0];
-      (this.yMax) = value[value.Count - 1];
+      (this.yValues).AddRange(copy);
+      if (copy.Count == 0)
+        return;
+      (this.yMin) = copy[0];
+      (this.yMax) = copy[copy.Count - 1];
     }
     /// <summary>
     /// X 축 눈금 값 목록이 초기화되었는 지 여부를 판단합니다.
