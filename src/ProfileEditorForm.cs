@@ -89,7 +89,7 @@ public sealed class ProfileEditorForm : Form {
                             // The new decimal is 0.5. Changing this input may push every later one
                             // up in turn. For example, with 3.0, 3.0 and 2.0 after it, those
                             // become 3.5, 4.0 and 4.5.
-                            thresholdInputs[j].Value = thresholdInputs[j - 1].Value + new decimal(5, 0, 0, false, 1);
+                            thresholdInputs[j].Value = Math.Min(thresholdInputs[j - 1].Value + new decimal(5, 0, 0, false, 1), thresholdInputs[j].Maximum);
                         }
                     }
                     // This box always shows the last, highest threshold.
@@ -814,7 +814,7 @@ public sealed class ProfileEditorForm : Form {
             // This compares only with the previous input. Later inputs are raised afterwards in
             // the Validated handler.
             if (thresholdInputs[index - 1].Value >= thresholdInputs[index].Value) {
-                thresholdInputs[index].Value = thresholdInputs[index - 1].Value + new Decimal(5, 0, 0, false, 1);
+                thresholdInputs[index].Value = Math.Min(thresholdInputs[index - 1].Value + new Decimal(5, 0, 0, false, 1), thresholdInputs[index].Maximum);
             }
         }
     }
@@ -828,7 +828,7 @@ public sealed class ProfileEditorForm : Form {
             if (limitInputs[index - 1].Value >= limitInputs[index].Value) {
                 // The step is 100 m. For example, with a previous limit of 3000 and an entry of
                 // 2500, the value becomes 3100.
-                limitInputs[index].Value = limitInputs[index - 1].Value + new Decimal(100);
+                limitInputs[index].Value = Math.Min(limitInputs[index - 1].Value + new Decimal(100), limitInputs[index].Maximum);
             }
         }
     }
@@ -841,7 +841,7 @@ public sealed class ProfileEditorForm : Form {
             }
             for (int i = index + 1; i < 6; i++) {
                 if (limitInputs[i].Value <= limitInputs[i - 1].Value) {
-                    limitInputs[i].Value = limitInputs[i - 1].Value + new Decimal(100);
+                    limitInputs[i].Value = Math.Min(limitInputs[i - 1].Value + new Decimal(100), limitInputs[i].Maximum);
                 }
             }
             tb_punchThrough.Text = string.Format("{0}m", limitInputs[limitInputs.Count - 1].Value);
