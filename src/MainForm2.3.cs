@@ -792,8 +792,13 @@ public sealed partial class MainForm2 : Form
 			{
 				RestoreSlots(savedSlots, progress);
 			});
-			progress.ShowDialog();
+			DialogResult restored = progress.ShowDialog();
 			progress.Dispose();
+			// A write that failed closes the dialog with Abort, and the user is told so.
+			if (restored == DialogResult.Abort)
+			{
+				MessageBox.Show(resources.GetString("FormCompatibleErrorOpen"), resources.GetString("FormTitle003"), MessageBoxButtons.OK);
+			}
 
 			GraphSource.SendEnableCommand();
 			// перезагрузка настроек

@@ -40,6 +40,8 @@ public sealed class ProgressDialog : System.Windows.Forms.Form
     /// </summary>
     private void BackgroundWorkerRunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
     {
+        if (e.Error != null)
+            DialogResult = System.Windows.Forms.DialogResult.Abort;
         Close();
     }
 
