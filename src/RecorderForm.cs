@@ -266,7 +266,13 @@ public sealed class RecorderForm : Form
         string name = Path.GetFileNameWithoutExtension(filepath);
         string directory = Path.GetDirectoryName(filepath);
         // The last 8 characters of the chosen file name are taken as the shared stamp that ties
-        // the four recording files together; a name shorter than 8 characters throws here.
+        // the four recording files together; a name shorter than 8 characters is reported as a
+        // bad file.
+        if (name.Length < 8)
+        {
+            MessageBox.Show(ResourceKeys.zjr(-250808520), ResourceKeys.zjr(-250808553), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+            return;
+        }
         string stamp = name.Substring(name.Length - 8, 8);
         string fileName = Path.Combine(directory, ResourceKeys.zjr(-250808415) + stamp + ResourceKeys.zjr(-250808435));
         string fileName2 = Path.Combine(directory, ResourceKeys.zjr(-250808454) + stamp + ResourceKeys.zjr(-250808457));
