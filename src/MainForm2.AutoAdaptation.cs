@@ -30,15 +30,15 @@ public sealed partial class MainForm2 : Form
 		{
 			Config.COIL = value;
 		};
-		formAutoadaptation.SetRPMPoint = abxb;
-		formAutoadaptation.SetRPMMapIdle = abxc;
-		formAutoadaptation.SetInjectorTimePoint = abxd;
+		formAutoadaptation.SetRPMPoint = SetRpmPoint;
+		formAutoadaptation.SetRPMMapIdle = SetRpmMapIdle;
+		formAutoadaptation.SetInjectorTimePoint = SetInjectorTimePoint;
 		formAutoadaptation.SetRPMPower = delegate(ushort value)
 		{
 			Config.RPM_POWER = value;
 		};
-		formAutoadaptation.SetRPMPwm = abxf;
-		formAutoadaptation.SetSwitchOnTime = abxg;
+		formAutoadaptation.SetRPMPwm = SetRpmPwm;
+		formAutoadaptation.SetSwitchOnTime = SetSwitchOnTime;
 		formAutoadaptation.SetSport = delegate(bool value)
 		{
 			Config.SPORT = value;
@@ -47,16 +47,16 @@ public sealed partial class MainForm2 : Form
 		{
 			Config.Cylinders = value;
 		};
-		formAutoadaptation.SetPressureOnIdle = abxj;
-		formAutoadaptation.SetLowBackToPetrolPress = abxk;
-		formAutoadaptation.SetAdvancedEnrichmentMapValue = abxl;
+		formAutoadaptation.SetPressureOnIdle = SetPressureOnIdle;
+		formAutoadaptation.SetLowBackToPetrolPress = SetLowBackToPetrolPressure;
+		formAutoadaptation.SetAdvancedEnrichmentMapValue = SetAdvancedEnrichmentMapValue;
 		formAutoadaptation.SetStandardEnrichmentMapValue = delegate(int e, int v)
 		{
 			valueTable.SetValue(e, v, Config.TURBO);
 		};
-		formAutoadaptation.ChangeMapType = abxn;
-		formAutoadaptation.SwitchInjectorState = abxo;
-		formAutoadaptation.SetPrzesIDLE = abxp;
+		formAutoadaptation.ChangeMapType = ChangeMapType;
+		formAutoadaptation.SwitchInjectorState = SwitchInjectorState;
+		formAutoadaptation.SetPrzesIDLE = SetIdleOffset;
 		formAutoadaptation.TurnPetrol = delegate
 		{
 			Config.SendInitCommand();
@@ -65,26 +65,26 @@ public sealed partial class MainForm2 : Form
 		{
 			Config.SendModeCommand();
 		};
-		formAutoadaptation.DeleteECUMappingPoints = abxs;
-		formAutoadaptation.IsOnPetrol = abxt;
-		formAutoadaptation.IsCNG = abxu;
+		formAutoadaptation.DeleteECUMappingPoints = DeleteEcuMappingPoints;
+		formAutoadaptation.IsOnPetrol = IsOnPetrol;
+		formAutoadaptation.IsCNG = IsCng;
 		formAutoadaptation.CheckDriverError = () => batteryMonitor.GetStatus3Bit0() || DiagnosticLog.HasErrors();
 		formAutoadaptation.GetTurbo = () => Config.TURBO;
 		formAutoadaptation.GetDiffPressSensorEnabled = () => Config.POD;
-		formAutoadaptation.GetReducerTemp = abxy;
-		formAutoadaptation.GetCOIL = abxz;
-		formAutoadaptation.GetAllRPMPoints = abya;
-		formAutoadaptation.GetRPM = abyb;
-		formAutoadaptation.GetInjectorsCount = abyc;
+		formAutoadaptation.GetReducerTemp = GetReducerTemp;
+		formAutoadaptation.GetCOIL = GetCoil;
+		formAutoadaptation.GetAllRPMPoints = GetAllRpmPoints;
+		formAutoadaptation.GetRPM = GetEngineRpm;
+		formAutoadaptation.GetInjectorsCount = GetInjectorsCount;
 		formAutoadaptation.GetInjectorTime = (int e, bool b) => batteryMonitor.GetChannelValue(e, b);
-		formAutoadaptation.GetInjectorSequencePosition = abye;
+		formAutoadaptation.GetInjectorSequencePosition = GetInjectorSequencePosition;
 		formAutoadaptation.GetCylindersCount = () => Config.Cylinders;
-		formAutoadaptation.GetPressure = abyg;
-		formAutoadaptation.GetDifferentialPressure = abyh;
-		formAutoadaptation.GetEnrichmentMapCurrentValue = abyi;
+		formAutoadaptation.GetPressure = GetPressure;
+		formAutoadaptation.GetDifferentialPressure = GetDifferentialPressure;
+		formAutoadaptation.GetEnrichmentMapCurrentValue = GetEnrichmentMapCurrentValue;
 		formAutoadaptation.GetAdvancedEnrichmentMapValue = (int e, int v) => Correction.GetCell(e, v);
 		formAutoadaptation.GetStandardEnrichmentMapValue = (int e) => valueTable.GetValue(e);
-		formAutoadaptation.GetMiniSecEValidation = abyl;
+		formAutoadaptation.GetMiniSecEValidation = IsMiniSecE;
 		DialogResult dialogResult = formAutoadaptation.ShowDialog();
 		// Abort means the adaptation is discarded. The saved configuration is reloaded and
 		// initialization runs again, so the controller and UI drop the partial changes the
@@ -146,124 +146,124 @@ public sealed partial class MainForm2 : Form
 	}
 
 	// The auto-adaptation's setters and readings, in the order it is given them.
-	private void abxb(int point, ushort rpm)
+	private void SetRpmPoint(int point, ushort rpm)
 	{
 		Axes.SetRpmPoint(point, rpm, Config.COIL);
 	}
 
-	private void abxc(ushort rpm)
+	private void SetRpmMapIdle(ushort rpm)
 	{
 		Config.RpmMapIdle = rpm;
 	}
 
-	private void abxd(int point, float time)
+	private void SetInjectorTimePoint(int point, float time)
 	{
 		Axes.SetInjectorTime(point, time);
 	}
 
-	private void abxf(float value)
+	private void SetRpmPwm(float value)
 	{
 		Config.PwmRpm = value;
 	}
 
-	private void abxg(float value)
+	private void SetSwitchOnTime(float value)
 	{
 		Config.SwitchOnTime = value;
 	}
 
-	private void abxj(float value)
+	private void SetPressureOnIdle(float value)
 	{
 		Config.PressureOnIdle = value;
 	}
 
-	private void abxk(float value)
+	private void SetLowBackToPetrolPressure(float value)
 	{
 		Config.PSYS_LOW_OFF = value;
 	}
 
-	private void abxl(int e, int v, int value)
+	private void SetAdvancedEnrichmentMapValue(int e, int v, int value)
 	{
 		Correction.SetCell(e, v, value, Config.TURBO);
 	}
 
-	private void abxn(ConnectionMode mode)
+	private void ChangeMapType(ConnectionMode mode)
 	{
 		// Config.MAP holds 1 for the standard map and 2 for the advanced one (SetMapMode).
 		Config.MAP = (ushort)((mode == (ConnectionMode)3) ? 2 : 1);
 	}
 
-	private void abxo(int injector, BitState state)
+	private void SwitchInjectorState(int injector, BitState state)
 	{
 		Config.ApplyBitMode(batteryMonitor.GetStatus2(), batteryMonitor.GetStatus1(), injector, state);
 	}
 
-	private void abxp(short value)
+	private void SetIdleOffset(short value)
 	{
 		Config.PrzesIdle = value;
 	}
 
-	private void abxs()
+	private void DeleteEcuMappingPoints()
 	{
 		GraphSource.SendEnableCommand();
 	}
 
-	private bool abxt()
+	private bool IsOnPetrol()
 	{
 		return batteryMonitor.GetStatus3Bit6();
 	}
 
-	private bool abxu()
+	private bool IsCng()
 	{
 		return Config.CNG;
 	}
 
-	private short abxy()
+	private short GetReducerTemp()
 	{
 		return batteryMonitor.GetRawValue1();
 	}
 
-	private ushort abxz()
+	private ushort GetCoil()
 	{
 		return Config.COIL;
 	}
 
-	private List<ushort> abya()
+	private List<ushort> GetAllRpmPoints()
 	{
 		return Axes.GetAllRpmPoints(Config.COIL);
 	}
 
-	private int abyb()
+	private int GetEngineRpm()
 	{
 		return batteryMonitor.WriteControlWord(Config.COIL);
 	}
 
-	private byte abyc()
+	private byte GetInjectorsCount()
 	{
 		return Config.InjectorsCount;
 	}
 
-	private int abye(int injector)
+	private int GetInjectorSequencePosition(int injector)
 	{
 		return batteryMonitor.CountBalancingCells(injector);
 	}
 
-	private float abyg()
+	private float GetPressure()
 	{
 		return batteryMonitor.GetScaledValueFlagged();
 	}
 
-	private float abyh()
+	private float GetDifferentialPressure()
 	{
 		return batteryMonitor.GetCurrent();
 	}
 
-	private int abyi()
+	private int GetEnrichmentMapCurrentValue()
 	{
 		// The value the ECU applies now: the map cell at the live injection time and rpm.
 		return (Config.MAP == 2) ? Correction.GetCell(GetPressureIndex(), GetCoilIndex()) : valueTable.GetValue(GetPressureIndex());
 	}
 
-	private bool abyl()
+	private bool IsMiniSecE()
 	{
 		return Config.IsMiniSecE;
 	}
@@ -494,8 +494,8 @@ public sealed partial class MainForm2 : Form
 	{
 		Diagnostic.Forms.FormDiagnostics formDiagnostics = new Diagnostic.Forms.FormDiagnostics(Config.InjectorsCount);
 		formDiagnostics.RunGasInjectorTest += Config.WriteTrailingByte;
-		formDiagnostics.IgnitionOff += abyo;
-		formDiagnostics.RpmValue += abyp;
+		formDiagnostics.IgnitionOff += IsIgnitionOff;
+		formDiagnostics.RpmValue += GetActuatorTestRpm;
 		formDiagnostics.RunBuzzerTest += Config.ReadStatusCode;
 		formDiagnostics.RunValvesTest += () => Config.ReadModeCode();
 		formDiagnostics.RunLEDTest += Config.ReadVersionCode;

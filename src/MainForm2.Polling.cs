@@ -220,7 +220,7 @@ public sealed partial class MainForm2 : Form
 	/// <summary>
 	/// Actuator tests need the ignition off: the live record's ignition flag is clear.
 	/// </summary>
-	private bool abyo()
+	private bool IsIgnitionOff()
 	{
 		return !batteryMonitor.GetStatus3Bit1();
 	}
@@ -228,7 +228,7 @@ public sealed partial class MainForm2 : Form
 	/// <summary>
 	/// The engine speed for the actuator tests, which need it to be 0.
 	/// </summary>
-	private int abyp()
+	private int GetActuatorTestRpm()
 	{
 		return batteryMonitor.WriteControlWord(Config.COIL);
 	}
