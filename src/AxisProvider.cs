@@ -53,7 +53,7 @@ sealed class AxisProvider : CommandBase<DataSection>
     public void ResetInjectorDefaults()
     {
         int length = 38;
-        zcj(ByteTables.Code72Step4, length, ByteTables.Code72Step4);
+        SendAndReceive(ByteTables.Code72Step4, length, ByteTables.Code72Step4);
     }
 
     /// <summary>
@@ -95,8 +95,8 @@ sealed class AxisProvider : CommandBase<DataSection>
         request[ByteTables.Code68Step4.Length + 1] = valueBytes[1];
         request[ByteTables.Code68Step4.Length + 2] = valueBytes[0];
 
-        zci(request);
-        zce();
+        Send(request);
+        PauseAfterWrite();
     }
 
     /// <summary>

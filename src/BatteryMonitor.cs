@@ -15,7 +15,7 @@ internal sealed class BatteryMonitor : CommandBase<StatusRecord>
 	public void Transmit()
 	{
 		int size = 155;
-		this.zcj(ByteTables.HeaderV, size, ByteTables.HeaderV);
+		this.SendAndReceive(ByteTables.HeaderV, size, ByteTables.HeaderV);
 	}
 
 	/// <summary>

@@ -52,7 +52,7 @@ internal sealed class CalibrationProfile : CommandBase<MixedFieldOverlay>
    }
    public void ResetState()
    {
-      zcj(ByteTables.Code72Step5, 15, ByteTables.Code72Step5);
+      SendAndReceive(ByteTables.Code72Step5, 15, ByteTables.Code72Step5);
    }
    protected override unsafe void ParseResponse(Byte[] bytes)
    {
@@ -82,8 +82,8 @@ internal sealed class CalibrationProfile : CommandBase<MixedFieldOverlay>
       // between them stays zero.
       tempBytes[ByteTables.Code68Step5.Length] = indexActual;
       tempBytes[ByteTables.Code68Step5.Length + 2] = value;
-      zci(tempBytes);
-      zce();
+      Send(tempBytes);
+      PauseAfterWrite();
    }
    public unsafe void ReplayAll(Delegate handler)
    {

@@ -30,7 +30,7 @@ internal abstract class CommandBase<T> : UpdaterBase where T : struct
 	/// Sends cmd and waits for a reply of replyLength bytes; a valid reply reaches ParseResponse
 	/// before this returns.
 	/// </summary>
-	protected void zcj(byte[] cmd, int replyLength, byte[] expected)
+	protected void SendAndReceive(byte[] cmd, int replyLength, byte[] expected)
 	{
 		this.expectedPrefix = expected;
 		this.connection.SendAndReceive(BuildFrame(cmd), replyLength, this);
@@ -39,17 +39,17 @@ internal abstract class CommandBase<T> : UpdaterBase where T : struct
 	/// <summary>
 	/// Sends cmd; the ECU sends no reply.
 	/// </summary>
-	protected void zci(byte[] cmd)
+	protected void Send(byte[] cmd)
 	{
 		this.connection.Send(BuildFrame(cmd));
 	}
 
-	protected void zce()
+	protected void PauseAfterWrite()
 	{
-		zcf(WritePause);
+		Pause(WritePause);
 	}
 
-	protected void zcf(int milliseconds)
+	protected void Pause(int milliseconds)
 	{
 		Thread.Sleep(milliseconds);
 	}

@@ -14,7 +14,7 @@ internal sealed class DeviceConfig : CommandBase<ConfigRecordOverlay>
 	public void ApplyDefaults()
 	{
 		int length = 68;
-		zcj(ByteTables.Code72Step1, length, ByteTables.Code72Step1);
+		SendAndReceive(ByteTables.Code72Step1, length, ByteTables.Code72Step1);
 	}
 
 	/// <summary>
@@ -92,7 +92,7 @@ internal sealed class DeviceConfig : CommandBase<ConfigRecordOverlay>
 		request[ByteTables.Code68Step1.Length] = index;
 		request[ByteTables.Code68Step1.Length + 1] = (byte)(value >> 8);
 		request[ByteTables.Code68Step1.Length + 2] = (byte)value;
-		zci(request);
-		zce();
+		Send(request);
+		PauseAfterWrite();
 	}
 }

@@ -9,7 +9,7 @@ internal sealed class DiagnosticCommand : CommandBase<MixedBlockOverlay>
     public void SendRequest()
     {
         var READ_DIAGNOSTIC_DATA = 42;
-        zcj(ByteTables.Code72Step7, READ_DIAGNOSTIC_DATA, ByteTables.Code72Step7);
+        SendAndReceive(ByteTables.Code72Step7, READ_DIAGNOSTIC_DATA, ByteTables.Code72Step7);
     }
     protected override unsafe void ParseResponse(byte[] value)
     {
@@ -25,7 +25,7 @@ internal sealed class DiagnosticCommand : CommandBase<MixedBlockOverlay>
     }
     public void SendAcknowledge()
     {
-        zci(ByteTables.Code68Step7);
+        Send(ByteTables.Code68Step7);
     }
     /// <summary>
     /// True when either flag word is above zero. GetErrors reads both words.

@@ -51,7 +51,7 @@ internal sealed class FuelMap : CommandBase<BlockWrapper>
     {
         var length = 88;
 
-        zcj(ByteTables.Code72Step2, length, ByteTables.Code72Step2);
+        SendAndReceive(ByteTables.Code72Step2, length, ByteTables.Code72Step2);
     }
 
     /// <summary>
@@ -89,10 +89,10 @@ internal sealed class FuelMap : CommandBase<BlockWrapper>
         data[ByteTables.Code68Step2.Length + 1] = row;
         data[ByteTables.Code68Step2.Length + 2] = value;
 
-        // The request is handed over first, and zce is called only after it.
-        zci(data);
+        // The request is handed over first, and PauseAfterWrite is called only after it.
+        Send(data);
 
-        zce();
+        PauseAfterWrite();
     }
 
     /// <summary>

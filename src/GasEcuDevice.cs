@@ -293,10 +293,10 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
         // 2..257.
         int dataBytes = 260;
 
-        zcj(ByteTables.HeaderH, dataBytes, ByteTables.HeaderH);
+        SendAndReceive(ByteTables.HeaderH, dataBytes, ByteTables.HeaderH);
     }
     /// <summary>
-    /// Runs synchronously inside zcj while exactly one awaiting flag is set, so the flag tells
+    /// Runs synchronously inside SendAndReceive while exactly one awaiting flag is set, so the flag tells
     /// which request this reply answers. The flags are tested in a fixed order, and a reply with
     /// none set is taken as the full 256-byte settings block.
     /// </summary>
@@ -364,10 +364,10 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
         // InjectorsCount is 0.
         softwareId = 0;
         hardwareId = 0;
-        // The flag must stay set for the whole zcj call, because ParseResponse is entered during
+        // The flag must stay set for the whole SendAndReceive call, because ParseResponse is entered during
         // it. It is cleared afterwards so that later replies are not read as a signature.
         awaitingSignature = true;
-        zcj(ByteTables.TokenI, 0x05, ByteTables.TokenI);
+        SendAndReceive(ByteTables.TokenI, 0x05, ByteTables.TokenI);
         awaitingSignature = false;
     }
 
@@ -380,9 +380,9 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
         // ValidateDevice's version comparison cannot match any real version.
         flashVersion = -1;
         awaitingVersion = true;
-        // The reply is five or six bytes as given to zcj. Its version sits at offsets 2..3, which
+        // The reply is five or six bytes as given to SendAndReceive. Its version sits at offsets 2..3, which
         // ParseResponse reads.
-        zcj(ByteTables.TokenPairC, 0x06, ByteTables.TokenE);
+        SendAndReceive(ByteTables.TokenPairC, 0x06, ByteTables.TokenE);
         awaitingVersion = false;
     }
 
@@ -409,7 +409,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
         Array.Copy(ByteTables.TokenH, cm, ByteTables.TokenH.Length);
         cm[ByteTables.TokenH.Length] = settingIndex;
-        zcj(cm, 0x06, ByteTables.TokenH);
+        SendAndReceive(cm, 0x06, ByteTables.TokenH);
     }
 
     /// <summary>
@@ -439,16 +439,16 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
         if (!StartMapping)
         {
             StartMapping = true;
-            zci(ByteTables.TokenPairA);
-            zcf(5000);
+            Send(ByteTables.TokenPairA);
+            Pause(5000);
             StartMapping = false;
         }
         else
         {
             // The flag is already set, so only the trigger and the wait are repeated. The flag is
             // left set.
-            zci(ByteTables.TokenPairA);
-            zcf(5000);
+            Send(ByteTables.TokenPairA);
+            Pause(5000);
         }
     }
 
@@ -458,9 +458,9 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     /// <param name="adres">Wysyłana wartość.</param>
     public void WriteInt32Setting(int adres)
     {
-        // Short pause before the write. zcf takes the same kind of argument as the 5000 wait in
+        // Short pause before the write. Pause takes the same kind of argument as the 5000 wait in
         // StartMappingCycle.
-        zcf(50);
+        Pause(50);
 
         // Every write frame is DefaultLength - 2 bytes long. Bytes that are not filled stay 0.
         byte[] command = new byte[ByteTables.DefaultLength - 2];
@@ -475,11 +475,11 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
         command[ByteTables.TokenPairB.Length + 1] = adr4B[1];
         command[ByteTables.TokenPairB.Length + 2] = adr4B[0];
 
-        zci(command);
+        Send(command);
 
-        // zce follows every setting write. Callers depend on this pairing; one example is
+        // PauseAfterWrite follows every setting write. Callers depend on this pairing; one example is
         // ValidateDevice calling it between the two reads.
-        zce();
+        PauseAfterWrite();
     }
 
     /// <summary>
@@ -527,9 +527,9 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
         command[ByteTables.TokenN.Length + 2] = adresPod[1];
         command[ByteTables.TokenN.Length + 3] = adresPod[0];
 
-        zci(command);
+        Send(command);
 
-        zce();
+        PauseAfterWrite();
     }
 
     /// <summary>
@@ -548,9 +548,9 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
         command[ByteTables.TokenO.Length + 2] = adresPod[1];
         command[ByteTables.TokenO.Length + 3] = adresPod[0];
 
-        zci(command);
+        Send(command);
 
-        zce();
+        PauseAfterWrite();
     }
 
     /// <summary>
@@ -567,9 +567,9 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
         command[ByteTables.HeaderD.Length + 1] = valueBytes[1];
         command[ByteTables.HeaderD.Length + 2] = valueBytes[0];
 
-        zci(command);
+        Send(command);
 
-        zce();
+        PauseAfterWrite();
 
     }
 
@@ -629,17 +629,17 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
     public void SendInitCommand()
     {
-        zci(ByteTables.TokenB);
+        Send(ByteTables.TokenB);
     }
 
     public void SendModeCommand()
     {
-        zci(ByteTables.TokenG);
+        Send(ByteTables.TokenG);
     }
 
     public void SendAltModeCommand()
     {
-        zci(ByteTables.TokenA);
+        Send(ByteTables.TokenA);
     }
 
     /// <summary>
@@ -653,7 +653,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
         Array.Copy(ByteTables.Code8Step2, command, ByteTables.Code8Step2.Length);
 
-        zci(command);
+        Send(command);
 
         return 13;
     }
@@ -668,7 +668,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
         Array.Copy(ByteTables.Code8, command, ByteTables.Code8.Length);
 
-        zci(command);
+        Send(command);
 
         return 0x05;
     }
@@ -692,7 +692,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
         // prefix.
         command[command.Length - 1] = lys;
 
-        zci(command);
+        Send(command);
     }
     /// <summary>
     /// Wysyła zapytanie o kod trybu.
@@ -705,7 +705,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
         Array.Copy(ByteTables.Code8Step3, command, ByteTables.Code8Step3.Length);
 
-        zci(command);
+        Send(command);
 
         return 0x05;
     }
@@ -719,11 +719,11 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     /// <returns>Czy sterownik jest obsługiwany.</returns>
     public bool ValidateDevice(bool sprawdz, int index, bool polaczenie, bool sekwencja)
     {
-        // The order matters: signature first, then zce, then flash version. The type properties
+        // The order matters: signature first, then PauseAfterWrite, then flash version. The type properties
         // below read hardwareId, and the version check reads flashVersion, so both must be fresh
         // before any test.
         RequestSignature();
-        zce();
+        PauseAfterWrite();
         RequestFlashVersion();
 
         // Cleared before any early return, so a rejected device never reports a low software
@@ -798,10 +798,10 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     /// </summary>
     public void ResetConnection()
     {
-        // Re-reads the board and software ids. zce follows, as after every other exchange.
+        // Re-reads the board and software ids. PauseAfterWrite follows, as after every other exchange.
         RequestSignature();
 
-        zce();
+        PauseAfterWrite();
     }
     #endregion
 

@@ -51,7 +51,7 @@ sealed class IgnitionService : CommandBase<OverlayBlock>
     public void ResetDefaults()
     {
         int length = 20;
-        zcj(ByteTables.Code72Step9, length, ByteTables.Code72Step9);
+        SendAndReceive(ByteTables.Code72Step9, length, ByteTables.Code72Step9);
     }
 
     /// <summary>
@@ -89,8 +89,8 @@ sealed class IgnitionService : CommandBase<OverlayBlock>
         // The byte between the point and the value stays zero.
         request[ByteTables.Code68Step9.Length + 2] = value;
 
-        zci(request);
-        zce();
+        Send(request);
+        PauseAfterWrite();
     }
 
     /// <summary>

@@ -114,7 +114,7 @@ sealed class LogReader : CommandBase<MemoryOverlay>
 
         // The command is the token, one zero byte, then the slot number.
         cmd[ByteTables.TokenP.Length + 1] = ledPos;
-        zcj(cmd, delay, ByteTables.TokenP);
+        SendAndReceive(cmd, delay, ByteTables.TokenP);
     }
 
     private void SetReverse(byte ledPos)
@@ -125,7 +125,7 @@ sealed class LogReader : CommandBase<MemoryOverlay>
         Array.Copy(ByteTables.TokenPUpper, cmd, ByteTables.TokenPUpper.Length);
 
         cmd[ByteTables.TokenPUpper.Length + 1] = ledPos;
-        zcj(cmd, delay, ByteTables.TokenPUpper);
+        SendAndReceive(cmd, delay, ByteTables.TokenPUpper);
     }
 
     public unsafe void WriteAllEntries(Delegate del)
@@ -193,8 +193,8 @@ sealed class LogReader : CommandBase<MemoryOverlay>
         cmd[ByteTables.TokenZ.Length] = address[1];
         cmd[ByteTables.TokenZ.Length + 1] = address[0];
         cmd[ByteTables.TokenZ.Length + 3] = val;
-        zci(cmd);
-        zcf(25);
+        Send(cmd);
+        Pause(25);
     }
 
     public int GetPhase()
@@ -220,14 +220,14 @@ sealed class LogReader : CommandBase<MemoryOverlay>
 
     public void SendEnableCommand()
     {
-        zci(ByteTables.TokenC);
-        zcf(200);
+        Send(ByteTables.TokenC);
+        Pause(200);
     }
 
     public void SendDisableCommand()
     {
-        zci(ByteTables.TokenCUpper);
-        zcf(200);
+        Send(ByteTables.TokenCUpper);
+        Pause(200);
     }
 
     public unsafe float ReadScaledValueA(int id)

@@ -38,7 +38,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     public void SendStartRequest()
     {
         int length = 83;
-        zcj(ByteTables.TokenOAlt, length, ByteTables.TokenOAlt);
+        SendAndReceive(ByteTables.TokenOAlt, length, ByteTables.TokenOAlt);
     }
 
     /// <summary>
@@ -87,9 +87,9 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
         send[ByteTables.TokenM.Length + 2] = setval[1];
         send[ByteTables.TokenM.Length + 3] = setval[0];
 
-        // The frame is handed off first, and zce follows only after it.
-        zci(send);
-        zce();
+        // The frame is handed off first, and PauseAfterWrite follows only after it.
+        Send(send);
+        PauseAfterWrite();
     }
 
     /// <summary>
@@ -97,7 +97,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// </summary>
     public void SendInitCommand()
     {
-        zci(ByteTables.Code106Step1);
+        Send(ByteTables.Code106Step1);
     }
 
     /// <summary>
@@ -105,7 +105,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// </summary>
     public void SendResetCommand()
     {
-        zci(ByteTables.Code106Step2);
+        Send(ByteTables.Code106Step2);
     }
     #endregion
 

@@ -54,7 +54,7 @@ sealed class TestService : CommandBase<PaletteSection>
     public void SendInitCommand()
     {
         int delay = 12;
-        zcj(ByteTables.Code72Step6, delay, ByteTables.Code72Step6);
+        SendAndReceive(ByteTables.Code72Step6, delay, ByteTables.Code72Step6);
     }
 
     /// <summary>
@@ -85,8 +85,8 @@ sealed class TestService : CommandBase<PaletteSection>
         // Code
         cmd[ByteTables.Code68Step6.Length] = id;
         cmd[ByteTables.Code68Step6.Length + 2] = val;
-        zci(cmd);
-        zce();
+        Send(cmd);
+        PauseAfterWrite();
     }
 
     /// <summary>

@@ -5,7 +5,7 @@ internal sealed class TimeSyncCommand : CommandBase<ShortRecordOverlay>
     public void SendRequest()
     {
         int timeout = 12;
-        this.zcj(ByteTables.Code72Step8, timeout, ByteTables.Code72Step8);
+        this.SendAndReceive(ByteTables.Code72Step8, timeout, ByteTables.Code72Step8);
     }
 
     /// <summary>

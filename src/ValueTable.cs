@@ -58,7 +58,7 @@ internal sealed class ValueTable : CommandBase<BlockHolder>
     public void ResetToDefaults()
     {
         int length = 16;
-        zcj(ByteTables.Code72Step3, length, ByteTables.Code72Step3);
+        SendAndReceive(ByteTables.Code72Step3, length, ByteTables.Code72Step3);
     }
 
     protected override void ParseResponse(byte[] data)
@@ -87,8 +87,8 @@ internal sealed class ValueTable : CommandBase<BlockHolder>
         Array.Copy(ByteTables.Code68Step3, packet, ByteTables.Code68Step3.Length);
         packet[ByteTables.Code68Step3.Length] = index;
         packet[ByteTables.Code68Step3.Length + 2] = value;
-        zci(packet);
-        zce();
+        Send(packet);
+        PauseAfterWrite();
     }
 
     /// <summary>
