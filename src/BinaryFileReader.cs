@@ -11,19 +11,19 @@ public sealed class BinaryFileReader : PayloadWriterBase
             System.IO.FileInfo objFileInfo = new System.IO.FileInfo(strFilePath);
             // Only a file of exactly the buffer's length is accepted, so the module offsets below
             // always line up with the file.
-            if (objFileInfo.Length != acba.Length) // size must be the same
+            if (objFileInfo.Length != image.Length) // size must be the same
                 throw new ArgumentException(ResourceKeys.zjr(-250846565));
 
             // try open file and copy its content to the class' data array
             using (System.IO.FileStream objInput = new System.IO.FileStream(strFilePath, System.IO.FileMode.Open, System.IO.FileAccess.Read))
             {
                 int nOffset = 0;
-                int nBytesLeft = acba.Length;
+                int nBytesLeft = image.Length;
                 // Read may return fewer bytes than asked for, so the loop keeps reading until the
                 // whole buffer is filled.
                 while (nBytesLeft > 0)
                 {
-                    int nBytesRead = objInput.Read(acba, nOffset, nBytesLeft);
+                    int nBytesRead = objInput.Read(image, nOffset, nBytesLeft);
                     nBytesLeft -= nBytesRead;
                     nOffset += nBytesRead;
                 }
@@ -61,35 +61,35 @@ public sealed class BinaryFileReader : PayloadWriterBase
                 break;
             case ModuleKind.POWER: // 1
                 fieldSize = System.Runtime.InteropServices.Marshal.SizeOf(typeof(ConfigRecordOverlay));
-                fieldOffset = acbb;
+                fieldOffset = configRecordOffset;
                 break;
             case ModuleKind.DCI: // 2
                 fieldSize = System.Runtime.InteropServices.Marshal.SizeOf(typeof(DataSection));
-                fieldOffset = acbc;
+                fieldOffset = dataSectionOffset;
                 break;
             case ModuleKind.VREF: // 3
                 fieldSize = System.Runtime.InteropServices.Marshal.SizeOf(typeof(BlockHolder));
-                fieldOffset = acbd;
+                fieldOffset = blockHolderOffset;
                 break;
             case ModuleKind.ROM: // 4
                 fieldSize = System.Runtime.InteropServices.Marshal.SizeOf(typeof(BlockWrapper));
-                fieldOffset = acbe;
+                fieldOffset = blockWrapperOffset;
                 break;
             case ModuleKind.EEPROM: // 5
                 fieldSize = System.Runtime.InteropServices.Marshal.SizeOf(typeof(MixedFieldOverlay));
-                fieldOffset = acbf;
+                fieldOffset = mixedFieldOffset;
                 break;
             case ModuleKind.RELAY: // 6
                 fieldSize = System.Runtime.InteropServices.Marshal.SizeOf(typeof(PaletteSection));
-                fieldOffset = acbg;
+                fieldOffset = paletteOffset;
                 break;
             case ModuleKind.UART: // 7
                 fieldSize = System.Runtime.InteropServices.Marshal.SizeOf(typeof(OverlayBlock));
-                fieldOffset = acbh;
+                fieldOffset = overlayBlockOffset;
                 break;
             case ModuleKind.DCU: // 8
                 fieldSize = System.Runtime.InteropServices.Marshal.SizeOf(typeof(MemoryOverlay));
-                fieldOffset = acbi;
+                fieldOffset = memoryOverlayOffset;
                 break;
             default:
                 return null;
@@ -98,7 +98,7 @@ public sealed class BinaryFileReader : PayloadWriterBase
         byte[] errBuffer = new byte[fieldSize];
         // If the offset plus the size runs past the buffer, Array.Copy throws instead of returning
         // a short section.
-        Array.Copy(acba, fieldOffset, errBuffer, 0, fieldSize);
+        Array.Copy(image, fieldOffset, errBuffer, 0, fieldSize);
         return errBuffer;
     }
 }

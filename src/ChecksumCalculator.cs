@@ -1,12 +1,12 @@
 /// <summary>
 /// CRC16 of the bootloader's frames: CRC-16/MODBUS (reflected polynomial 0xA001, start value
-/// 0xFFFF). acco computes it over the given bytes; accp gives it low byte first.
+/// 0xFFFF). Compute works it out over the given bytes; GetBytesLowFirst gives it low byte first.
 /// </summary>
 internal sealed class ChecksumCalculator
 {
 	private ushort crc;
 
-	public bool acco(byte[] data)
+	public bool Compute(byte[] data)
 	{
 		if (data == null)
 		{
@@ -25,7 +25,7 @@ internal sealed class ChecksumCalculator
 		return true;
 	}
 
-	public byte[] accp()
+	public byte[] GetBytesLowFirst()
 	{
 		return new byte[] { (byte)this.crc, (byte)(this.crc >> 8) };
 	}

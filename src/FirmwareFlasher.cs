@@ -212,9 +212,9 @@ internal sealed class FirmwareFlasher : UpdaterBase
                 Byte[] value2 = new Byte[value.Length - 3];
                 Array.Copy(value, value2, value2.Length);
 
-                if (this.checksumCalculator.acco(value2))
+                if (this.checksumCalculator.Compute(value2))
                 {
-                    trailer = this.checksumCalculator.accp();
+                    trailer = this.checksumCalculator.GetBytesLowFirst();
                 }
 
                 if (trailer[0] == value[value.Length - 3] && trailer[1] == value[value.Length - 2])
@@ -274,10 +274,10 @@ internal sealed class FirmwareFlasher : UpdaterBase
         Byte[] value2 = new Byte[bytes.Length - 3];
         Array.Copy(bytes, value2, value2.Length);
 
-        if (this.checksumCalculator.acco(value2))
+        if (this.checksumCalculator.Compute(value2))
         {
-            bytes[packetSize - 3] = this.checksumCalculator.accp()[0];
-            bytes[packetSize - 2] = this.checksumCalculator.accp()[1];
+            bytes[packetSize - 3] = this.checksumCalculator.GetBytesLowFirst()[0];
+            bytes[packetSize - 2] = this.checksumCalculator.GetBytesLowFirst()[1];
         }
         else
         {

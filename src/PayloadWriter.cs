@@ -3,31 +3,32 @@ using System.Runtime.InteropServices;
 
 /// <summary>
 /// The image of a configuration file: the nine module sections one after another, in ModuleKind
-/// order, each as long as its section struct. acbb to acbi are the offsets of sections 1 to 8.
+/// order, each as long as its section struct. The offsets of sections 1 to 8 are named after their
+/// structs.
 /// </summary>
 public abstract class PayloadWriterBase
 {
-    protected byte[] acba;
-    protected int acbb;
-    protected int acbc;
-    protected int acbd;
-    protected int acbe;
-    protected int acbf;
-    protected int acbg;
-    protected int acbh;
-    protected int acbi;
+    protected byte[] image;
+    protected int configRecordOffset;
+    protected int dataSectionOffset;
+    protected int blockHolderOffset;
+    protected int blockWrapperOffset;
+    protected int mixedFieldOffset;
+    protected int paletteOffset;
+    protected int overlayBlockOffset;
+    protected int memoryOverlayOffset;
 
     protected PayloadWriterBase()
     {
-        acbb = Marshal.SizeOf(typeof(HeaderSection));
-        acbc = acbb + Marshal.SizeOf(typeof(ConfigRecordOverlay));
-        acbd = acbc + Marshal.SizeOf(typeof(DataSection));
-        acbe = acbd + Marshal.SizeOf(typeof(BlockHolder));
-        acbf = acbe + Marshal.SizeOf(typeof(BlockWrapper));
-        acbg = acbf + Marshal.SizeOf(typeof(MixedFieldOverlay));
-        acbh = acbg + Marshal.SizeOf(typeof(PaletteSection));
-        acbi = acbh + Marshal.SizeOf(typeof(OverlayBlock));
-        acba = new byte[acbi + Marshal.SizeOf(typeof(MemoryOverlay))];
+        configRecordOffset = Marshal.SizeOf(typeof(HeaderSection));
+        dataSectionOffset = configRecordOffset + Marshal.SizeOf(typeof(ConfigRecordOverlay));
+        blockHolderOffset = dataSectionOffset + Marshal.SizeOf(typeof(DataSection));
+        blockWrapperOffset = blockHolderOffset + Marshal.SizeOf(typeof(BlockHolder));
+        mixedFieldOffset = blockWrapperOffset + Marshal.SizeOf(typeof(BlockWrapper));
+        paletteOffset = mixedFieldOffset + Marshal.SizeOf(typeof(MixedFieldOverlay));
+        overlayBlockOffset = paletteOffset + Marshal.SizeOf(typeof(PaletteSection));
+        memoryOverlayOffset = overlayBlockOffset + Marshal.SizeOf(typeof(OverlayBlock));
+        image = new byte[memoryOverlayOffset + Marshal.SizeOf(typeof(MemoryOverlay))];
     }
 
     protected int GetOffset(ModuleKind kind)
@@ -37,21 +38,21 @@ public abstract class PayloadWriterBase
             case ModuleKind.MEM:
                 return 0;
             case ModuleKind.POWER:
-                return acbb;
+                return configRecordOffset;
             case ModuleKind.DCI:
-                return acbc;
+                return dataSectionOffset;
             case ModuleKind.VREF:
-                return acbd;
+                return blockHolderOffset;
             case ModuleKind.ROM:
-                return acbe;
+                return blockWrapperOffset;
             case ModuleKind.EEPROM:
-                return acbf;
+                return mixedFieldOffset;
             case ModuleKind.RELAY:
-                return acbg;
+                return paletteOffset;
             case ModuleKind.UART:
-                return acbh;
+                return overlayBlockOffset;
             default:
-                return acbi;
+                return memoryOverlayOffset;
         }
     }
 }
@@ -63,11 +64,11 @@ public sealed class PayloadWriter : PayloadWriterBase
 {
     public void CopySection(ModuleKind kind, byte[] data)
     {
-        Array.Copy(data, 0, acba, GetOffset(kind), data.Length);
+        Array.Copy(data, 0, image, GetOffset(kind), data.Length);
     }
 
     public void WriteBufferToFile(string path)
     {
-        System.IO.File.WriteAllBytes(path, acba);
+        System.IO.File.WriteAllBytes(path, image);
     }
 }
