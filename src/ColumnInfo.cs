@@ -25,11 +25,6 @@ internal sealed class ColumnInfo
         this.fieldName = value;
     }
 
-    public Type zax()
-    {
-        return this.fieldType;
-    }
-
     public Type GetFieldType()
     {
         return this.fieldType;
@@ -58,7 +53,7 @@ internal sealed class ColumnInfo
     /// <summary>
     /// Removes the entry of the given enum name, such as a mask that combines several flags.
     /// </summary>
-    public void zaz(String name)
+    public void RemoveValue(String name)
     {
         this.fieldValues.RemoveAll(value => value.GetMessage() == name);
     }

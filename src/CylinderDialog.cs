@@ -2,17 +2,17 @@ using System;
 using System.Windows.Forms;
 
 /// <summary>
-/// Shows, for each cylinder, the result of the check the caller runs for it (acus), refreshed
-/// from the live data while the dialog is open.
+/// Shows, for each cylinder, the result of the check the caller runs for it (CheckCylinder),
+/// refreshed from the live data while the dialog is open.
 /// </summary>
 public sealed class CylinderDialog : Form
 {
-    public delegate int ir(int cylinder);
+    public delegate int CylinderCheck(int cylinder);
 
     /// <summary>
     /// The check run for each cylinder, from 0.
     /// </summary>
-    public ir acus;
+    public CylinderCheck CheckCylinder;
 
     System.ComponentModel.IContainer components;
     ListView cylinderList;
@@ -92,7 +92,7 @@ public sealed class CylinderDialog : Form
     {
         for (int i = 0; i < this.cylinders; i++)
         {
-            this.cylinderList.Items[i].SubItems[1].Text = this.acus(i).ToString();
+            this.cylinderList.Items[i].SubItems[1].Text = this.CheckCylinder(i).ToString();
         }
     }
 }

@@ -17,19 +17,19 @@ internal sealed class ResultFilter : ObservableTarget<HeaderSection>
         for (int i = 0; i < columns.Count; i++)
         {
             // Only columns of these three enum types are changed; ConfigFlags columns receive two
-            // zaz calls in a row.
-            if (columns[i].zax() == typeof(EngineOptions))
+            // RemoveValue calls in a row.
+            if (columns[i].GetFieldType() == typeof(EngineOptions))
             {
-                columns[i].zaz(ResourceKeys.zjr(-250819946));
+                columns[i].RemoveValue(ResourceKeys.zjr(-250819946));
             }
-            else if (columns[i].zax() == typeof(InstallFlagBitsB))
+            else if (columns[i].GetFieldType() == typeof(InstallFlagBitsB))
             {
-                columns[i].zaz(ResourceKeys.zjr(-250819975));
+                columns[i].RemoveValue(ResourceKeys.zjr(-250819975));
             }
-            else if (columns[i].zax() == typeof(ConfigFlags))
+            else if (columns[i].GetFieldType() == typeof(ConfigFlags))
             {
-                columns[i].zaz(ResourceKeys.zjr(-250819977));
-                columns[i].zaz(ResourceKeys.zjr(-250819993));
+                columns[i].RemoveValue(ResourceKeys.zjr(-250819977));
+                columns[i].RemoveValue(ResourceKeys.zjr(-250819993));
             }
         }
         return columns;

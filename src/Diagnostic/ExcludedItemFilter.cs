@@ -17,11 +17,11 @@ namespace Diagnostic {
 		public override List<ColumnInfo> GetEnumDescriptors() {
 			var baseActions = base.GetEnumDescriptors();
 			for (int i = 0; i < baseActions.Count; i++) {
-				// Every entry whose zax() is CounterWord gets the same three zaz calls.
-				if (baseActions[i].zax() == typeof(CounterWord)) {
-					baseActions[i].zaz(ResourceKeys.zjr(-250819755));
-					baseActions[i].zaz(ResourceKeys.zjr(-250819774));
-					baseActions[i].zaz(ResourceKeys.zjr(-250819778));
+				// Every entry whose GetFieldType() is CounterWord gets the same three RemoveValue calls.
+				if (baseActions[i].GetFieldType() == typeof(CounterWord)) {
+					baseActions[i].RemoveValue(ResourceKeys.zjr(-250819755));
+					baseActions[i].RemoveValue(ResourceKeys.zjr(-250819774));
+					baseActions[i].RemoveValue(ResourceKeys.zjr(-250819778));
 				}
 			}
 			return baseActions;
