@@ -5,13 +5,13 @@ using System.Windows.Forms;
 
 sealed partial class MaxInjectorTimeEditor : UserControl
 {
-    private EventHandler zmu;
-    private EventHandler zmv;
-    private IContainer zmw;
+    private EventHandler checkedChanged;
+    private EventHandler valueChanged;
+    private IContainer components;
     // The maximum injection time: a checkable group with its caption label and value editor.
-    private CheckGroupBox zrf;
-    private Label zrh;
-    private EditorControl zri;
+    private CheckGroupBox maxInjectionTimeGroup;
+    private Label maxPetrolTimeLabel;
+    private EditorControl maxInjectionTimeEditor;
 
     // The other injector settings MainForm2 shows here, a group box each.
     private FlowLayoutPanel groupsPanel;
@@ -187,7 +187,7 @@ sealed partial class MaxInjectorTimeEditor : UserControl
     {
         set
         {
-            zrf.Text = value; 
+            maxInjectionTimeGroup.Text = value; 
         }
     }
 
@@ -198,7 +198,7 @@ sealed partial class MaxInjectorTimeEditor : UserControl
     {
         set
         {
-            zrh.Text = value; 
+            maxPetrolTimeLabel.Text = value; 
         }
     }
 
@@ -207,12 +207,12 @@ sealed partial class MaxInjectorTimeEditor : UserControl
         // Lock-free removal: retry until no other thread replaced the delegate between the read
         // and the swap, so concurrent add/remove calls are never lost.
         EventHandler current, previous, updated;
-        current = zmv;
+        current = valueChanged;
         while (true)
         {
             previous = current;
             updated = (EventHandler)Delegate.Remove(previous, handler);
-            current = Interlocked.CompareExchange(ref zmv, updated, previous);
+            current = Interlocked.CompareExchange(ref valueChanged, updated, previous);
             // CompareExchange returns the field's prior value; equality with previous means our
             // updated delegate was stored.
             if (current == previous)
@@ -223,78 +223,78 @@ sealed partial class MaxInjectorTimeEditor : UserControl
     }
     public string GetGroupBoxText()
     {
-        return zrf.Text;
+        return maxInjectionTimeGroup.Text;
     }
     public string GetLabelText()
     {
-        return zrh.Text;
+        return maxPetrolTimeLabel.Text;
     }
     public bool GetChecked()
     {
-        return zrf.GetChecked();
+        return maxInjectionTimeGroup.GetChecked();
     }
     public void SetChecked(bool value)
     {
         // Skips unchanged state so the enabled flags are only touched on a real switch.
-        if (zrf.GetChecked() == value)
+        if (maxInjectionTimeGroup.GetChecked() == value)
             return;
-        zrf.SetChecked(value);
+        maxInjectionTimeGroup.SetChecked(value);
         // The caption and the value editor are enabled only while the limit is switched on.
-        zrh.Enabled = value;
-        zri.Enabled = value;
+        maxPetrolTimeLabel.Enabled = value;
+        maxInjectionTimeEditor.Enabled = value;
     }
     public float GetMinimum()
     {
         // The editor bounds are decimal; the float round trip can lose precision for values with
         // many digits.
-        return (float)zri.Properties.MinValue;
+        return (float)maxInjectionTimeEditor.Properties.MinValue;
     }
     public void SetMinimum(float value)
     {
-        zri.Properties.MinValue = (decimal)value;
+        maxInjectionTimeEditor.Properties.MinValue = (decimal)value;
     }
     public float GetMaximum()
     {
-        return (float)zri.Properties.MaxValue;
+        return (float)maxInjectionTimeEditor.Properties.MaxValue;
     }
     public void SetMaximum(float value)
     {
-        zri.Properties.MaxValue = (decimal)value;
+        maxInjectionTimeEditor.Properties.MaxValue = (decimal)value;
     }
     public float GetValue()
     {
-        return (float)zri.Value;
+        return (float)maxInjectionTimeEditor.Value;
     }
     public void SetValue(float value)
     {
-        zri.Value = (decimal)value;
+        maxInjectionTimeEditor.Value = (decimal)value;
     }
     public bool GetGroupBoxVisible()
     {
-        return zrf.Visible;
+        return maxInjectionTimeGroup.Visible;
     }
     public void SetGroupBoxVisible(bool value)
     {
         if (this.GetGroupBoxVisible() == value)
             return;
-        zrf.Visible = value;
+        maxInjectionTimeGroup.Visible = value;
     }
     void OnCheckedChanged(EventArgs e)
     {
         // The null check covers the case where no handler is attached.
-        if (zmu != null)
-            zmu(this, e);
+        if (checkedChanged != null)
+            checkedChanged(this, e);
     }
     void OnValueChanged(EventArgs e)
     {
-        if (zmv != null)
-            zmv(this, e);
+        if (valueChanged != null)
+            valueChanged(this, e);
     }
     protected override void Dispose(bool disposing)
     {
-        // zmw is released only on explicit disposal, not from the finalizer path.
-        if (disposing && zmw != null)
-            zmw.Dispose();
+        // components is released only on explicit disposal, not from the finalizer path.
+        if (disposing && components != null)
+            components.Dispose();
         base.Dispose(disposing);
     }
 
@@ -337,7 +337,7 @@ sealed partial class MaxInjectorTimeEditor : UserControl
 
     void InitializeComponent()
     {
-        zmw = new Container();
+        components = new Container();
         groupsPanel = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoScroll = true };
         Controls.Add(groupsPanel);
 
@@ -372,13 +372,13 @@ sealed partial class MaxInjectorTimeEditor : UserControl
         pulseSpin = AddRow(flashGroup, "Pulse", NewSpin(true));
         flashRSpin = AddRow(flashGroup, "Flash R", NewSpin(true));
 
-        zrf = new CheckGroupBox { Text = "Maximum injection time", Size = new System.Drawing.Size(220, 50) };
-        zrh = new Label { Text = "Maximum petrol time", AutoSize = true, Location = new System.Drawing.Point(6, 22), Enabled = false };
-        zri = new EditorControl { Location = new System.Drawing.Point(140, 19), Width = 70, Enabled = false };
-        zrf.Controls.Add(zrh);
-        zrf.Controls.Add(zri);
-        zrf.CheckedChanged += (sender, e) => OnCheckedChanged(e);
-        zri.ValueChanged += (sender, e) => OnValueChanged(e);
-        groupsPanel.Controls.Add(zrf);
+        maxInjectionTimeGroup = new CheckGroupBox { Text = "Maximum injection time", Size = new System.Drawing.Size(220, 50) };
+        maxPetrolTimeLabel = new Label { Text = "Maximum petrol time", AutoSize = true, Location = new System.Drawing.Point(6, 22), Enabled = false };
+        maxInjectionTimeEditor = new EditorControl { Location = new System.Drawing.Point(140, 19), Width = 70, Enabled = false };
+        maxInjectionTimeGroup.Controls.Add(maxPetrolTimeLabel);
+        maxInjectionTimeGroup.Controls.Add(maxInjectionTimeEditor);
+        maxInjectionTimeGroup.CheckedChanged += (sender, e) => OnCheckedChanged(e);
+        maxInjectionTimeEditor.ValueChanged += (sender, e) => OnValueChanged(e);
+        groupsPanel.Controls.Add(maxInjectionTimeGroup);
     }
 }
