@@ -358,180 +358,180 @@ internal unsafe struct MixedFieldOverlay
 
 /// <summary>
 /// The ECU's settings cells as the program keeps them: cell i is the 16-bit word at offset 2i,
-/// named in cell order from yoo (cell 0, FirstKomEep) to yrs (cell 89); cells 9 to 16 are the
-/// offset table yox. yon is the whole 256-byte image.
+/// named after the GasEcuDevice property that reads it (a cell no property reads, by its number);
+/// cells 9 to 16 are the offset table Offsets. Image is the whole 256-byte image.
 /// </summary>
 [StructLayout(LayoutKind.Explicit)]
 internal unsafe struct HeaderSection
 {
     [FieldOffset(0)]
-    public fixed byte yon[256];
+    public fixed byte Image[256];
     [FieldOffset(0)]
-    public ushort yoo;
+    public ushort FirstKomEep;
     [FieldOffset(2)]
-    public EngineOptions yop;
+    public EngineOptions FlagsInstal;
     [FieldOffset(4)]
-    public InstallFlagBitsB yoq;
+    public InstallFlagBitsB FlagsInstal2;
     [FieldOffset(6)]
-    public ConfigFlags yor;
+    public ConfigFlags FlagsInstal3;
     [FieldOffset(8)]
-    public SensorFlagBits yos;
+    public SensorFlagBits FlagsInstal4;
     [FieldOffset(10)]
-    public InjectorFlagBits yot;
+    public InjectorFlagBits SelInjPrzes;
     [FieldOffset(12)]
-    public OutputFlagBits you;
+    public OutputFlagBits FlagsInstal5;
     [FieldOffset(14)]
-    public ushort yov;
+    public ushort nachylenie_G;
     [FieldOffset(16)]
-    public short yow;
+    public short przesuniecie_G;
     [FieldOffset(18)]
-    public fixed short yox[8];
+    public fixed short Offsets[8];
     [FieldOffset(34)]
-    public ushort yoy;
+    public ushort przesuniecie_G3;
     [FieldOffset(36)]
-    public ushort yoz;
+    public ushort LPG_COR;
     [FieldOffset(38)]
-    public ushort ypa;
+    public ushort RpmMapIdle;
     [FieldOffset(40)]
-    public short ypb;
+    public short PrzesIdle;
     [FieldOffset(42)]
-    public ushort ypc;
+    public ushort Cell21;
     [FieldOffset(44)]
-    public ushort ypd;
+    public ushort Cell22;
     [FieldOffset(46)]
-    public short ype;
+    public short MIN_TR;
     [FieldOffset(48)]
-    public short ypf;
+    public short TempMrozRed;
     [FieldOffset(50)]
-    public short ypg;
+    public short TempMrozLpg;
     [FieldOffset(52)]
-    public ushort yph;
+    public ushort Cell26;
     [FieldOffset(54)]
-    public ushort ypi;
+    public ushort PSpusc;
     [FieldOffset(56)]
-    public ushort ypj;
+    public ushort PressureOnIdle;
     [FieldOffset(58)]
-    public ushort ypk;
+    public ushort RodzajSzkielkaRezerwy;
     [FieldOffset(60)]
-    public ushort ypl;
+    public ushort RodzajWtryskiwaczy;
     [FieldOffset(62)]
-    public ushort ypm;
+    public ushort COIL;
     [FieldOffset(64)]
-    public ushort ypn;
+    public ushort Lambda1;
     [FieldOffset(66)]
-    public ushort ypo;
+    public ushort Lambda2;
     [FieldOffset(68)]
-    public ushort ypp;
+    public ushort CzTr;
     [FieldOffset(70)]
-    public ushort ypq;
+    public ushort MinLPGinj;
     [FieldOffset(72)]
-    public ushort ypr;
+    public ushort PWM_MOD;
     [FieldOffset(74)]
-    public ushort yps;
+    public ushort OPEN_Time;
     [FieldOffset(76)]
-    public ushort ypt;
+    public ushort MaxInj;
     [FieldOffset(78)]
-    public ushort ypu;
+    public ushort FiltrInj;
     [FieldOffset(80)]
-    public ushort ypv;
+    public ushort Cell40;
     [FieldOffset(82)]
-    public ushort ypw;
+    public ushort MaxPetInj;
     [FieldOffset(84)]
-    public ushort ypx;
+    public ushort PetrolTimeOn;
     [FieldOffset(86)]
-    public ushort ypy;
+    public ushort PetrolTimeOnRepeater;
     [FieldOffset(88)]
-    public ushort ypz;
+    public ushort FILdT;
     [FieldOffset(90)]
-    public ushort yqa;
+    public ushort FildTRpm;
     [FieldOffset(92)]
-    public ushort yqb;
+    public ushort FiLinTime;
     [FieldOffset(94)]
-    public ushort yqc;
+    public ushort FilMaxInj;
     [FieldOffset(96)]
-    public ushort yqd;
+    public ushort Delay_PSYS_LPG;
     [FieldOffset(98)]
-    public ushort yqe;
+    public ushort Cell49;
     [FieldOffset(100)]
-    public ushort yqf;
+    public ushort PSYS_LOW_OFF;
     [FieldOffset(102)]
-    public ushort yqg;
+    public ushort Cell51;
     [FieldOffset(104)]
-    public ushort yqh;
+    public ushort Del_PSYS_LOW;
     [FieldOffset(106)]
-    public ushort yqi;
+    public ushort PsysBeep;
     [FieldOffset(108)]
-    public ushort yqj;
+    public ushort poziomZeroJeden;
     [FieldOffset(110)]
-    public ushort yqk;
+    public ushort poziomJedenDwa;
     [FieldOffset(112)]
-    public ushort yql;
+    public ushort poziomDwaTrzy;
     [FieldOffset(114)]
-    public ushort yqm;
+    public ushort poziomTrzyCztery;
     [FieldOffset(116)]
-    public ushort yqn;
+    public ushort RezRefTime;
     [FieldOffset(118)]
-    public ushort yqo;
+    public ushort SwitchOnTime;
     [FieldOffset(120)]
-    public ushort yqp;
+    public ushort SwitchOffTime;
     [FieldOffset(122)]
-    public ushort yqq;
+    public ushort TempColdInj;
     [FieldOffset(124)]
-    public ushort yqr;
+    public ushort TimeColdInj;
     [FieldOffset(126)]
-    public ushort yqs;
+    public ushort ColdInjms;
     [FieldOffset(128)]
-    public ushort yqt;
+    public ushort RozgrzewaniePower;
     [FieldOffset(130)]
-    public ushort yqu;
+    public ushort ON_DELAY;
     [FieldOffset(132)]
-    public ushort yqv;
+    public ushort rpm_switch;
     [FieldOffset(134)]
-    public ushort yqw;
+    public ushort DELTA;
     [FieldOffset(136)]
-    public ushort yqx;
+    public ushort MinRpm;
     [FieldOffset(138)]
-    public ushort yqy;
+    public ushort RpmSignal;
     [FieldOffset(140)]
-    public ushort yqz;
+    public ushort RpmMapMin;
     [FieldOffset(142)]
-    public ushort yra;
+    public ushort RpmMapMax;
     [FieldOffset(144)]
-    public ushort yrb;
+    public ushort MaxRpm;
     [FieldOffset(146)]
-    public ushort yrc;
+    public ushort MinRpmBack;
     [FieldOffset(148)]
-    public ushort yrd;
+    public ushort PwmRpm;
     [FieldOffset(150)]
-    public ushort yre;
+    public ushort InjBigFlow;
     [FieldOffset(152)]
-    public ushort yrf;
+    public ushort Cell76;
     [FieldOffset(154)]
-    public ushort yrg;
+    public ushort OffsetPrzyPrzel;
     [FieldOffset(156)]
-    public ushort yrh;
+    public ushort OffsetSwDT;
     [FieldOffset(158)]
-    public ushort yri;
+    public ushort Cell79;
     [FieldOffset(160)]
-    public ushort yrj;
+    public ushort CzasDoSerwisu;
     [FieldOffset(162)]
-    public ushort yrk;
+    public ushort CountService;
     [FieldOffset(164)]
-    public ushort yrl;
+    public ushort TempMapowania;
     [FieldOffset(166)]
-    public short yrm;
+    public short StopAts;
     [FieldOffset(168)]
-    public ushort yrn;
+    public ushort MaxPetInjCntr;
     [FieldOffset(170)]
-    public ushort yro;
+    public ushort Cylinders;
     [FieldOffset(172)]
-    public ushort yrp;
+    public ushort GasPulsSens;
     [FieldOffset(174)]
-    public ushort yrq;
+    public ushort FlashR;
     [FieldOffset(176)]
-    public ushort yrr;
+    public ushort Puls;
     [FieldOffset(178)]
-    public ushort yrs;
+    public ushort KorektaOBD;
 }
 
 /// <summary>

@@ -323,7 +323,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
         {
             // Writes straight into the store behind FirstKomEep, so DriverProgrammed reflects the
             // controller's reply without sending anything back.
-            ConfigStore2.yoo = (ushort)(value[2] * 256 + value[3]);
+            ConfigStore2.FirstKomEep = (ushort)(value[2] * 256 + value[3]);
             return;
         }
 
@@ -340,7 +340,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
         // order.
         unsafe
         {
-            fixed (byte* ptr = ConfigStore2.yon)
+            fixed (byte* ptr = ConfigStore2.Image)
             {
                 byte* ptrCopy = ptr;
 
@@ -419,7 +419,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         // Cleared locally before the read, so DriverProgrammed is false unless the controller
         // answers with the programmed marker.
-        ConfigStore2.yoo = 0;
+        ConfigStore2.FirstKomEep = 0;
 
         awaitingClear = true;
         // Cell 0 is read with the awaitingClear flag set, so the reply lands in the FirstKomEep
@@ -912,7 +912,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
         get
         {
             // True only for the exact marker 0xAAAA that ResetFirstKomEep writes.
-            return ConfigStore2.yoo == 0xAAAA;
+            return ConfigStore2.FirstKomEep == 0xAAAA;
         }
     }
 
@@ -960,12 +960,12 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     /// </summary>
     public ushort FirstKomEep
     {
-        get { return ConfigStore2.yoo; }
+        get { return ConfigStore2.FirstKomEep; }
         set
         {
             // The local copy is updated before the send, so the getter shows the new value even if
             // the write fails.
-            ConfigStore2.yoo = value;
+            ConfigStore2.FirstKomEep = value;
 
             // Every flag and setting setter follows this shape: update the local store, then write
             // the cell by name. The names map to indices through settingIndexes.
@@ -980,10 +980,10 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     /// </summary>
     public EngineOptions FlagsInstal
     {
-        get { return ConfigStore2.yop; }
+        get { return ConfigStore2.FlagsInstal; }
         set
         {
-            ConfigStore2.yop = value;
+            ConfigStore2.FlagsInstal = value;
 
             SetSettingSingle(ResourceKeys.zjr(-250818654), (ushort)value);
         }
@@ -996,7 +996,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
         get
         {
             // Reads the two-bit field under mask 3 (bits 0..1), so the range is 0..3.
-            return BitHelper.ExtractField((ushort)((ushort)ConfigStore2.yop & 3), 3);
+            return BitHelper.ExtractField((ushort)((ushort)ConfigStore2.FlagsInstal & 3), 3);
         }
         set
         {
@@ -1007,9 +1007,9 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 return;
             }
 
-            // adcf merges value into the masked bits and leaves the other flags as they are. The
+            // InsertField merges value into the masked bits and leaves the other flags as they are. The
             // result goes out as one FlagsInstal write.
-            FlagsInstal = (EngineOptions)BitHelper.InsertField((ushort)ConfigStore2.yop, 3, value);
+            FlagsInstal = (EngineOptions)BitHelper.InsertField((ushort)ConfigStore2.FlagsInstal, 3, value);
         }
     }
 
@@ -1020,7 +1020,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return Convert.ToBoolean(ConfigStore2.yop & EngineOptions.POD);
+            return Convert.ToBoolean(ConfigStore2.FlagsInstal & EngineOptions.POD);
         }
         set
         {
@@ -1029,17 +1029,17 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 return;
             }
 
-            // PSYS_LOW_OFF is encoded against POD through adbz. So it is set after the flag
+            // PSYS_LOW_OFF is encoded against POD through ReadingToRaw. So it is set after the flag
             // changes, which makes the new encoding apply. The default is 0.5 with POD on and 1.5
             // with it off.
             if (value)
             {
-                FlagsInstal = ConfigStore2.yop | EngineOptions.POD;
+                FlagsInstal = ConfigStore2.FlagsInstal | EngineOptions.POD;
                 PSYS_LOW_OFF = 0.5f;
             }
             else
             {
-                FlagsInstal = ConfigStore2.yop & ~EngineOptions.POD;
+                FlagsInstal = ConfigStore2.FlagsInstal & ~EngineOptions.POD;
                 PSYS_LOW_OFF = 1.5f;
             }
         }
@@ -1053,7 +1053,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
         get
         {
-            return Convert.ToBoolean(ConfigStore2.yop & EngineOptions.PsysRedPresent);
+            return Convert.ToBoolean(ConfigStore2.FlagsInstal & EngineOptions.PsysRedPresent);
         }
         set
         {
@@ -1064,11 +1064,11 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
             if (value)
             {
-                FlagsInstal = ConfigStore2.yop | EngineOptions.PsysRedPresent;
+                FlagsInstal = ConfigStore2.FlagsInstal | EngineOptions.PsysRedPresent;
             }
             else
             {
-                FlagsInstal = ConfigStore2.yop & ~EngineOptions.PsysRedPresent;
+                FlagsInstal = ConfigStore2.FlagsInstal & ~EngineOptions.PsysRedPresent;
             }
         }
     }
@@ -1080,7 +1080,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return Convert.ToBoolean(ConfigStore2.yop & EngineOptions.SPORT);
+            return Convert.ToBoolean(ConfigStore2.FlagsInstal & EngineOptions.SPORT);
         }
         set
         {
@@ -1091,11 +1091,11 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
             if (value)
             {
-                FlagsInstal = ConfigStore2.yop | EngineOptions.SPORT;
+                FlagsInstal = ConfigStore2.FlagsInstal | EngineOptions.SPORT;
             }
             else
             {
-                FlagsInstal = ConfigStore2.yop & ~EngineOptions.SPORT;
+                FlagsInstal = ConfigStore2.FlagsInstal & ~EngineOptions.SPORT;
             }
         }
     }
@@ -1108,7 +1108,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
         get
         {
-            return Convert.ToBoolean(ConfigStore2.yop & EngineOptions.BothFuel);
+            return Convert.ToBoolean(ConfigStore2.FlagsInstal & EngineOptions.BothFuel);
         }
         set
         {
@@ -1119,11 +1119,11 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
             if (value)
             {
-                FlagsInstal = ConfigStore2.yop | EngineOptions.BothFuel;
+                FlagsInstal = ConfigStore2.FlagsInstal | EngineOptions.BothFuel;
             }
             else
             {
-                FlagsInstal = ConfigStore2.yop & ~EngineOptions.BothFuel;
+                FlagsInstal = ConfigStore2.FlagsInstal & ~EngineOptions.BothFuel;
             }
         }
     }
@@ -1135,7 +1135,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return Convert.ToBoolean(ConfigStore2.yop & EngineOptions.ColdInjectorEn);
+            return Convert.ToBoolean(ConfigStore2.FlagsInstal & EngineOptions.ColdInjectorEn);
         }
         set
         {
@@ -1146,11 +1146,11 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
             if (value)
             {
-                FlagsInstal = ConfigStore2.yop | EngineOptions.ColdInjectorEn;
+                FlagsInstal = ConfigStore2.FlagsInstal | EngineOptions.ColdInjectorEn;
             }
             else
             {
-                FlagsInstal = ConfigStore2.yop & ~EngineOptions.ColdInjectorEn;
+                FlagsInstal = ConfigStore2.FlagsInstal & ~EngineOptions.ColdInjectorEn;
             }
         }
     }
@@ -1162,7 +1162,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return Convert.ToBoolean(ConfigStore2.yop & EngineOptions.MaxRpmON);
+            return Convert.ToBoolean(ConfigStore2.FlagsInstal & EngineOptions.MaxRpmON);
         }
         set
         {
@@ -1173,11 +1173,11 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
             if (value)
             {
-                FlagsInstal = ConfigStore2.yop | EngineOptions.MaxRpmON;
+                FlagsInstal = ConfigStore2.FlagsInstal | EngineOptions.MaxRpmON;
             }
             else
             {
-                FlagsInstal = ConfigStore2.yop & ~EngineOptions.MaxRpmON;
+                FlagsInstal = ConfigStore2.FlagsInstal & ~EngineOptions.MaxRpmON;
             }
         }
     }
@@ -1189,7 +1189,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return Convert.ToBoolean(ConfigStore2.yop & EngineOptions.MinRpmON);
+            return Convert.ToBoolean(ConfigStore2.FlagsInstal & EngineOptions.MinRpmON);
         }
         set 
         {
@@ -1200,11 +1200,11 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
             if (value)
             {
-                FlagsInstal = ConfigStore2.yop | EngineOptions.MinRpmON;
+                FlagsInstal = ConfigStore2.FlagsInstal | EngineOptions.MinRpmON;
             }
             else
             {
-                FlagsInstal = ConfigStore2.yop & ~EngineOptions.MinRpmON;
+                FlagsInstal = ConfigStore2.FlagsInstal & ~EngineOptions.MinRpmON;
             }
         }
     }
@@ -1216,7 +1216,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return Convert.ToBoolean(ConfigStore2.yop & EngineOptions.MapSelfCtrl);
+            return Convert.ToBoolean(ConfigStore2.FlagsInstal & EngineOptions.MapSelfCtrl);
         }
         set
         {
@@ -1227,11 +1227,11 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
             if (value)
             {
-                FlagsInstal = ConfigStore2.yop | EngineOptions.MapSelfCtrl;
+                FlagsInstal = ConfigStore2.FlagsInstal | EngineOptions.MapSelfCtrl;
             }
             else
             {
-                FlagsInstal = ConfigStore2.yop & ~EngineOptions.MapSelfCtrl;
+                FlagsInstal = ConfigStore2.FlagsInstal & ~EngineOptions.MapSelfCtrl;
             }
         }
     }
@@ -1243,7 +1243,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return Convert.ToBoolean(ConfigStore2.yop & EngineOptions.StartMapping);
+            return Convert.ToBoolean(ConfigStore2.FlagsInstal & EngineOptions.StartMapping);
         }
         set
         {
@@ -1254,11 +1254,11 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
             if (value)
             {
-                FlagsInstal = ConfigStore2.yop | EngineOptions.StartMapping;
+                FlagsInstal = ConfigStore2.FlagsInstal | EngineOptions.StartMapping;
             }
             else
             {
-                FlagsInstal = ConfigStore2.yop & ~EngineOptions.StartMapping;
+                FlagsInstal = ConfigStore2.FlagsInstal & ~EngineOptions.StartMapping;
             }
         }
     }
@@ -1270,7 +1270,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return Convert.ToBoolean(ConfigStore2.yop & EngineOptions.JumpKor);
+            return Convert.ToBoolean(ConfigStore2.FlagsInstal & EngineOptions.JumpKor);
         }
         set
         {
@@ -1281,11 +1281,11 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
             if (value)
             {
-                FlagsInstal = ConfigStore2.yop | EngineOptions.JumpKor;
+                FlagsInstal = ConfigStore2.FlagsInstal | EngineOptions.JumpKor;
             }
             else
             {
-                FlagsInstal = ConfigStore2.yop & ~EngineOptions.JumpKor;
+                FlagsInstal = ConfigStore2.FlagsInstal & ~EngineOptions.JumpKor;
             }
         }
     }
@@ -1298,7 +1298,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
         get
         {
             // This flag is inverted: the property is true while the BUZZ_OFF bit is clear.
-            return !Convert.ToBoolean(ConfigStore2.yop & EngineOptions.BUZZ_OFF);
+            return !Convert.ToBoolean(ConfigStore2.FlagsInstal & EngineOptions.BUZZ_OFF);
         }
         set
         {
@@ -1310,11 +1310,11 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
             // Setting the property clears the bit, and clearing the property sets it.
             if (value)
             {
-                FlagsInstal = ConfigStore2.yop & ~EngineOptions.BUZZ_OFF;
+                FlagsInstal = ConfigStore2.FlagsInstal & ~EngineOptions.BUZZ_OFF;
             }
             else
             {
-                FlagsInstal = ConfigStore2.yop | EngineOptions.BUZZ_OFF;
+                FlagsInstal = ConfigStore2.FlagsInstal | EngineOptions.BUZZ_OFF;
             }
         }
     }
@@ -1326,7 +1326,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return Convert.ToBoolean(ConfigStore2.yop & EngineOptions.TURBO);
+            return Convert.ToBoolean(ConfigStore2.FlagsInstal & EngineOptions.TURBO);
         }
         set
         {
@@ -1337,11 +1337,11 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
             if (value)
             {
-                FlagsInstal = ConfigStore2.yop | EngineOptions.TURBO;
+                FlagsInstal = ConfigStore2.FlagsInstal | EngineOptions.TURBO;
             }
             else
             {
-                FlagsInstal = ConfigStore2.yop & ~EngineOptions.TURBO;
+                FlagsInstal = ConfigStore2.FlagsInstal & ~EngineOptions.TURBO;
             }
         }
     }
@@ -1353,7 +1353,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return Convert.ToBoolean(ConfigStore2.yop & EngineOptions.CNG);
+            return Convert.ToBoolean(ConfigStore2.FlagsInstal & EngineOptions.CNG);
         }
         set
         {
@@ -1364,11 +1364,11 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
             if (value)
             {
-                FlagsInstal = ConfigStore2.yop | EngineOptions.CNG;
+                FlagsInstal = ConfigStore2.FlagsInstal | EngineOptions.CNG;
             }
             else
             {
-                FlagsInstal = ConfigStore2.yop & ~EngineOptions.CNG;
+                FlagsInstal = ConfigStore2.FlagsInstal & ~EngineOptions.CNG;
             }
         }
     }
@@ -1380,7 +1380,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return Convert.ToBoolean(ConfigStore2.yop & EngineOptions.ExtraInjFiltering);
+            return Convert.ToBoolean(ConfigStore2.FlagsInstal & EngineOptions.ExtraInjFiltering);
         }
         set
         {
@@ -1391,11 +1391,11 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
             if (value)
             {
-                FlagsInstal = ConfigStore2.yop | EngineOptions.ExtraInjFiltering;
+                FlagsInstal = ConfigStore2.FlagsInstal | EngineOptions.ExtraInjFiltering;
             }
             else
             {
-                FlagsInstal = ConfigStore2.yop & ~EngineOptions.ExtraInjFiltering;
+                FlagsInstal = ConfigStore2.FlagsInstal & ~EngineOptions.ExtraInjFiltering;
             }
         }
     }
@@ -1409,10 +1409,10 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     /// </summary>
     public InstallFlagBitsB FlagsInstal2
     {
-        get { return ConfigStore2.yoq; }
+        get { return ConfigStore2.FlagsInstal2; }
         set
         {
-            ConfigStore2.yoq = value;
+            ConfigStore2.FlagsInstal2 = value;
 
             SetSettingSingle(ResourceKeys.zjr(-250818672), (ushort)value);
         }
@@ -1423,7 +1423,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
         get
         {
             // Reads the two-bit field under mask 3 of the second flag word.
-            ushort result = BitHelper.ExtractField((ushort)((ushort)ConfigStore2.yoq & 3), 3);
+            ushort result = BitHelper.ExtractField((ushort)((ushort)ConfigStore2.FlagsInstal2 & 3), 3);
 
             // Stored codes 1 and 2 swap meaning on the way out, so stored 2 reads as 1 and stored
             // 1 reads as 2. Codes 0 and 3 pass through unchanged.
@@ -1457,7 +1457,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 value = 2;
             }
 
-            FlagsInstal2 = (InstallFlagBitsB)BitHelper.InsertField((ushort)ConfigStore2.yoq, 3, value);
+            FlagsInstal2 = (InstallFlagBitsB)BitHelper.InsertField((ushort)ConfigStore2.FlagsInstal2, 3, value);
         }
     }
 
@@ -1468,7 +1468,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return Convert.ToBoolean(ConfigStore2.yoq & InstallFlagBitsB.UzywajKorektCisnieniaRoznicowego);
+            return Convert.ToBoolean(ConfigStore2.FlagsInstal2 & InstallFlagBitsB.UzywajKorektCisnieniaRoznicowego);
         }
         set
         {
@@ -1479,11 +1479,11 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
             if (value)
             {
-                FlagsInstal2 = ConfigStore2.yoq | InstallFlagBitsB.UzywajKorektCisnieniaRoznicowego;
+                FlagsInstal2 = ConfigStore2.FlagsInstal2 | InstallFlagBitsB.UzywajKorektCisnieniaRoznicowego;
             }
             else
             {
-                FlagsInstal2 = ConfigStore2.yoq & ~InstallFlagBitsB.UzywajKorektCisnieniaRoznicowego;
+                FlagsInstal2 = ConfigStore2.FlagsInstal2 & ~InstallFlagBitsB.UzywajKorektCisnieniaRoznicowego;
             }
         }
     }
@@ -1495,7 +1495,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return Convert.ToBoolean(ConfigStore2.yoq & InstallFlagBitsB.KorektaTemp);
+            return Convert.ToBoolean(ConfigStore2.FlagsInstal2 & InstallFlagBitsB.KorektaTemp);
         }
         set
         {
@@ -1506,11 +1506,11 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
             if (value)
             {
-                FlagsInstal2 = ConfigStore2.yoq | InstallFlagBitsB.KorektaTemp;
+                FlagsInstal2 = ConfigStore2.FlagsInstal2 | InstallFlagBitsB.KorektaTemp;
             }
             else
             {
-                FlagsInstal2 = ConfigStore2.yoq & ~InstallFlagBitsB.KorektaTemp;
+                FlagsInstal2 = ConfigStore2.FlagsInstal2 & ~InstallFlagBitsB.KorektaTemp;
             }
         }
     }
@@ -1522,7 +1522,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return Convert.ToBoolean(ConfigStore2.yoq & InstallFlagBitsB.RichReducer);
+            return Convert.ToBoolean(ConfigStore2.FlagsInstal2 & InstallFlagBitsB.RichReducer);
         }
         set
         {
@@ -1533,11 +1533,11 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
             if (value)
             {
-                FlagsInstal2 = ConfigStore2.yoq | InstallFlagBitsB.RichReducer;
+                FlagsInstal2 = ConfigStore2.FlagsInstal2 | InstallFlagBitsB.RichReducer;
             }
             else
             {
-                FlagsInstal2 = ConfigStore2.yoq & ~InstallFlagBitsB.RichReducer;
+                FlagsInstal2 = ConfigStore2.FlagsInstal2 & ~InstallFlagBitsB.RichReducer;
             }
         }
     }
@@ -1550,10 +1550,10 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     /// </summary>
     public ConfigFlags FlagsInstal3
     {
-        get { return ConfigStore2.yor; }
+        get { return ConfigStore2.FlagsInstal3; }
         set
         {
-            ConfigStore2.yor = value;
+            ConfigStore2.FlagsInstal3 = value;
 
             SetSettingSingle(ResourceKeys.zjr(-250818683), (ushort)value);
         }
@@ -1566,7 +1566,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return Convert.ToBoolean(ConfigStore2.yor & ConfigFlags.PsysSpusc);
+            return Convert.ToBoolean(ConfigStore2.FlagsInstal3 & ConfigFlags.PsysSpusc);
         }
         set
         {
@@ -1577,11 +1577,11 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
             if (value)
             {
-                FlagsInstal3 = ConfigStore2.yor | ConfigFlags.PsysSpusc;
+                FlagsInstal3 = ConfigStore2.FlagsInstal3 | ConfigFlags.PsysSpusc;
             }
             else
             {
-                FlagsInstal3 = ConfigStore2.yor & ~ConfigFlags.PsysSpusc;
+                FlagsInstal3 = ConfigStore2.FlagsInstal3 & ~ConfigFlags.PsysSpusc;
             }
         }
     }
@@ -1594,7 +1594,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
         get
         {
-            return Convert.ToBoolean(ConfigStore2.yor & ConfigFlags.AutoAuto);
+            return Convert.ToBoolean(ConfigStore2.FlagsInstal3 & ConfigFlags.AutoAuto);
         }
         set
         {
@@ -1605,11 +1605,11 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
             if (value)
             {
-                FlagsInstal3 = ConfigStore2.yor | ConfigFlags.AutoAuto;
+                FlagsInstal3 = ConfigStore2.FlagsInstal3 | ConfigFlags.AutoAuto;
             }
             else
             {
-                FlagsInstal3 = ConfigStore2.yor & ~ConfigFlags.AutoAuto;
+                FlagsInstal3 = ConfigStore2.FlagsInstal3 & ~ConfigFlags.AutoAuto;
             }
         }
     }
@@ -1621,7 +1621,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return Convert.ToBoolean(ConfigStore2.yor & ConfigFlags.RPMonlyInj);
+            return Convert.ToBoolean(ConfigStore2.FlagsInstal3 & ConfigFlags.RPMonlyInj);
         }
         set
         {
@@ -1632,11 +1632,11 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
             if (value)
             {
-                FlagsInstal3 = ConfigStore2.yor | ConfigFlags.RPMonlyInj;
+                FlagsInstal3 = ConfigStore2.FlagsInstal3 | ConfigFlags.RPMonlyInj;
             }
             else
             {
-                FlagsInstal3 = ConfigStore2.yor & ~ConfigFlags.RPMonlyInj;
+                FlagsInstal3 = ConfigStore2.FlagsInstal3 & ~ConfigFlags.RPMonlyInj;
             }
         }
     }
@@ -1648,7 +1648,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return Convert.ToBoolean(ConfigStore2.yor & ConfigFlags.MAZDA);
+            return Convert.ToBoolean(ConfigStore2.FlagsInstal3 & ConfigFlags.MAZDA);
         }
         set
         {
@@ -1659,11 +1659,11 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
             if (value)
             {
-                FlagsInstal3 = ConfigStore2.yor | ConfigFlags.MAZDA;
+                FlagsInstal3 = ConfigStore2.FlagsInstal3 | ConfigFlags.MAZDA;
             }
             else
             {
-                FlagsInstal3 = ConfigStore2.yor & ~ConfigFlags.MAZDA;
+                FlagsInstal3 = ConfigStore2.FlagsInstal3 & ~ConfigFlags.MAZDA;
             }
         }
     }
@@ -1675,7 +1675,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return Convert.ToBoolean(ConfigStore2.yor & ConfigFlags.OdpalanieNaGazie);
+            return Convert.ToBoolean(ConfigStore2.FlagsInstal3 & ConfigFlags.OdpalanieNaGazie);
         }
         set
         {
@@ -1686,11 +1686,11 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
             if (value)
             {
-                FlagsInstal3 = ConfigStore2.yor | ConfigFlags.OdpalanieNaGazie;
+                FlagsInstal3 = ConfigStore2.FlagsInstal3 | ConfigFlags.OdpalanieNaGazie;
             }
             else
             {
-                FlagsInstal3 = ConfigStore2.yor & ~ConfigFlags.OdpalanieNaGazie;
+                FlagsInstal3 = ConfigStore2.FlagsInstal3 & ~ConfigFlags.OdpalanieNaGazie;
             }
         }
     }
@@ -1703,7 +1703,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
         get
         {
             // Mask 96 is bits 5..6, so the range is 0..3.
-            return BitHelper.ExtractField((ushort)((ushort)ConfigStore2.yor & 96), 96);
+            return BitHelper.ExtractField((ushort)((ushort)ConfigStore2.FlagsInstal3 & 96), 96);
         }
         set
         {
@@ -1712,7 +1712,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 return;
             }
 
-            FlagsInstal3 = (ConfigFlags)BitHelper.InsertField((ushort)ConfigStore2.yor, 96, value);
+            FlagsInstal3 = (ConfigFlags)BitHelper.InsertField((ushort)ConfigStore2.FlagsInstal3, 96, value);
         }
     }
 
@@ -1723,7 +1723,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return Convert.ToBoolean(ConfigStore2.yor & ConfigFlags.PowrotNaAutoPoErrorze);
+            return Convert.ToBoolean(ConfigStore2.FlagsInstal3 & ConfigFlags.PowrotNaAutoPoErrorze);
         }
         set
         {
@@ -1734,11 +1734,11 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
             if (value)
             {
-                FlagsInstal3 = ConfigStore2.yor | ConfigFlags.PowrotNaAutoPoErrorze;
+                FlagsInstal3 = ConfigStore2.FlagsInstal3 | ConfigFlags.PowrotNaAutoPoErrorze;
             }
             else
             {
-                FlagsInstal3 = ConfigStore2.yor & ~ConfigFlags.PowrotNaAutoPoErrorze;
+                FlagsInstal3 = ConfigStore2.FlagsInstal3 & ~ConfigFlags.PowrotNaAutoPoErrorze;
             }
         }
     }
@@ -1751,7 +1751,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
         get
         {
             // Mask 3840 (0x0F00) is bits 8..11, so the range is 0..15.
-            return BitHelper.ExtractField((ushort)((ushort)ConfigStore2.yor & 3840), 3840);
+            return BitHelper.ExtractField((ushort)((ushort)ConfigStore2.FlagsInstal3 & 3840), 3840);
         }
         set
         {
@@ -1759,7 +1759,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
             {
                 return;
             }
-            FlagsInstal3 = (ConfigFlags)BitHelper.InsertField((ushort)ConfigStore2.yor, 3840, value);
+            FlagsInstal3 = (ConfigFlags)BitHelper.InsertField((ushort)ConfigStore2.FlagsInstal3, 3840, value);
         }
     }
 
@@ -1770,7 +1770,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return Convert.ToBoolean(ConfigStore2.yor & ConfigFlags.ServiceOn);
+            return Convert.ToBoolean(ConfigStore2.FlagsInstal3 & ConfigFlags.ServiceOn);
         }
         set
         {
@@ -1781,11 +1781,11 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
             if (value)
             {
-                FlagsInstal3 = ConfigStore2.yor | ConfigFlags.ServiceOn;
+                FlagsInstal3 = ConfigStore2.FlagsInstal3 | ConfigFlags.ServiceOn;
             }
             else
             {
-                FlagsInstal3 = ConfigStore2.yor & ~ConfigFlags.ServiceOn;
+                FlagsInstal3 = ConfigStore2.FlagsInstal3 & ~ConfigFlags.ServiceOn;
             }
         }
     }
@@ -1796,7 +1796,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return Convert.ToBoolean(ConfigStore2.yor & ConfigFlags.LubricationInj);
+            return Convert.ToBoolean(ConfigStore2.FlagsInstal3 & ConfigFlags.LubricationInj);
         }
         set
         {
@@ -1807,11 +1807,11 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
             if (value)
             {
-                FlagsInstal3 = ConfigStore2.yor | ConfigFlags.LubricationInj;
+                FlagsInstal3 = ConfigStore2.FlagsInstal3 | ConfigFlags.LubricationInj;
             }
             else
             {
-                FlagsInstal3 = ConfigStore2.yor & ~ConfigFlags.LubricationInj;
+                FlagsInstal3 = ConfigStore2.FlagsInstal3 & ~ConfigFlags.LubricationInj;
             }
         }
     }
@@ -1822,7 +1822,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return Convert.ToBoolean(ConfigStore2.yor & ConfigFlags.RezLeft);
+            return Convert.ToBoolean(ConfigStore2.FlagsInstal3 & ConfigFlags.RezLeft);
         }
         set
         {
@@ -1833,11 +1833,11 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
             if (value)
             {
-                FlagsInstal3 = ConfigStore2.yor | ConfigFlags.RezLeft;
+                FlagsInstal3 = ConfigStore2.FlagsInstal3 | ConfigFlags.RezLeft;
             }
             else
             {
-                FlagsInstal3 = ConfigStore2.yor & ~ConfigFlags.RezLeft;
+                FlagsInstal3 = ConfigStore2.FlagsInstal3 & ~ConfigFlags.RezLeft;
             }
         }
     }
@@ -1849,7 +1849,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return Convert.ToBoolean(ConfigStore2.yor & ConfigFlags.MaxInjOn);
+            return Convert.ToBoolean(ConfigStore2.FlagsInstal3 & ConfigFlags.MaxInjOn);
         }
         set
         {
@@ -1860,11 +1860,11 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
             if (value)
             {
-                FlagsInstal3 = ConfigStore2.yor | ConfigFlags.MaxInjOn;
+                FlagsInstal3 = ConfigStore2.FlagsInstal3 | ConfigFlags.MaxInjOn;
             }
             else
             {
-                FlagsInstal3 = ConfigStore2.yor & ~ConfigFlags.MaxInjOn;
+                FlagsInstal3 = ConfigStore2.FlagsInstal3 & ~ConfigFlags.MaxInjOn;
             }
         }
     }
@@ -1877,10 +1877,10 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     /// </summary>
     public SensorFlagBits FlagsInstal4
     {
-        get { return ConfigStore2.yos; }
+        get { return ConfigStore2.FlagsInstal4; }
         set
         {
-            ConfigStore2.yos = value;
+            ConfigStore2.FlagsInstal4 = value;
 
             SetSettingSingle(ResourceKeys.zjr(-250818710), (ushort)value);
         }
@@ -1894,7 +1894,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
         get
         {
-            return Convert.ToBoolean(ConfigStore2.yos & SensorFlagBits.MrozRed);
+            return Convert.ToBoolean(ConfigStore2.FlagsInstal4 & SensorFlagBits.MrozRed);
         }
         set
         {
@@ -1905,11 +1905,11 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
             if (value)
             {
-                FlagsInstal4 = ConfigStore2.yos | SensorFlagBits.MrozRed;
+                FlagsInstal4 = ConfigStore2.FlagsInstal4 | SensorFlagBits.MrozRed;
             }
             else
             {
-                FlagsInstal4 = ConfigStore2.yos & ~SensorFlagBits.MrozRed;
+                FlagsInstal4 = ConfigStore2.FlagsInstal4 & ~SensorFlagBits.MrozRed;
             }
         }
     }
@@ -1922,7 +1922,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
         get
         {
-            return Convert.ToBoolean(ConfigStore2.yos & SensorFlagBits.MrozLpg);
+            return Convert.ToBoolean(ConfigStore2.FlagsInstal4 & SensorFlagBits.MrozLpg);
         }
         set
         {
@@ -1933,11 +1933,11 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
             if (value)
             {
-                FlagsInstal4 = ConfigStore2.yos | SensorFlagBits.MrozLpg;
+                FlagsInstal4 = ConfigStore2.FlagsInstal4 | SensorFlagBits.MrozLpg;
             }
             else
             {
-                FlagsInstal4 = ConfigStore2.yos & ~SensorFlagBits.MrozLpg;
+                FlagsInstal4 = ConfigStore2.FlagsInstal4 & ~SensorFlagBits.MrozLpg;
             }
         }
     }
@@ -1950,7 +1950,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
         get
         {
-            return Convert.ToBoolean(ConfigStore2.yos & SensorFlagBits.WylOdWtr);
+            return Convert.ToBoolean(ConfigStore2.FlagsInstal4 & SensorFlagBits.WylOdWtr);
         }
         set
         {
@@ -1961,11 +1961,11 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
             if (value)
             {
-                FlagsInstal4 = ConfigStore2.yos | SensorFlagBits.WylOdWtr;
+                FlagsInstal4 = ConfigStore2.FlagsInstal4 | SensorFlagBits.WylOdWtr;
             }
             else
             {
-                FlagsInstal4 = ConfigStore2.yos & ~SensorFlagBits.WylOdWtr;
+                FlagsInstal4 = ConfigStore2.FlagsInstal4 & ~SensorFlagBits.WylOdWtr;
             }
         }
     }
@@ -1978,7 +1978,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
         get
         {
-            return Convert.ToBoolean(ConfigStore2.yos & SensorFlagBits.MaxInjOff);
+            return Convert.ToBoolean(ConfigStore2.FlagsInstal4 & SensorFlagBits.MaxInjOff);
         }
         set
         {
@@ -1989,11 +1989,11 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
             if (value)
             {
-                FlagsInstal4 = ConfigStore2.yos | SensorFlagBits.MaxInjOff;
+                FlagsInstal4 = ConfigStore2.FlagsInstal4 | SensorFlagBits.MaxInjOff;
             }
             else
             {
-                FlagsInstal4 = ConfigStore2.yos & ~SensorFlagBits.MaxInjOff;
+                FlagsInstal4 = ConfigStore2.FlagsInstal4 & ~SensorFlagBits.MaxInjOff;
             }
         }
     }
@@ -2006,7 +2006,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
         get
         {
-            return Convert.ToBoolean(ConfigStore2.yos & SensorFlagBits.GTempSensor);
+            return Convert.ToBoolean(ConfigStore2.FlagsInstal4 & SensorFlagBits.GTempSensor);
         }
         set
         {
@@ -2017,11 +2017,11 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
             if (value)
             {
-                FlagsInstal4 = ConfigStore2.yos | SensorFlagBits.GTempSensor;
+                FlagsInstal4 = ConfigStore2.FlagsInstal4 | SensorFlagBits.GTempSensor;
             }
             else
             {
-                FlagsInstal4 = ConfigStore2.yos & ~SensorFlagBits.GTempSensor;
+                FlagsInstal4 = ConfigStore2.FlagsInstal4 & ~SensorFlagBits.GTempSensor;
             }
         }
     }
@@ -2033,7 +2033,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return Convert.ToBoolean(ConfigStore2.yos & SensorFlagBits.H2OTempSensor);
+            return Convert.ToBoolean(ConfigStore2.FlagsInstal4 & SensorFlagBits.H2OTempSensor);
         }
         set
         {
@@ -2044,11 +2044,11 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
             if (value)
             {
-                FlagsInstal4 = ConfigStore2.yos | SensorFlagBits.H2OTempSensor;
+                FlagsInstal4 = ConfigStore2.FlagsInstal4 | SensorFlagBits.H2OTempSensor;
             }
             else
             {
-                FlagsInstal4 = ConfigStore2.yos & ~SensorFlagBits.H2OTempSensor;
+                FlagsInstal4 = ConfigStore2.FlagsInstal4 & ~SensorFlagBits.H2OTempSensor;
             }
         }
     }
@@ -2061,7 +2061,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
         get
         {
-            return Convert.ToBoolean(ConfigStore2.yos & SensorFlagBits.PresSensor);
+            return Convert.ToBoolean(ConfigStore2.FlagsInstal4 & SensorFlagBits.PresSensor);
         }
         set
         {
@@ -2072,11 +2072,11 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
             if (value)
             {
-                FlagsInstal4 = ConfigStore2.yos | SensorFlagBits.PresSensor;
+                FlagsInstal4 = ConfigStore2.FlagsInstal4 | SensorFlagBits.PresSensor;
             }
             else
             {
-                FlagsInstal4 = ConfigStore2.yos & ~SensorFlagBits.PresSensor;
+                FlagsInstal4 = ConfigStore2.FlagsInstal4 & ~SensorFlagBits.PresSensor;
             }
         }
     }
@@ -2088,7 +2088,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return Convert.ToBoolean(ConfigStore2.yos & SensorFlagBits.VacumSensor);
+            return Convert.ToBoolean(ConfigStore2.FlagsInstal4 & SensorFlagBits.VacumSensor);
         }
         set
         {
@@ -2099,11 +2099,11 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
             if (value)
             {
-                FlagsInstal4 = ConfigStore2.yos | SensorFlagBits.VacumSensor;
+                FlagsInstal4 = ConfigStore2.FlagsInstal4 | SensorFlagBits.VacumSensor;
             }
             else
             {
-                FlagsInstal4 = ConfigStore2.yos & ~SensorFlagBits.VacumSensor;
+                FlagsInstal4 = ConfigStore2.FlagsInstal4 & ~SensorFlagBits.VacumSensor;
             }
         }
     }
@@ -2115,7 +2115,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return Convert.ToBoolean(ConfigStore2.yos & SensorFlagBits.PlusInjOn);
+            return Convert.ToBoolean(ConfigStore2.FlagsInstal4 & SensorFlagBits.PlusInjOn);
         }
         set
         {
@@ -2126,11 +2126,11 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
             if (value)
             {
-                FlagsInstal4 = ConfigStore2.yos | SensorFlagBits.PlusInjOn;
+                FlagsInstal4 = ConfigStore2.FlagsInstal4 | SensorFlagBits.PlusInjOn;
             }
             else
             {
-                FlagsInstal4 = ConfigStore2.yos & ~SensorFlagBits.PlusInjOn;
+                FlagsInstal4 = ConfigStore2.FlagsInstal4 & ~SensorFlagBits.PlusInjOn;
             }
         }
     }
@@ -2144,10 +2144,10 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     /// </summary>
     public InjectorFlagBits SelInjPrzes
     {
-        get { return ConfigStore2.yot; }
+        get { return ConfigStore2.SelInjPrzes; }
         set
         {
-            ConfigStore2.yot = value;
+            ConfigStore2.SelInjPrzes = value;
 
             SetSettingSingle(ResourceKeys.zjr(-250818721), (ushort)value);
         }
@@ -2160,7 +2160,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return Convert.ToBoolean(ConfigStore2.yot & InjectorFlagBits.Off1);
+            return Convert.ToBoolean(ConfigStore2.SelInjPrzes & InjectorFlagBits.Off1);
         }
         set
         {
@@ -2171,11 +2171,11 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
             if (value)
             {
-                SelInjPrzes = ConfigStore2.yot | InjectorFlagBits.Off1;
+                SelInjPrzes = ConfigStore2.SelInjPrzes | InjectorFlagBits.Off1;
             }
             else
             {
-                SelInjPrzes = ConfigStore2.yot & ~InjectorFlagBits.Off1;
+                SelInjPrzes = ConfigStore2.SelInjPrzes & ~InjectorFlagBits.Off1;
             }
         }
     }
@@ -2188,7 +2188,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
         get
         {
-            return Convert.ToBoolean(ConfigStore2.yot & InjectorFlagBits.Off2);
+            return Convert.ToBoolean(ConfigStore2.SelInjPrzes & InjectorFlagBits.Off2);
         }
         set
         {
@@ -2199,11 +2199,11 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
             if (value)
             {
-                SelInjPrzes = ConfigStore2.yot | InjectorFlagBits.Off2;
+                SelInjPrzes = ConfigStore2.SelInjPrzes | InjectorFlagBits.Off2;
             }
             else
             {
-                SelInjPrzes = ConfigStore2.yot & ~InjectorFlagBits.Off2;
+                SelInjPrzes = ConfigStore2.SelInjPrzes & ~InjectorFlagBits.Off2;
             }
         }
     }
@@ -2215,7 +2215,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return Convert.ToBoolean(ConfigStore2.yot & InjectorFlagBits.Off3);
+            return Convert.ToBoolean(ConfigStore2.SelInjPrzes & InjectorFlagBits.Off3);
         }
         set
         {
@@ -2226,11 +2226,11 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
             if (value)
             {
-                SelInjPrzes = ConfigStore2.yot | InjectorFlagBits.Off3;
+                SelInjPrzes = ConfigStore2.SelInjPrzes | InjectorFlagBits.Off3;
             }
             else
             {
-                SelInjPrzes = ConfigStore2.yot & ~InjectorFlagBits.Off3;
+                SelInjPrzes = ConfigStore2.SelInjPrzes & ~InjectorFlagBits.Off3;
             }
         }
     }
@@ -2243,7 +2243,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
         get
         {
-            return Convert.ToBoolean(ConfigStore2.yot & InjectorFlagBits.Off4);
+            return Convert.ToBoolean(ConfigStore2.SelInjPrzes & InjectorFlagBits.Off4);
         }
         set
         {
@@ -2254,11 +2254,11 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
             if (value)
             {
-                SelInjPrzes = ConfigStore2.yot | InjectorFlagBits.Off4;
+                SelInjPrzes = ConfigStore2.SelInjPrzes | InjectorFlagBits.Off4;
             }
             else
             {
-                SelInjPrzes = ConfigStore2.yot & ~InjectorFlagBits.Off4;
+                SelInjPrzes = ConfigStore2.SelInjPrzes & ~InjectorFlagBits.Off4;
             }
         }
     }
@@ -2271,7 +2271,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
         get
         {
-            return Convert.ToBoolean(ConfigStore2.yot & InjectorFlagBits.Off5);
+            return Convert.ToBoolean(ConfigStore2.SelInjPrzes & InjectorFlagBits.Off5);
         }
         set
         {
@@ -2282,11 +2282,11 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
             if (value)
             {
-                SelInjPrzes = ConfigStore2.yot | InjectorFlagBits.Off5;
+                SelInjPrzes = ConfigStore2.SelInjPrzes | InjectorFlagBits.Off5;
             }
             else
             {
-                SelInjPrzes = ConfigStore2.yot & ~InjectorFlagBits.Off5;
+                SelInjPrzes = ConfigStore2.SelInjPrzes & ~InjectorFlagBits.Off5;
             }
         }
     }
@@ -2298,7 +2298,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return Convert.ToBoolean(ConfigStore2.yot & InjectorFlagBits.Off6);
+            return Convert.ToBoolean(ConfigStore2.SelInjPrzes & InjectorFlagBits.Off6);
         }
         set
         {
@@ -2309,11 +2309,11 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
             if (value)
             {
-                SelInjPrzes = ConfigStore2.yot | InjectorFlagBits.Off6;
+                SelInjPrzes = ConfigStore2.SelInjPrzes | InjectorFlagBits.Off6;
             }
             else
             {
-                SelInjPrzes = ConfigStore2.yot & ~InjectorFlagBits.Off6;
+                SelInjPrzes = ConfigStore2.SelInjPrzes & ~InjectorFlagBits.Off6;
             }
         }
     }
@@ -2326,7 +2326,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
         get
         {
-            return Convert.ToBoolean(ConfigStore2.yot & InjectorFlagBits.Off7);
+            return Convert.ToBoolean(ConfigStore2.SelInjPrzes & InjectorFlagBits.Off7);
         }
         set
         {
@@ -2337,11 +2337,11 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
             if (value)
             {
-                SelInjPrzes = ConfigStore2.yot | InjectorFlagBits.Off7;
+                SelInjPrzes = ConfigStore2.SelInjPrzes | InjectorFlagBits.Off7;
             }
             else
             {
-                SelInjPrzes = ConfigStore2.yot & ~InjectorFlagBits.Off7;
+                SelInjPrzes = ConfigStore2.SelInjPrzes & ~InjectorFlagBits.Off7;
             }
         }
     }
@@ -2354,7 +2354,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
         get
         {
-            return Convert.ToBoolean(ConfigStore2.yot & InjectorFlagBits.Off8);
+            return Convert.ToBoolean(ConfigStore2.SelInjPrzes & InjectorFlagBits.Off8);
         }
         set
         {
@@ -2365,11 +2365,11 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
             if (value)
             {
-                SelInjPrzes = ConfigStore2.yot | InjectorFlagBits.Off8;
+                SelInjPrzes = ConfigStore2.SelInjPrzes | InjectorFlagBits.Off8;
             }
             else
             {
-                SelInjPrzes = ConfigStore2.yot & ~InjectorFlagBits.Off8;
+                SelInjPrzes = ConfigStore2.SelInjPrzes & ~InjectorFlagBits.Off8;
             }
         }
     }
@@ -2383,10 +2383,10 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     /// </summary>
     public OutputFlagBits FlagsInstal5
     {
-        get { return ConfigStore2.you; }
+        get { return ConfigStore2.FlagsInstal5; }
         set
         {
-            ConfigStore2.you = value;
+            ConfigStore2.FlagsInstal5 = value;
 
             SetSettingSingle(ResourceKeys.zjr(-250818739), (ushort)value);
         }
@@ -2399,7 +2399,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return Convert.ToBoolean(ConfigStore2.you & OutputFlagBits.SAS);
+            return Convert.ToBoolean(ConfigStore2.FlagsInstal5 & OutputFlagBits.SAS);
         }
         set
         {
@@ -2410,11 +2410,11 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
             if (value)
             {
-                FlagsInstal5 = ConfigStore2.you | OutputFlagBits.SAS;
+                FlagsInstal5 = ConfigStore2.FlagsInstal5 | OutputFlagBits.SAS;
             }
             else
             {
-                FlagsInstal5 = ConfigStore2.you & ~OutputFlagBits.SAS;
+                FlagsInstal5 = ConfigStore2.FlagsInstal5 & ~OutputFlagBits.SAS;
             }
         }
     }
@@ -2426,7 +2426,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return Convert.ToBoolean(ConfigStore2.you & OutputFlagBits.FlashOn);
+            return Convert.ToBoolean(ConfigStore2.FlagsInstal5 & OutputFlagBits.FlashOn);
         }
         set
         {
@@ -2437,11 +2437,11 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
             if (value)
             {
-                FlagsInstal5 = ConfigStore2.you | OutputFlagBits.FlashOn;
+                FlagsInstal5 = ConfigStore2.FlagsInstal5 | OutputFlagBits.FlashOn;
             }
             else
             {
-                FlagsInstal5 = ConfigStore2.you & ~OutputFlagBits.FlashOn;
+                FlagsInstal5 = ConfigStore2.FlagsInstal5 & ~OutputFlagBits.FlashOn;
             }
         }
     }
@@ -2453,7 +2453,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return Convert.ToBoolean(ConfigStore2.you & OutputFlagBits.OBDOn);
+            return Convert.ToBoolean(ConfigStore2.FlagsInstal5 & OutputFlagBits.OBDOn);
         }
         set
         {
@@ -2464,11 +2464,11 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
             if (value)
             {
-                FlagsInstal5 = ConfigStore2.you | OutputFlagBits.OBDOn;
+                FlagsInstal5 = ConfigStore2.FlagsInstal5 | OutputFlagBits.OBDOn;
             }
             else
             {
-                FlagsInstal5 = ConfigStore2.you & ~OutputFlagBits.OBDOn;
+                FlagsInstal5 = ConfigStore2.FlagsInstal5 & ~OutputFlagBits.OBDOn;
             }
         }
     }
@@ -2480,7 +2480,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return Convert.ToBoolean(ConfigStore2.you & OutputFlagBits.OBDAts);
+            return Convert.ToBoolean(ConfigStore2.FlagsInstal5 & OutputFlagBits.OBDAts);
         }
         set
         {
@@ -2491,11 +2491,11 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
             if (value)
             {
-                FlagsInstal5 = ConfigStore2.you | OutputFlagBits.OBDAts;
+                FlagsInstal5 = ConfigStore2.FlagsInstal5 | OutputFlagBits.OBDAts;
             }
             else
             {
-                FlagsInstal5 = ConfigStore2.you & ~OutputFlagBits.OBDAts;
+                FlagsInstal5 = ConfigStore2.FlagsInstal5 & ~OutputFlagBits.OBDAts;
             }
         }
     }
@@ -2514,7 +2514,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
         {
             // Stored with a +100 offset. For example stored 95 reads as -5, and writing -5 stores
             // 95.
-            return (short)(ConfigStore2.yov - 100);
+            return (short)(ConfigStore2.nachylenie_G - 100);
         }
         set
         {
@@ -2531,8 +2531,8 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
             }
 
             // The ushort cast of value + 100 is applied after the range check above.
-            ConfigStore2.yov = (ushort)(value + 100);
-            SetSettingSingle(ResourceKeys.zjr(-250818766), ConfigStore2.yov);
+            ConfigStore2.nachylenie_G = (ushort)(value + 100);
+            SetSettingSingle(ResourceKeys.zjr(-250818766), ConfigStore2.nachylenie_G);
         }
     }
 
@@ -2544,7 +2544,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
         get
         {
-            return BitHelper.SignedRawToVoltage(ConfigStore2.yow);
+            return BitHelper.SignedRawToVoltage(ConfigStore2.przesuniecie_G);
         }
         set
         {
@@ -2555,9 +2555,9 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
             // Uses the same signed codec pair as the per-level offsets in ReadOffsetValue and
             // WriteOffsetValue.
-            ConfigStore2.yow = BitHelper.VoltageToSignedRaw(value);
+            ConfigStore2.przesuniecie_G = BitHelper.VoltageToSignedRaw(value);
 
-            SetSettingSingle(ResourceKeys.zjr(-250818777), (ushort)ConfigStore2.yow);
+            SetSettingSingle(ResourceKeys.zjr(-250818777), (ushort)ConfigStore2.przesuniecie_G);
         }
     }
 
@@ -2569,7 +2569,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
         get
         {
-            return BitHelper.RawToVoltage(ConfigStore2.yoy);
+            return BitHelper.RawToVoltage(ConfigStore2.przesuniecie_G3);
         }
         set
         {
@@ -2578,9 +2578,9 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 return;
             }
 
-            ConfigStore2.yoy = BitHelper.VoltageToRaw(value);
+            ConfigStore2.przesuniecie_G3 = BitHelper.VoltageToRaw(value);
 
-            SetSettingSingle(ResourceKeys.zjr(-250818820), ConfigStore2.yoy);
+            SetSettingSingle(ResourceKeys.zjr(-250818820), ConfigStore2.przesuniecie_G3);
         }
     }
     #endregion
@@ -2596,7 +2596,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
         {
             // Stored with a +100 offset. A stored value below 100 wraps in the ushort cast; for
             // example 99 reads as 65535.
-            return (ushort)(ConfigStore2.yoz - 100);
+            return (ushort)(ConfigStore2.LPG_COR - 100);
         }
         set
         {
@@ -2606,9 +2606,9 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 return;
             }
 
-            ConfigStore2.yoz = (ushort)(value + 100);
+            ConfigStore2.LPG_COR = (ushort)(value + 100);
 
-            SetSettingSingle(ResourceKeys.zjr(-250818842), ConfigStore2.yoz);
+            SetSettingSingle(ResourceKeys.zjr(-250818842), ConfigStore2.LPG_COR);
 
         }
     }
@@ -2621,9 +2621,9 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
         get
         {
-            // The engine-speed cells are stored relative to COIL (ypm). Each rpm property decodes
-            // through adbw with the current COIL, and encodes through adbx with it.
-            return BitHelper.RawToRpm(ConfigStore2.ypa, ConfigStore2.ypm);
+            // The engine-speed cells are stored relative to COIL. Each rpm property decodes
+            // through RawToRpm with the current COIL, and encodes through RpmToRaw with it.
+            return BitHelper.RawToRpm(ConfigStore2.RpmMapIdle, ConfigStore2.COIL);
         }
         set
         {
@@ -2632,9 +2632,9 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 return;
             }
 
-            ConfigStore2.ypa = BitHelper.RpmToRaw(value, ConfigStore2.ypm);
+            ConfigStore2.RpmMapIdle = BitHelper.RpmToRaw(value, ConfigStore2.COIL);
 
-            SetSettingSingle(ResourceKeys.zjr(-250818864), ConfigStore2.ypa);
+            SetSettingSingle(ResourceKeys.zjr(-250818864), ConfigStore2.RpmMapIdle);
         }
     }
 
@@ -2647,7 +2647,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
         get
         {
             // Stored with a +100 offset; for example stored 80 reads as -20.
-            return (short)(ConfigStore2.ypb - 100);
+            return (short)(ConfigStore2.PrzesIdle - 100);
         }
         set
         {
@@ -2656,9 +2656,9 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 return;
             }
 
-            ConfigStore2.ypb = (short)(value + 100);
+            ConfigStore2.PrzesIdle = (short)(value + 100);
 
-            SetSettingSingle(ResourceKeys.zjr(-250818873), (ushort)ConfigStore2.ypb);
+            SetSettingSingle(ResourceKeys.zjr(-250818873), (ushort)ConfigStore2.PrzesIdle);
         }
     }
 
@@ -2669,16 +2669,16 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return ConfigStore2.ype;
+            return ConfigStore2.MIN_TR;
         }
         set
         {
-            if (ConfigStore2.ype == value)
+            if (ConfigStore2.MIN_TR == value)
             {
                 return;
             }
 
-            ConfigStore2.ype = value;
+            ConfigStore2.MIN_TR = value;
 
             SetSettingSingle(ResourceKeys.zjr(-250818927), (ushort)value);
         }
@@ -2691,7 +2691,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return ConfigStore2.ypf;
+            return ConfigStore2.TempMrozRed;
         }
         set
         {
@@ -2700,7 +2700,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 return;
             }
 
-            ConfigStore2.ypf = value;
+            ConfigStore2.TempMrozRed = value;
 
             SetSettingSingle(ResourceKeys.zjr(-250818932), (ushort)value);
         }
@@ -2713,7 +2713,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return ConfigStore2.ypg;
+            return ConfigStore2.TempMrozLpg;
         }
         set
         {
@@ -2722,7 +2722,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 return;
             }
 
-            ConfigStore2.ypg = value;
+            ConfigStore2.TempMrozLpg = value;
 
             SetSettingSingle(ResourceKeys.zjr(-250818958), (ushort)value);
         }
@@ -2737,7 +2737,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
         {
             // The pressure codec depends on POD, so changing POD changes how the stored word reads
             // even when the cell itself is unchanged.
-            return BitHelper.RawToReading(ConfigStore2.ypi, POD);
+            return BitHelper.RawToReading(ConfigStore2.PSpusc, POD);
         }
         set
         {
@@ -2746,9 +2746,9 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 return;
             }
 
-            ConfigStore2.ypi = BitHelper.ReadingToRaw(value, POD);
+            ConfigStore2.PSpusc = BitHelper.ReadingToRaw(value, POD);
 
-            SetSettingSingle(ResourceKeys.zjr(-250818987), ConfigStore2.ypi);
+            SetSettingSingle(ResourceKeys.zjr(-250818987), ConfigStore2.PSpusc);
         }
     }
 
@@ -2759,7 +2759,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return BitHelper.RawToReading(ConfigStore2.ypj, POD);
+            return BitHelper.RawToReading(ConfigStore2.PressureOnIdle, POD);
         }
         set
         {
@@ -2772,9 +2772,9 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
             // rounding, so a reread value does not trigger a write.
             if (Math.Abs(PressureOnIdle - value) > 0.02f)
             {
-                ConfigStore2.ypj = BitHelper.ReadingToRaw(value, POD);
+                ConfigStore2.PressureOnIdle = BitHelper.ReadingToRaw(value, POD);
 
-                SetSettingSingle(ResourceKeys.zjr(-250819008), ConfigStore2.ypj);
+                SetSettingSingle(ResourceKeys.zjr(-250819008), ConfigStore2.PressureOnIdle);
             }
         }
     }
@@ -2786,16 +2786,16 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return ConfigStore2.ypk;
+            return ConfigStore2.RodzajSzkielkaRezerwy;
         }
         set
         {
-            if (ConfigStore2.ypk == value)
+            if (ConfigStore2.RodzajSzkielkaRezerwy == value)
             {
                 return;
             }
 
-            ConfigStore2.ypk = value;
+            ConfigStore2.RodzajSzkielkaRezerwy = value;
 
             // The chosen index is written before any preset is applied.
             SetSettingSingle(ResourceKeys.zjr(-250819029), value);
@@ -2826,16 +2826,16 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
         get
         {
-            return ConfigStore2.ypl;
+            return ConfigStore2.RodzajWtryskiwaczy;
         }
         set
         {
-            if (ConfigStore2.ypl == value)
+            if (ConfigStore2.RodzajWtryskiwaczy == value)
             {
                 return;
             }
 
-            ConfigStore2.ypl = value;
+            ConfigStore2.RodzajWtryskiwaczy = value;
 
             SetSettingSingle(ResourceKeys.zjr(-250819049), value);
 
@@ -2865,7 +2865,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return ConfigStore2.ypm;
+            return ConfigStore2.COIL;
         }
         set
         {
@@ -2874,7 +2874,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 return;
             }
 
-            // The rpm values are decoded with the old COIL before ypm changes. Reading them after
+            // The rpm values are decoded with the old COIL before COIL changes. Reading them after
             // the change would decode the raw words with the new COIL.
             ushort oldROT = rpm_switch;
             ushort oldMaxRpm = MaxRpm;
@@ -2885,31 +2885,31 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
             ushort oldRpmMapMin = RpmMapMin;
             ushort oldRpmMapMax = RpmMapMax;
 
-            ConfigStore2.ypm = value;
+            ConfigStore2.COIL = value;
 
             // Each rpm word is re-encoded with the new COIL, so the decoded engine speeds stay as
             // they were.
-            ConfigStore2.yqv = BitHelper.RpmToRaw(oldROT, value);
-            ConfigStore2.yrb = BitHelper.RpmToRaw(oldMaxRpm, value);
-            ConfigStore2.yqx = BitHelper.RpmToRaw(oldMinRpm, value);
-            ConfigStore2.yrc = BitHelper.RpmToRaw(oldMinRpmBack, value);
-            ConfigStore2.yqa = BitHelper.RpmToRaw(oldFildTRpm, value);
-            ConfigStore2.ypa = BitHelper.RpmToRaw(oldRpmMapIdle, value);
-            ConfigStore2.yqz = BitHelper.RpmToRaw(oldRpmMapMin, value);
-            ConfigStore2.yra = BitHelper.RpmToRaw(oldRpmMapMax, value);
+            ConfigStore2.rpm_switch = BitHelper.RpmToRaw(oldROT, value);
+            ConfigStore2.MaxRpm = BitHelper.RpmToRaw(oldMaxRpm, value);
+            ConfigStore2.MinRpm = BitHelper.RpmToRaw(oldMinRpm, value);
+            ConfigStore2.MinRpmBack = BitHelper.RpmToRaw(oldMinRpmBack, value);
+            ConfigStore2.FildTRpm = BitHelper.RpmToRaw(oldFildTRpm, value);
+            ConfigStore2.RpmMapIdle = BitHelper.RpmToRaw(oldRpmMapIdle, value);
+            ConfigStore2.RpmMapMin = BitHelper.RpmToRaw(oldRpmMapMin, value);
+            ConfigStore2.RpmMapMax = BitHelper.RpmToRaw(oldRpmMapMax, value);
 
             // COIL goes out first, then the eight re-encoded rpm cells. The cell names match those
             // used by the individual rpm setters.
             SetSettingSingle(ResourceKeys.zjr(-250819074), value);
 
-            SetSettingSingle(ResourceKeys.zjr(-250825831), ConfigStore2.yqv);
-            SetSettingSingle(ResourceKeys.zjr(-250825913), ConfigStore2.yrb);
-            SetSettingSingle(ResourceKeys.zjr(-250825852), ConfigStore2.yqx);
-            SetSettingSingle(ResourceKeys.zjr(-250825934), ConfigStore2.yrc);
-            SetSettingSingle(ResourceKeys.zjr(-250819293), ConfigStore2.yqa);
-            SetSettingSingle(ResourceKeys.zjr(-250818864), ConfigStore2.ypa);
-            SetSettingSingle(ResourceKeys.zjr(-250825881), ConfigStore2.yqz);
-            SetSettingSingle(ResourceKeys.zjr(-250825897), ConfigStore2.yra);
+            SetSettingSingle(ResourceKeys.zjr(-250825831), ConfigStore2.rpm_switch);
+            SetSettingSingle(ResourceKeys.zjr(-250825913), ConfigStore2.MaxRpm);
+            SetSettingSingle(ResourceKeys.zjr(-250825852), ConfigStore2.MinRpm);
+            SetSettingSingle(ResourceKeys.zjr(-250825934), ConfigStore2.MinRpmBack);
+            SetSettingSingle(ResourceKeys.zjr(-250819293), ConfigStore2.FildTRpm);
+            SetSettingSingle(ResourceKeys.zjr(-250818864), ConfigStore2.RpmMapIdle);
+            SetSettingSingle(ResourceKeys.zjr(-250825881), ConfigStore2.RpmMapMin);
+            SetSettingSingle(ResourceKeys.zjr(-250825897), ConfigStore2.RpmMapMax);
         }
     }
 
@@ -2920,16 +2920,16 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return ConfigStore2.ypn;
+            return ConfigStore2.Lambda1;
         }
         set
         {
-            if (ConfigStore2.ypn == value)
+            if (ConfigStore2.Lambda1 == value)
             {
                 return;
             }
 
-            ConfigStore2.ypn = value;
+            ConfigStore2.Lambda1 = value;
 
             SetSettingSingle(ResourceKeys.zjr(-250819093), value);
         }
@@ -2942,16 +2942,16 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return ConfigStore2.ypo;
+            return ConfigStore2.Lambda2;
         }
         set
         {
-            if (ConfigStore2.ypo == value)
+            if (ConfigStore2.Lambda2 == value)
             {
                 return;
             }
 
-            ConfigStore2.ypo = value;
+            ConfigStore2.Lambda2 = value;
 
             SetSettingSingle(ResourceKeys.zjr(-250819099), value);
         }
@@ -2964,16 +2964,16 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return ConfigStore2.ypp;
+            return ConfigStore2.CzTr;
         }
         set
         {
-            if (ConfigStore2.ypp == value)
+            if (ConfigStore2.CzTr == value)
             {
                 return;
             }
 
-            ConfigStore2.ypp = value;
+            ConfigStore2.CzTr = value;
 
             SetSettingSingle(ResourceKeys.zjr(-250819113), value);
         }
@@ -2986,7 +2986,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return BitHelper.RawToVoltage(ConfigStore2.ypq);
+            return BitHelper.RawToVoltage(ConfigStore2.MinLPGinj);
         }
         set
         {
@@ -2995,9 +2995,9 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 return;
             }
 
-            ConfigStore2.ypq = BitHelper.VoltageToRaw(value);
+            ConfigStore2.MinLPGinj = BitHelper.VoltageToRaw(value);
 
-            SetSettingSingle(ResourceKeys.zjr(-250819124), ConfigStore2.ypq);
+            SetSettingSingle(ResourceKeys.zjr(-250819124), ConfigStore2.MinLPGinj);
         }
     }
 
@@ -3010,7 +3010,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
         {
             // Stored times 15. For example 2.0 is stored as 30; the fraction is cut off, so 2.05
             // also stores 30.
-            return ConfigStore2.ypr / 15f;
+            return ConfigStore2.PWM_MOD / 15f;
         }
         set
         {
@@ -3019,9 +3019,9 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 return;
             }
 
-            ConfigStore2.ypr = (ushort)(value * 15);
+            ConfigStore2.PWM_MOD = (ushort)(value * 15);
 
-            SetSettingSingle(ResourceKeys.zjr(-250819140), ConfigStore2.ypr);
+            SetSettingSingle(ResourceKeys.zjr(-250819140), ConfigStore2.PWM_MOD);
         }
     }
 
@@ -3032,7 +3032,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return BitHelper.RawToVoltage(ConfigStore2.yps);
+            return BitHelper.RawToVoltage(ConfigStore2.OPEN_Time);
         }
         set
         {
@@ -3041,9 +3041,9 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 return;
             }
 
-            ConfigStore2.yps = BitHelper.VoltageToRaw(value);
+            ConfigStore2.OPEN_Time = BitHelper.VoltageToRaw(value);
 
-            SetSettingSingle(ResourceKeys.zjr(-250819154), ConfigStore2.yps);
+            SetSettingSingle(ResourceKeys.zjr(-250819154), ConfigStore2.OPEN_Time);
         }
     }
 
@@ -3054,7 +3054,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return BitHelper.RawToVoltage(ConfigStore2.ypt);
+            return BitHelper.RawToVoltage(ConfigStore2.MaxInj);
         }
         set
         {
@@ -3063,9 +3063,9 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 return;
             }
 
-            ConfigStore2.ypt = BitHelper.VoltageToRaw(value);
+            ConfigStore2.MaxInj = BitHelper.VoltageToRaw(value);
 
-            SetSettingSingle(ResourceKeys.zjr(-250819170), ConfigStore2.ypt);
+            SetSettingSingle(ResourceKeys.zjr(-250819170), ConfigStore2.MaxInj);
         }
     }
 
@@ -3076,7 +3076,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return BitHelper.RawToVoltage(ConfigStore2.ypu);
+            return BitHelper.RawToVoltage(ConfigStore2.FiltrInj);
         }
         set
         {
@@ -3088,9 +3088,9 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
             // Changes of 0.05 or less are ignored.
             if (Math.Abs(value - FiltrInj) > 0.05f)
             {
-                ConfigStore2.ypu = BitHelper.VoltageToRaw(value);
+                ConfigStore2.FiltrInj = BitHelper.VoltageToRaw(value);
 
-                SetSettingSingle(ResourceKeys.zjr(-250819191), ConfigStore2.ypu);
+                SetSettingSingle(ResourceKeys.zjr(-250819191), ConfigStore2.FiltrInj);
             }
         }
     }
@@ -3103,7 +3103,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
         get
         {
-            return BitHelper.RawToVoltage(ConfigStore2.ypw);
+            return BitHelper.RawToVoltage(ConfigStore2.MaxPetInj);
         }
         set
         {
@@ -3112,9 +3112,9 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 return;
             }
 
-            ConfigStore2.ypw = BitHelper.VoltageToRaw(value);
+            ConfigStore2.MaxPetInj = BitHelper.VoltageToRaw(value);
 
-            SetSettingSingle(ResourceKeys.zjr(-250819211), ConfigStore2.ypw);
+            SetSettingSingle(ResourceKeys.zjr(-250819211), ConfigStore2.MaxPetInj);
         }
     }
 
@@ -3128,7 +3128,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
         {
             // Stored in hundreds, and the setter truncates. For example 250 stores 2, which reads
             // back as 200.
-            return (ushort)(ConfigStore2.ypx * 100);
+            return (ushort)(ConfigStore2.PetrolTimeOn * 100);
         }
         set
         {
@@ -3137,9 +3137,9 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 return;
             }
 
-            ConfigStore2.ypx = (ushort)(value / 100);
+            ConfigStore2.PetrolTimeOn = (ushort)(value / 100);
 
-            SetSettingSingle(ResourceKeys.zjr(-250819227), ConfigStore2.ypx);
+            SetSettingSingle(ResourceKeys.zjr(-250819227), ConfigStore2.PetrolTimeOn);
         }
     }
 
@@ -3151,7 +3151,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
         get
         {
-            return ConfigStore2.ypy;
+            return ConfigStore2.PetrolTimeOnRepeater;
         }
         set
         {
@@ -3160,7 +3160,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 return;
             }
 
-            ConfigStore2.ypy = value;
+            ConfigStore2.PetrolTimeOnRepeater = value;
 
             SetSettingSingle(ResourceKeys.zjr(-250819254), value);
         }
@@ -3173,7 +3173,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return BitHelper.RawToVoltage(ConfigStore2.ypz);
+            return BitHelper.RawToVoltage(ConfigStore2.FILdT);
         }
         set
         {
@@ -3185,9 +3185,9 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
             // Changes of 0.1 or less are ignored.
             if (Math.Abs(value - FILdT) > 0.1f)
             {
-                ConfigStore2.ypz = BitHelper.VoltageToRaw(value);
+                ConfigStore2.FILdT = BitHelper.VoltageToRaw(value);
 
-                SetSettingSingle(ResourceKeys.zjr(-250819273), ConfigStore2.ypz);
+                SetSettingSingle(ResourceKeys.zjr(-250819273), ConfigStore2.FILdT);
             }
         }
     }
@@ -3200,7 +3200,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
         get
         {
-            return BitHelper.RawToRpm(ConfigStore2.yqa, ConfigStore2.ypm);
+            return BitHelper.RawToRpm(ConfigStore2.FildTRpm, ConfigStore2.COIL);
         }
         set
         {
@@ -3209,9 +3209,9 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 return;
             }
 
-            ConfigStore2.yqa = BitHelper.RpmToRaw(value, ConfigStore2.ypm);
+            ConfigStore2.FildTRpm = BitHelper.RpmToRaw(value, ConfigStore2.COIL);
 
-            SetSettingSingle(ResourceKeys.zjr(-250819293), ConfigStore2.yqa);
+            SetSettingSingle(ResourceKeys.zjr(-250819293), ConfigStore2.FildTRpm);
         }
     }
 
@@ -3223,7 +3223,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
         get
         {
-            return BitHelper.RawToVoltage(ConfigStore2.yqb);
+            return BitHelper.RawToVoltage(ConfigStore2.FiLinTime);
         }
         set
         {
@@ -3235,9 +3235,9 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
             // Changes of 0.1 or less are ignored.
             if (Math.Abs(value - FiLinTime) > 0.1f)
             {
-                ConfigStore2.yqb = BitHelper.VoltageToRaw(value);
+                ConfigStore2.FiLinTime = BitHelper.VoltageToRaw(value);
 
-                SetSettingSingle(ResourceKeys.zjr(-250819300), ConfigStore2.yqb);
+                SetSettingSingle(ResourceKeys.zjr(-250819300), ConfigStore2.FiLinTime);
             }
         }
     }
@@ -3250,7 +3250,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
         get
         {
-            return BitHelper.RawToVoltage(ConfigStore2.yqc);
+            return BitHelper.RawToVoltage(ConfigStore2.FilMaxInj);
 
         }
         set
@@ -3260,9 +3260,9 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 return;
             }
 
-            ConfigStore2.yqc = BitHelper.VoltageToRaw(value);
+            ConfigStore2.FilMaxInj = BitHelper.VoltageToRaw(value);
 
-            SetSettingSingle(ResourceKeys.zjr(-250819316), ConfigStore2.yqc);
+            SetSettingSingle(ResourceKeys.zjr(-250819316), ConfigStore2.FilMaxInj);
         }
     }
 
@@ -3276,7 +3276,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
         {
             // Stored in thousandths. For example 0.25 stores 250, and the fraction below 0.001 is
             // dropped.
-            return ConfigStore2.yqd / 1000f;
+            return ConfigStore2.Delay_PSYS_LPG / 1000f;
         }
         set
         {
@@ -3285,9 +3285,9 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 return;
             }
 
-            ConfigStore2.yqd = (ushort)(value * 1000);
+            ConfigStore2.Delay_PSYS_LPG = (ushort)(value * 1000);
 
-            SetSettingSingle(ResourceKeys.zjr(-250819332), ConfigStore2.yqd);
+            SetSettingSingle(ResourceKeys.zjr(-250819332), ConfigStore2.Delay_PSYS_LPG);
         }
     }
 
@@ -3298,7 +3298,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return BitHelper.RawToReading(ConfigStore2.yqf, POD);
+            return BitHelper.RawToReading(ConfigStore2.PSYS_LOW_OFF, POD);
         }
         set
         {
@@ -3313,9 +3313,9 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
             {
                 PsysBeep = value;
 
-                ConfigStore2.yqf = BitHelper.ReadingToRaw(value, POD);
+                ConfigStore2.PSYS_LOW_OFF = BitHelper.ReadingToRaw(value, POD);
 
-                SetSettingSingle(ResourceKeys.zjr(-250819381), ConfigStore2.yqf);
+                SetSettingSingle(ResourceKeys.zjr(-250819381), ConfigStore2.PSYS_LOW_OFF);
             }
         }
     }
@@ -3330,7 +3330,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
         {
             // Stored in tens, and the setter truncates. For example 155 stores 15, which reads
             // back as 150.
-            return (ushort)(ConfigStore2.yqh * 10);
+            return (ushort)(ConfigStore2.Del_PSYS_LOW * 10);
         }
         set
         {
@@ -3339,9 +3339,9 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 return;
             }
 
-            ConfigStore2.yqh = (ushort)(value / 10);
+            ConfigStore2.Del_PSYS_LOW = (ushort)(value / 10);
 
-            SetSettingSingle(ResourceKeys.zjr(-250819412), ConfigStore2.yqh);
+            SetSettingSingle(ResourceKeys.zjr(-250819412), ConfigStore2.Del_PSYS_LOW);
         }
     }
 
@@ -3353,7 +3353,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
         get
         {
-            return BitHelper.RawToReading(ConfigStore2.yqi, POD);
+            return BitHelper.RawToReading(ConfigStore2.PsysBeep, POD);
         }
         set
         {
@@ -3365,9 +3365,9 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
             // Changes of 0.02 or less are ignored.
             if (Math.Abs(value - PsysBeep) > 0.02f)
             {
-                ConfigStore2.yqi = BitHelper.ReadingToRaw(value, POD);
+                ConfigStore2.PsysBeep = BitHelper.ReadingToRaw(value, POD);
 
-                SetSettingSingle(ResourceKeys.zjr(-250819439), ConfigStore2.yqi);
+                SetSettingSingle(ResourceKeys.zjr(-250819439), ConfigStore2.PsysBeep);
             }
         }
     }
@@ -3381,7 +3381,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
         {
             // Steps of 0.0012. For example 1.2 stores 1000. The setter truncates, so 1.2011 also
             // stores 1000.
-            return ConfigStore2.yqj * 0.0012f;
+            return ConfigStore2.poziomZeroJeden * 0.0012f;
         }
         set
         {
@@ -3390,9 +3390,9 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 return;
             }
 
-            ConfigStore2.yqj = (ushort)(value / 0.0012f);
+            ConfigStore2.poziomZeroJeden = (ushort)(value / 0.0012f);
 
-            SetSettingSingle(ResourceKeys.zjr(-250819454), ConfigStore2.yqj);
+            SetSettingSingle(ResourceKeys.zjr(-250819454), ConfigStore2.poziomZeroJeden);
         }
     }
 
@@ -3403,7 +3403,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return ConfigStore2.yqk * 0.0012f;
+            return ConfigStore2.poziomJedenDwa * 0.0012f;
         }
         set
         {
@@ -3412,9 +3412,9 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 return;
             }
 
-            ConfigStore2.yqk = (ushort)(value / 0.0012f);
+            ConfigStore2.poziomJedenDwa = (ushort)(value / 0.0012f);
 
-            SetSettingSingle(ResourceKeys.zjr(-250819468), ConfigStore2.yqk);
+            SetSettingSingle(ResourceKeys.zjr(-250819468), ConfigStore2.poziomJedenDwa);
         }
     }
 
@@ -3425,7 +3425,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return ConfigStore2.yql * 0.0012f;
+            return ConfigStore2.poziomDwaTrzy * 0.0012f;
         }
         set
         {
@@ -3434,9 +3434,9 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 return;
             }
 
-            ConfigStore2.yql = (ushort)(value / 0.0012f);
+            ConfigStore2.poziomDwaTrzy = (ushort)(value / 0.0012f);
 
-            SetSettingSingle(ResourceKeys.zjr(-250819489), ConfigStore2.yql);
+            SetSettingSingle(ResourceKeys.zjr(-250819489), ConfigStore2.poziomDwaTrzy);
         }
     }
 
@@ -3447,7 +3447,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return ConfigStore2.yqm * 0.0012f;
+            return ConfigStore2.poziomTrzyCztery * 0.0012f;
         }
         set
         {
@@ -3456,9 +3456,9 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 return;
             }
 
-            ConfigStore2.yqm = (ushort)(value / 0.0012f);
+            ConfigStore2.poziomTrzyCztery = (ushort)(value / 0.0012f);
 
-            SetSettingSingle(ResourceKeys.zjr(-250819517), ConfigStore2.yqm);
+            SetSettingSingle(ResourceKeys.zjr(-250819517), ConfigStore2.poziomTrzyCztery);
         }
     }
 
@@ -3471,7 +3471,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
         {
             // The stored word is 100 times the property. For example 30 stores 3000. A stored 3050
             // reads as 30.
-            return (ushort)(ConfigStore2.yqn / 100);
+            return (ushort)(ConfigStore2.RezRefTime / 100);
         }
         set
         {
@@ -3480,9 +3480,9 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 return;
             }
 
-            ConfigStore2.yqn = (ushort)(value * 100);
+            ConfigStore2.RezRefTime = (ushort)(value * 100);
 
-            SetSettingSingle(ResourceKeys.zjr(-250819532), ConfigStore2.yqn);
+            SetSettingSingle(ResourceKeys.zjr(-250819532), ConfigStore2.RezRefTime);
         }
     }
 
@@ -3495,20 +3495,20 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
         get
         {
             // Hundredths. For example 1.5 stores 150.
-            return ConfigStore2.yqo / 100f;
+            return ConfigStore2.SwitchOnTime / 100f;
         }
         set
         {
             // Compares the raw word against the scaled value, so the early return only fires when
             // the stored word happens to equal the new property value.
-            if (ConfigStore2.yqo == value)
+            if (ConfigStore2.SwitchOnTime == value)
             {
                 return;
             }
 
-            ConfigStore2.yqo = (ushort)(value * 100);
+            ConfigStore2.SwitchOnTime = (ushort)(value * 100);
 
-            SetSettingSingle(ResourceKeys.zjr(-250819557), ConfigStore2.yqo);
+            SetSettingSingle(ResourceKeys.zjr(-250819557), ConfigStore2.SwitchOnTime);
         }
     }
 
@@ -3520,7 +3520,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
         get
         {
-            return ConfigStore2.yqp;
+            return ConfigStore2.SwitchOffTime;
         }
         set
         {
@@ -3529,9 +3529,9 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 return;
             }
 
-            ConfigStore2.yqp = value;
+            ConfigStore2.SwitchOffTime = value;
 
-            SetSettingSingle(ResourceKeys.zjr(-250819576), ConfigStore2.yqp);
+            SetSettingSingle(ResourceKeys.zjr(-250819576), ConfigStore2.SwitchOffTime);
         }
     }
 
@@ -3543,16 +3543,16 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
         get
         {
-            return ConfigStore2.yqq;
+            return ConfigStore2.TempColdInj;
         }
         set
         {
-            if (ConfigStore2.yqq == value)
+            if (ConfigStore2.TempColdInj == value)
             {
                 return;
             }
 
-            ConfigStore2.yqq = value;
+            ConfigStore2.TempColdInj = value;
 
             SetSettingSingle(ResourceKeys.zjr(-250825732), value);
         }
@@ -3566,16 +3566,16 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
         get
         {
-            return ConfigStore2.yqr;
+            return ConfigStore2.TimeColdInj;
         }
         set
         {
-            if (ConfigStore2.yqr == value)
+            if (ConfigStore2.TimeColdInj == value)
             {
                 return;
             }
 
-            ConfigStore2.yqr = value;
+            ConfigStore2.TimeColdInj = value;
 
             SetSettingSingle(ResourceKeys.zjr(-250825758), value);
         }
@@ -3588,7 +3588,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return BitHelper.RawToVoltage(ConfigStore2.yqs);
+            return BitHelper.RawToVoltage(ConfigStore2.ColdInjms);
         }
         set
         {
@@ -3600,9 +3600,9 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
             // Changes of 0.1 or less are ignored.
             if (Math.Abs(value - ColdInjms) > 0.1f)
             {
-                ConfigStore2.yqs = BitHelper.VoltageToRaw(value);
+                ConfigStore2.ColdInjms = BitHelper.VoltageToRaw(value);
 
-                SetSettingSingle(ResourceKeys.zjr(-250825776), ConfigStore2.yqs);
+                SetSettingSingle(ResourceKeys.zjr(-250825776), ConfigStore2.ColdInjms);
             }
         }
     }
@@ -3615,16 +3615,16 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
         get
         {
-            return ConfigStore2.yqt;
+            return ConfigStore2.RozgrzewaniePower;
         }
         set
         {
-            if (ConfigStore2.yqt == value)
+            if (ConfigStore2.RozgrzewaniePower == value)
             {
                 return;
             }
 
-            ConfigStore2.yqt = value;
+            ConfigStore2.RozgrzewaniePower = value;
 
             SetSettingSingle(ResourceKeys.zjr(-250825792), value);
 
@@ -3665,7 +3665,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return BitHelper.RawToVoltage(ConfigStore2.yqu);
+            return BitHelper.RawToVoltage(ConfigStore2.ON_DELAY);
         }
         set
         {
@@ -3674,9 +3674,9 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 return;
             }
 
-            ConfigStore2.yqu = BitHelper.VoltageToRaw(value);
+            ConfigStore2.ON_DELAY = BitHelper.VoltageToRaw(value);
 
-            SetSettingSingle(ResourceKeys.zjr(-250825816), ConfigStore2.yqu);
+            SetSettingSingle(ResourceKeys.zjr(-250825816), ConfigStore2.ON_DELAY);
         }
     }
 
@@ -3687,7 +3687,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return BitHelper.RawToRpm(ConfigStore2.yqv, ConfigStore2.ypm);
+            return BitHelper.RawToRpm(ConfigStore2.rpm_switch, ConfigStore2.COIL);
         }
         set
         {
@@ -3696,9 +3696,9 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 return;
             }
 
-            ConfigStore2.yqv = BitHelper.RpmToRaw(value, ConfigStore2.ypm);
+            ConfigStore2.rpm_switch = BitHelper.RpmToRaw(value, ConfigStore2.COIL);
 
-            SetSettingSingle(ResourceKeys.zjr(-250825831), ConfigStore2.yqv);
+            SetSettingSingle(ResourceKeys.zjr(-250825831), ConfigStore2.rpm_switch);
         }
     }
 
@@ -3709,7 +3709,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return ConfigStore2.yqw;
+            return ConfigStore2.DELTA;
         }
         set
         {
@@ -3718,9 +3718,9 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 return;
             }
 
-            ConfigStore2.yqw = value;
+            ConfigStore2.DELTA = value;
 
-            SetSettingSingle(ResourceKeys.zjr(-250825848), ConfigStore2.yqw);
+            SetSettingSingle(ResourceKeys.zjr(-250825848), ConfigStore2.DELTA);
         }
     }
 
@@ -3732,7 +3732,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
         get
         {
-            return BitHelper.RawToRpm(ConfigStore2.yqx, ConfigStore2.ypm);
+            return BitHelper.RawToRpm(ConfigStore2.MinRpm, ConfigStore2.COIL);
         }
         set
         {
@@ -3741,9 +3741,9 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 return;
             }
 
-            ConfigStore2.yqx = BitHelper.RpmToRaw(value, ConfigStore2.ypm);
+            ConfigStore2.MinRpm = BitHelper.RpmToRaw(value, ConfigStore2.COIL);
 
-            SetSettingSingle(ResourceKeys.zjr(-250825852), ConfigStore2.yqx);
+            SetSettingSingle(ResourceKeys.zjr(-250825852), ConfigStore2.MinRpm);
         }
     }
 
@@ -3754,7 +3754,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return ConfigStore2.yqy;
+            return ConfigStore2.RpmSignal;
         }
         set
         {
@@ -3763,7 +3763,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 return;
             }
 
-            ConfigStore2.yqy = value;
+            ConfigStore2.RpmSignal = value;
 
             SetSettingSingle(ResourceKeys.zjr(-250825865), value);
         }
@@ -3777,7 +3777,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
         get
         {
-            return BitHelper.RawToRpm(ConfigStore2.yqz, ConfigStore2.ypm);
+            return BitHelper.RawToRpm(ConfigStore2.RpmMapMin, ConfigStore2.COIL);
         }
         set
         {
@@ -3786,9 +3786,9 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 return;
             }
 
-            ConfigStore2.yqz = BitHelper.RpmToRaw(value, ConfigStore2.ypm);
+            ConfigStore2.RpmMapMin = BitHelper.RpmToRaw(value, ConfigStore2.COIL);
 
-            SetSettingSingle(ResourceKeys.zjr(-250825881), ConfigStore2.yqz);
+            SetSettingSingle(ResourceKeys.zjr(-250825881), ConfigStore2.RpmMapMin);
         }
     }
 
@@ -3800,7 +3800,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
         get
         {
-            return BitHelper.RawToRpm(ConfigStore2.yra, ConfigStore2.ypm);
+            return BitHelper.RawToRpm(ConfigStore2.RpmMapMax, ConfigStore2.COIL);
         }
         set
         {
@@ -3809,9 +3809,9 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 return;
             }
 
-            ConfigStore2.yra = BitHelper.RpmToRaw(value, ConfigStore2.ypm);
+            ConfigStore2.RpmMapMax = BitHelper.RpmToRaw(value, ConfigStore2.COIL);
 
-            SetSettingSingle(ResourceKeys.zjr(-250825897), ConfigStore2.yra);
+            SetSettingSingle(ResourceKeys.zjr(-250825897), ConfigStore2.RpmMapMax);
         }
     }
 
@@ -3822,7 +3822,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return BitHelper.RawToRpm(ConfigStore2.yrb, ConfigStore2.ypm);
+            return BitHelper.RawToRpm(ConfigStore2.MaxRpm, ConfigStore2.COIL);
         }
         set
         {
@@ -3831,9 +3831,9 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 return;
             }
 
-            ConfigStore2.yrb = BitHelper.RpmToRaw(value, ConfigStore2.ypm);
+            ConfigStore2.MaxRpm = BitHelper.RpmToRaw(value, ConfigStore2.COIL);
 
-            SetSettingSingle(ResourceKeys.zjr(-250825913), ConfigStore2.yrb);
+            SetSettingSingle(ResourceKeys.zjr(-250825913), ConfigStore2.MaxRpm);
         }
     }
 
@@ -3845,7 +3845,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
         get
         {
-            return BitHelper.RawToRpm(ConfigStore2.yrc, ConfigStore2.ypm);
+            return BitHelper.RawToRpm(ConfigStore2.MinRpmBack, ConfigStore2.COIL);
         }
         set
         {
@@ -3854,9 +3854,9 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 return;
             }
 
-            ConfigStore2.yrc = BitHelper.RpmToRaw(value, ConfigStore2.ypm);
+            ConfigStore2.MinRpmBack = BitHelper.RpmToRaw(value, ConfigStore2.COIL);
 
-            SetSettingSingle(ResourceKeys.zjr(-250825934), ConfigStore2.yrc);
+            SetSettingSingle(ResourceKeys.zjr(-250825934), ConfigStore2.MinRpmBack);
         }
     }
 
@@ -3869,7 +3869,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
         get
         {
             // Scaled by 15/1020. For example stored 340 reads as 5.0, and writing 5.0 stores 340.
-            return ConfigStore2.yrd * 15f / 1020;
+            return ConfigStore2.PwmRpm * 15f / 1020;
         }
         set
         {
@@ -3878,9 +3878,9 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 return;
             }
 
-            ConfigStore2.yrd = (ushort)(value * 1020 / 15);
+            ConfigStore2.PwmRpm = (ushort)(value * 1020 / 15);
 
-            SetSettingSingle(ResourceKeys.zjr(-250825951), ConfigStore2.yrd);
+            SetSettingSingle(ResourceKeys.zjr(-250825951), ConfigStore2.PwmRpm);
         }
     }
 
@@ -3892,7 +3892,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
         get
         {
-            return BitHelper.RawToVoltage(ConfigStore2.yre);
+            return BitHelper.RawToVoltage(ConfigStore2.InjBigFlow);
         }
         set
         {
@@ -3901,9 +3901,9 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 return;
             }
 
-            ConfigStore2.yre = BitHelper.VoltageToRaw(value);
+            ConfigStore2.InjBigFlow = BitHelper.VoltageToRaw(value);
 
-            SetSettingSingle(ResourceKeys.zjr(-250825956), ConfigStore2.yre);
+            SetSettingSingle(ResourceKeys.zjr(-250825956), ConfigStore2.InjBigFlow);
         }
     }
 
@@ -3914,7 +3914,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return BitHelper.RawToVoltage(ConfigStore2.yrg);
+            return BitHelper.RawToVoltage(ConfigStore2.OffsetPrzyPrzel);
         }
         set
         {
@@ -3923,9 +3923,9 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 return;
             }
 
-            ConfigStore2.yrg = BitHelper.VoltageToRaw(value);
+            ConfigStore2.OffsetPrzyPrzel = BitHelper.VoltageToRaw(value);
 
-            SetSettingSingle(ResourceKeys.zjr(-250826000), ConfigStore2.yrg);
+            SetSettingSingle(ResourceKeys.zjr(-250826000), ConfigStore2.OffsetPrzyPrzel);
         }
     }
 
@@ -3936,7 +3936,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return BitHelper.RawToVoltage(ConfigStore2.yrh);
+            return BitHelper.RawToVoltage(ConfigStore2.OffsetSwDT);
         }
         set
         {
@@ -3945,9 +3945,9 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 return;
             }
 
-            ConfigStore2.yrh = BitHelper.VoltageToRaw(value);
+            ConfigStore2.OffsetSwDT = BitHelper.VoltageToRaw(value);
 
-            SetSettingSingle(ResourceKeys.zjr(-250826022), ConfigStore2.yrh);
+            SetSettingSingle(ResourceKeys.zjr(-250826022), ConfigStore2.OffsetSwDT);
         }
     }
 
@@ -3959,7 +3959,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
         get
         {
-            return ConfigStore2.yrj;
+            return ConfigStore2.CzasDoSerwisu;
         }
         set
         {
@@ -3968,9 +3968,9 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 return;
             }
 
-            ConfigStore2.yrj = value;
+            ConfigStore2.CzasDoSerwisu = value;
 
-            SetSettingSingle(ResourceKeys.zjr(-250826063), ConfigStore2.yrj);
+            SetSettingSingle(ResourceKeys.zjr(-250826063), ConfigStore2.CzasDoSerwisu);
         }
     }
 
@@ -3981,7 +3981,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return ConfigStore2.yrk;
+            return ConfigStore2.CountService;
         }
         set
         {
@@ -3990,9 +3990,9 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 return;
             }
 
-            ConfigStore2.yrk = value;
+            ConfigStore2.CountService = value;
 
-            SetSettingSingle(ResourceKeys.zjr(-250826075), ConfigStore2.yrk);
+            SetSettingSingle(ResourceKeys.zjr(-250826075), ConfigStore2.CountService);
         }
     }
 
@@ -4003,16 +4003,16 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return ConfigStore2.yrl;
+            return ConfigStore2.TempMapowania;
         }
         set
         {
-            if (ConfigStore2.yrl == value)
+            if (ConfigStore2.TempMapowania == value)
             {
                 return;
             }
 
-            ConfigStore2.yrl = value;
+            ConfigStore2.TempMapowania = value;
 
             SetSettingSingle(ResourceKeys.zjr(-250826102), value);
         }
@@ -4026,20 +4026,20 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
         get
         {
-            return BitHelper.SignedRawToVoltage(ConfigStore2.yrm);
+            return BitHelper.SignedRawToVoltage(ConfigStore2.StopAts);
         }
         set
         {
             // Compares the raw short with the float, so the early return only fires when the word
             // equals the value.
-            if (ConfigStore2.yrm == value)
+            if (ConfigStore2.StopAts == value)
             {
                 return;
             }
 
-            ConfigStore2.yrm = BitHelper.VoltageToSignedRaw(value);
+            ConfigStore2.StopAts = BitHelper.VoltageToSignedRaw(value);
 
-            SetSettingSingle(ResourceKeys.zjr(-250826114), (ushort)ConfigStore2.yrm);
+            SetSettingSingle(ResourceKeys.zjr(-250826114), (ushort)ConfigStore2.StopAts);
         }
     }
 
@@ -4050,16 +4050,16 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return ConfigStore2.yrn;
+            return ConfigStore2.MaxPetInjCntr;
         }
         set
         {
-            if (ConfigStore2.yrn == value)
+            if (ConfigStore2.MaxPetInjCntr == value)
             {
                 return;
             }
 
-            ConfigStore2.yrn = value;
+            ConfigStore2.MaxPetInjCntr = value;
 
             SetSettingSingle(ResourceKeys.zjr(-250826136), value);
         }
@@ -4072,7 +4072,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return ConfigStore2.yro;
+            return ConfigStore2.Cylinders;
         }
         set
         {
@@ -4081,9 +4081,9 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 return;
             }
 
-            ConfigStore2.yro = value;
+            ConfigStore2.Cylinders = value;
 
-            SetSettingSingle(ResourceKeys.zjr(-250826148), ConfigStore2.yro);
+            SetSettingSingle(ResourceKeys.zjr(-250826148), ConfigStore2.Cylinders);
         }
     }
     /// <summary>
@@ -4093,7 +4093,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return ConfigStore2.yrq;
+            return ConfigStore2.FlashR;
         }
         set
         {
@@ -4102,7 +4102,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 return;
             }
 
-            ConfigStore2.yrq = value;
+            ConfigStore2.FlashR = value;
 
             SetSettingSingle(ResourceKeys.zjr(-250826190), value);
         }
@@ -4114,7 +4114,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return ConfigStore2.yrr;
+            return ConfigStore2.Puls;
         }
         set
         {
@@ -4123,7 +4123,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 return;
             }
 
-            ConfigStore2.yrr = value;
+            ConfigStore2.Puls = value;
 
             SetSettingSingle(ResourceKeys.zjr(-250826195), value);
         }
@@ -4136,7 +4136,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return ConfigStore2.yrp;
+            return ConfigStore2.GasPulsSens;
         }
         set
         {
@@ -4145,7 +4145,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 return;
             }
 
-            ConfigStore2.yrp = value;
+            ConfigStore2.GasPulsSens = value;
 
             SetSettingSingle(ResourceKeys.zjr(-250826164), value);
         }
@@ -4159,7 +4159,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
         get
         {
-            return (short)(ConfigStore2.yrs - 100);
+            return (short)(ConfigStore2.KorektaOBD - 100);
         }
         set
         {
@@ -4168,9 +4168,9 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 return;
             }
 
-            ConfigStore2.yrs = (ushort)(value + 100);
+            ConfigStore2.KorektaOBD = (ushort)(value + 100);
 
-            SetSettingSingle(ResourceKeys.zjr(-250826214), ConfigStore2.yrs);
+            SetSettingSingle(ResourceKeys.zjr(-250826214), ConfigStore2.KorektaOBD);
         }
     }
 
@@ -4189,7 +4189,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
         }
 
         // Tests bit level of the injector word. For example level 2 tests 0x0004.
-        return Convert.ToBoolean((ushort)ConfigStore2.yot & (1u << level));
+        return Convert.ToBoolean((ushort)ConfigStore2.SelInjPrzes & (1u << level));
     }
 
     /// <summary>
@@ -4245,9 +4245,9 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 throw new ArgumentException(string.Format(ResourceKeys.zjr(-250819801), level), ResourceKeys.zjr(-250809196));
             }
 
-            // The offsets are a short array starting at field yru. level indexes it directly, so
+            // The offsets are a short array, Offsets. level indexes it directly, so
             // the valid range is 0..DefaultPadding.
-            fixed (short* ptr = ConfigStore2.yox)
+            fixed (short* ptr = ConfigStore2.Offsets)
             {
                 return BitHelper.SignedRawToVoltage(ptr[level]);
             }
@@ -4283,7 +4283,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
             // runs for any unequal value.
             if (Math.Abs(value - orgVal) > 0.01f)
             {
-                fixed (short* ptr = ConfigStore2.yox)
+                fixed (short* ptr = ConfigStore2.Offsets)
                 {
                     ptr[level] = tmp;
                 }                    
