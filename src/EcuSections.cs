@@ -559,73 +559,73 @@ internal unsafe struct PaletteSection
 }
 
 /// <summary>
-/// The ECU's OBD record: the supported (op) and selected (oq) PID masks, the OBD status, the
+/// The ECU's OBD record: the supported and selected PID masks, the OBD status, the
 /// oxygen sensors (high byte voltage, low byte trim), MAF, rpm and fuel-system status as words,
-/// then the one-byte values, the DTC bytes and the PID count; oo is the whole 80-byte image.
+/// then the one-byte values, the DTC bytes and the PID count; Image is the whole 80-byte image.
 /// </summary>
 [StructLayout(LayoutKind.Explicit)]
 internal unsafe struct CommandArgs
 {
     [FieldOffset(0)]
-    public fixed byte oo[80];
+    public fixed byte Image[80];
     [FieldOffset(0)]
-    public PidMask op;
+    public PidMask SupportedPids;
     [FieldOffset(4)]
-    public PidMask oq;
+    public PidMask SelectedPids;
     [FieldOffset(8)]
-    public ushort or;
+    public ushort Word8;
     [FieldOffset(10)]
-    public ObdStatusFlags os;
+    public ObdStatusFlags Status;
     [FieldOffset(12)]
-    public ushort ot;
+    public ushort O2B1S1;
     [FieldOffset(14)]
-    public ushort ou;
+    public ushort O2B1S2;
     [FieldOffset(16)]
-    public ushort ov;
+    public ushort O2B1S3;
     [FieldOffset(18)]
-    public ushort ow;
+    public ushort O2B1S4;
     [FieldOffset(20)]
-    public ushort ox;
+    public ushort O2B2S1;
     [FieldOffset(22)]
-    public ushort oy;
+    public ushort O2B2S2;
     [FieldOffset(24)]
-    public ushort oz;
+    public ushort O2B2S3;
     [FieldOffset(26)]
-    public ushort pa;
+    public ushort O2B2S4;
     [FieldOffset(28)]
-    public ushort pb;
+    public ushort Maf;
     [FieldOffset(30)]
-    public ushort pc;
+    public ushort Rpm;
     [FieldOffset(32)]
-    public ushort pd;
+    public ushort FuelSystemStatus;
     [FieldOffset(34)]
-    public byte pe;
+    public byte ShortTrimB1;
     [FieldOffset(35)]
-    public byte pf;
+    public byte LongTrimB1;
     [FieldOffset(36)]
-    public byte pg;
+    public byte ShortTrimB2;
     [FieldOffset(37)]
-    public byte ph;
+    public byte LongTrimB2;
     [FieldOffset(38)]
-    public byte pi;
+    public byte Load;
     [FieldOffset(39)]
-    public byte pj;
+    public byte Coolant;
     [FieldOffset(40)]
-    public byte pk;
+    public byte ManifoldPressure;
     [FieldOffset(41)]
-    public byte pl;
+    public byte Speed;
     [FieldOffset(42)]
-    public byte pm;
+    public byte TimingAdvance;
     [FieldOffset(43)]
-    public byte pn;
+    public byte IntakeAirTemp;
     [FieldOffset(44)]
-    public byte po;
+    public byte Throttle;
     [FieldOffset(45)]
-    public byte pp;
+    public byte DtcCount;
     [FieldOffset(46)]
-    public fixed byte pq[32];
+    public fixed byte DtcBytes[32];
     [FieldOffset(78)]
-    public short pr;
+    public short PidCount;
 }
 
 internal delegate void FieldChangedHandler(object sender, NameValueEventArgs e);

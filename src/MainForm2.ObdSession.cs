@@ -822,7 +822,7 @@ public sealed partial class MainForm2 : Form
                 ConnectionWorker.ReportProgress(0, ConnectionState2.SetPidsControls);
                 // A nonzero count in this field starts the fault-code read and switches the UI
                 // into ReadErrors.
-                if (Reader.ReadFieldPpByte() > 0)
+                if (Reader.ReadDtcCount() > 0)
                 {
                     Reader.SendInitCommand();
                     ConnectionWorker.ReportProgress(0, ConnectionState2.ReadErrors);
@@ -986,9 +986,9 @@ public sealed partial class MainForm2 : Form
     private void FillErrorsList()
     {
         queueList.Items.Clear();
-        if (Reader.ReadFieldPpByte() > 0)
+        if (Reader.ReadDtcCount() > 0)
         {
-            string[] errors = Reader.ReadFieldPqStrings();
+            string[] errors = Reader.ReadDtcCodes();
             ResourceManager man = new ResourceManager(ResourceKeys.GetText(-250642967), this.GetType().Assembly);
             for (int i = 0; i < errors.Length; i++)
             {

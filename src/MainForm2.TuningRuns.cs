@@ -11,7 +11,7 @@ public sealed partial class MainForm2 : Form
     private void RefreshPidValues()
     {
         var pids = Reader.GetSupportedPids();
-        var pidCount = Reader.ReadFieldPrShort();
+        var pidCount = Reader.ReadPidCount();
         PidCountText.Text = pidCount.ToString();
         foreach (var pid in pids)
         {
@@ -21,83 +21,83 @@ public sealed partial class MainForm2 : Form
                 case PIDCode.ShortTermFuelBank1:
                     // Two reads per control fill both the live text box and the trim box that the
                     // auto-tune progress handler also writes.
-                    ShortTermFuelBank1Text.Text = selectable ? Reader.ReadFieldPeFloat().ToString(ResourceKeys.zjr(-250844917)) : ResourceKeys.zjr(-250843830);
-                    fuelSummaryText2.Text = selectable ? Reader.ReadFieldPeFloat().ToString(ResourceKeys.zjr(-250844917)) : ResourceKeys.zjr(-250843830);
+                    ShortTermFuelBank1Text.Text = selectable ? Reader.ReadShortTrimB1().ToString(ResourceKeys.zjr(-250844917)) : ResourceKeys.zjr(-250843830);
+                    fuelSummaryText2.Text = selectable ? Reader.ReadShortTrimB1().ToString(ResourceKeys.zjr(-250844917)) : ResourceKeys.zjr(-250843830);
                     break;
                 case PIDCode.LongTermFuelBank1:
-                    fuelTrimText2.Text = selectable ? Reader.ReadFieldPfFloat().ToString(ResourceKeys.zjr(-250844917)) : ResourceKeys.zjr(-250843830);
-                    fuelSummaryText1.Text = selectable ? Reader.ReadFieldPfFloat().ToString(ResourceKeys.zjr(-250844917)) : ResourceKeys.zjr(-250843830);
+                    fuelTrimText2.Text = selectable ? Reader.ReadLongTrimB1().ToString(ResourceKeys.zjr(-250844917)) : ResourceKeys.zjr(-250843830);
+                    fuelSummaryText1.Text = selectable ? Reader.ReadLongTrimB1().ToString(ResourceKeys.zjr(-250844917)) : ResourceKeys.zjr(-250843830);
                     break;
                 case PIDCode.ShortTermFuelBank2:
-                    ShortTermFuelBank2Text.Text = selectable ? Reader.ReadFieldPgFloat().ToString(ResourceKeys.zjr(-250844917)) : ResourceKeys.zjr(-250843830);
+                    ShortTermFuelBank2Text.Text = selectable ? Reader.ReadShortTrimB2().ToString(ResourceKeys.zjr(-250844917)) : ResourceKeys.zjr(-250843830);
                     break;
                 case PIDCode.LongTermFuelBank2:
-                    fuelTrimText1.Text = selectable ? Reader.ReadFieldPhFloat().ToString(ResourceKeys.zjr(-250844917)) : ResourceKeys.zjr(-250843830);
+                    fuelTrimText1.Text = selectable ? Reader.ReadLongTrimB2().ToString(ResourceKeys.zjr(-250844917)) : ResourceKeys.zjr(-250843830);
                     break;
                 case PIDCode.OxygenSensorBank1Sensor1:
-                    Oxygen1Sensor1Voltage.Text = selectable ? Reader.ReadFieldOtHighByte().ToString(ResourceKeys.zjr(-250844917)) : ResourceKeys.zjr(-250843830);
-                    Oxygen1Sensor1Trim.Text = selectable ? Reader.ReadFieldOtLowByte().ToString(ResourceKeys.zjr(-250844917)) : ResourceKeys.zjr(-250843830);
+                    Oxygen1Sensor1Voltage.Text = selectable ? Reader.ReadO2B1S1Voltage().ToString(ResourceKeys.zjr(-250844917)) : ResourceKeys.zjr(-250843830);
+                    Oxygen1Sensor1Trim.Text = selectable ? Reader.ReadO2B1S1Trim().ToString(ResourceKeys.zjr(-250844917)) : ResourceKeys.zjr(-250843830);
                     break;
                 case PIDCode.OxygenSensorBank1Sensor2:
-                    Oxygen1Sensor2Voltage.Text = selectable ? Reader.ReadFieldOuHighByte().ToString(ResourceKeys.zjr(-250844917)) : ResourceKeys.zjr(-250843830);
-                    Oxygen1Sensor2Trim.Text = selectable ? Reader.ReadFieldOtLowByteAlt().ToString(ResourceKeys.zjr(-250844917)) : ResourceKeys.zjr(-250843830);
+                    Oxygen1Sensor2Voltage.Text = selectable ? Reader.ReadO2B1S2Voltage().ToString(ResourceKeys.zjr(-250844917)) : ResourceKeys.zjr(-250843830);
+                    Oxygen1Sensor2Trim.Text = selectable ? Reader.ReadO2B1S2Trim().ToString(ResourceKeys.zjr(-250844917)) : ResourceKeys.zjr(-250843830);
                     break;
                 case PIDCode.OxygenSensorBank1Sensor3:
-                    Oxygen1Sensor3Voltage.Text = selectable ? Reader.ReadFieldOvHighByte().ToString(ResourceKeys.zjr(-250844917)) : ResourceKeys.zjr(-250843830);
-                    Oxygen1Sensor3Trim.Text = selectable ? Reader.ReadFieldOvLowByte().ToString(ResourceKeys.zjr(-250844917)) : ResourceKeys.zjr(-250843830);
+                    Oxygen1Sensor3Voltage.Text = selectable ? Reader.ReadO2B1S3Voltage().ToString(ResourceKeys.zjr(-250844917)) : ResourceKeys.zjr(-250843830);
+                    Oxygen1Sensor3Trim.Text = selectable ? Reader.ReadO2B1S3Trim().ToString(ResourceKeys.zjr(-250844917)) : ResourceKeys.zjr(-250843830);
                     break;
                 case PIDCode.OxygenSensorBank1Sensor4:
-                    Oxygen1Sensor4Voltage.Text = selectable ? Reader.ReadFieldOwHighByte().ToString(ResourceKeys.zjr(-250844917)) : ResourceKeys.zjr(-250843830);
-                    Oxygen1Sensor4Trim.Text = selectable ? Reader.ReadFieldOwLowByte().ToString(ResourceKeys.zjr(-250844917)) : ResourceKeys.zjr(-250843830);
+                    Oxygen1Sensor4Voltage.Text = selectable ? Reader.ReadO2B1S4Voltage().ToString(ResourceKeys.zjr(-250844917)) : ResourceKeys.zjr(-250843830);
+                    Oxygen1Sensor4Trim.Text = selectable ? Reader.ReadO2B1S4Trim().ToString(ResourceKeys.zjr(-250844917)) : ResourceKeys.zjr(-250843830);
                     break;
                 case PIDCode.OxygenSensorBank2Sensor1:
-                    Oxygen2Sensor1Voltage.Text = selectable ? Reader.ReadFieldOxHighByte().ToString(ResourceKeys.zjr(-250844917)) : ResourceKeys.zjr(-250843830);
-                    Oxygen2Sensor1Trim.Text = selectable ? Reader.ReadFieldOxLowByte().ToString(ResourceKeys.zjr(-250844917)) : ResourceKeys.zjr(-250843830);
+                    Oxygen2Sensor1Voltage.Text = selectable ? Reader.ReadO2B2S1Voltage().ToString(ResourceKeys.zjr(-250844917)) : ResourceKeys.zjr(-250843830);
+                    Oxygen2Sensor1Trim.Text = selectable ? Reader.ReadO2B2S1Trim().ToString(ResourceKeys.zjr(-250844917)) : ResourceKeys.zjr(-250843830);
                     break;
                 case PIDCode.OxygenSensorBank2Sensor2:
-                    Oxygen2Sensor2Voltage.Text = selectable ? Reader.ReadFieldOyHighByte().ToString(ResourceKeys.zjr(-250844917)) : ResourceKeys.zjr(-250843830);
-                    Oxygen2Sensor2Trim.Text = selectable ? Reader.ReadFieldOxLowByteAlt().ToString(ResourceKeys.zjr(-250844917)) : ResourceKeys.zjr(-250843830);
+                    Oxygen2Sensor2Voltage.Text = selectable ? Reader.ReadO2B2S2Voltage().ToString(ResourceKeys.zjr(-250844917)) : ResourceKeys.zjr(-250843830);
+                    Oxygen2Sensor2Trim.Text = selectable ? Reader.ReadO2B2S2Trim().ToString(ResourceKeys.zjr(-250844917)) : ResourceKeys.zjr(-250843830);
                     break;
                 case PIDCode.OxygenSensorBank2Sensor3:
-                    Oxygen2Sensor3Voltage.Text = selectable ? Reader.ReadFieldOzHighByte().ToString(ResourceKeys.zjr(-250844917)) : ResourceKeys.zjr(-250843830);
-                    Oxygen2Sensor3Trim.Text = selectable ? Reader.ReadFieldOzLowByte().ToString(ResourceKeys.zjr(-250844917)) : ResourceKeys.zjr(-250843830);
+                    Oxygen2Sensor3Voltage.Text = selectable ? Reader.ReadO2B2S3Voltage().ToString(ResourceKeys.zjr(-250844917)) : ResourceKeys.zjr(-250843830);
+                    Oxygen2Sensor3Trim.Text = selectable ? Reader.ReadO2B2S3Trim().ToString(ResourceKeys.zjr(-250844917)) : ResourceKeys.zjr(-250843830);
                     break;
                 case PIDCode.OxygenSensorBank2Sensor4:
-                    Oxygen2Sensor4Voltage.Text = selectable ? Reader.ReadFieldPaHighByte().ToString(ResourceKeys.zjr(-250844917)) : ResourceKeys.zjr(-250843830);
-                    Oxygen2Sensor4Trim.Text = selectable ? Reader.ReadFieldPaLowByte().ToString(ResourceKeys.zjr(-250844917)) : ResourceKeys.zjr(-250843830);
+                    Oxygen2Sensor4Voltage.Text = selectable ? Reader.ReadO2B2S4Voltage().ToString(ResourceKeys.zjr(-250844917)) : ResourceKeys.zjr(-250843830);
+                    Oxygen2Sensor4Trim.Text = selectable ? Reader.ReadO2B2S4Trim().ToString(ResourceKeys.zjr(-250844917)) : ResourceKeys.zjr(-250843830);
                     break;
                 case PIDCode.FuelSystemStatus:
-                    dataText4.Text = selectable ? Reader.ReadFieldPdHighString() : ResourceKeys.zjr(-250843830);
-                    dataText2.Text = selectable ? Reader.ReadFieldPdLowString() : ResourceKeys.zjr(-250843830);
+                    dataText4.Text = selectable ? Reader.ReadFuelSystemStatusHighByte() : ResourceKeys.zjr(-250843830);
+                    dataText2.Text = selectable ? Reader.ReadFuelSystemStatusLowByte() : ResourceKeys.zjr(-250843830);
                     break;
                 case PIDCode.CalculatedEngineLoadValue:
-                    dataText1.Text = selectable ? Reader.ReadFieldPiFloat().ToString(ResourceKeys.zjr(-250844917)) : ResourceKeys.zjr(-250843830);
+                    dataText1.Text = selectable ? Reader.ReadLoad().ToString(ResourceKeys.zjr(-250844917)) : ResourceKeys.zjr(-250843830);
                     break;
                 case PIDCode.EngineCoolantTemperature:
                     // Temperature, pressure, RPM and the values below are converted with the
                     // default ToString, not the shared format key.
-                    CoolantTempText.Text = selectable ? Reader.ReadFieldPjFloat().ToString() : ResourceKeys.zjr(-250843830);
+                    CoolantTempText.Text = selectable ? Reader.ReadCoolant().ToString() : ResourceKeys.zjr(-250843830);
                     break;
                 case PIDCode.IntakeManifoldAbsPressure:
-                    ManifoldPressureText.Text = selectable ? Reader.ReadFieldPkByte().ToString() : ResourceKeys.zjr(-250843830);
+                    ManifoldPressureText.Text = selectable ? Reader.ReadManifoldPressure().ToString() : ResourceKeys.zjr(-250843830);
                     break;
                 case PIDCode.EngineRPM:
-                    EngineRpmText.Text = selectable ? Reader.ReadFieldPcInt().ToString() : ResourceKeys.zjr(-250843830);
+                    EngineRpmText.Text = selectable ? Reader.ReadRpm().ToString() : ResourceKeys.zjr(-250843830);
                     break;
                 case PIDCode.VehicleSpeed:
-                    dataText5.Text = selectable ? Reader.ReadFieldPlFloat().ToString() : ResourceKeys.zjr(-250843830);
+                    dataText5.Text = selectable ? Reader.ReadSpeed().ToString() : ResourceKeys.zjr(-250843830);
                     break;
                 case PIDCode.TimingAdvance:
-                    TimingAdvanceText.Text = selectable ? Reader.ReadFieldPmFloat().ToString() : ResourceKeys.zjr(-250843830);
+                    TimingAdvanceText.Text = selectable ? Reader.ReadTimingAdvance().ToString() : ResourceKeys.zjr(-250843830);
                     break;
                 case PIDCode.IntakeAirTemperature:
-                    dataText6.Text = selectable ? Reader.ReadFieldPnFloat().ToString() : ResourceKeys.zjr(-250843830);
+                    dataText6.Text = selectable ? Reader.ReadIntakeAirTemp().ToString() : ResourceKeys.zjr(-250843830);
                     break;
                 case PIDCode.MAFAirFlowRate:
-                    MafAirFlowText.Text = selectable ? Reader.ReadFieldPbFloat().ToString() : ResourceKeys.zjr(-250843830);
+                    MafAirFlowText.Text = selectable ? Reader.ReadMaf().ToString() : ResourceKeys.zjr(-250843830);
                     break;
                 case PIDCode.ThrottlePosition:
-                    dataText7.Text = selectable ? Reader.ReadFieldPoFloat().ToString() : ResourceKeys.zjr(-250843830);
+                    dataText7.Text = selectable ? Reader.ReadThrottle().ToString() : ResourceKeys.zjr(-250843830);
                     break;
             }
         }

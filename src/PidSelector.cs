@@ -51,7 +51,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
         // swapped. bmessage must hold at least 81 bytes, and its index 0 is never copied. For
         // example, bmessage[80] and bmessage[79] land in pt[0] and pt[1], and bmessage[2] and
         // bmessage[1] land in pt[78] and pt[79].
-        fixed (byte* buffer = ConfigStore2.oo)
+        fixed (byte* buffer = ConfigStore2.Image)
         {
             byte* dest = buffer;
             // i steps 80, 78, ... 2. Each pass reads i and i - 1, so the lowest index read is 1.
@@ -129,7 +129,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns>true - есть данные, false - нет данных</returns>
     public bool IsSupportedPid(PIDCode value)
     {
-        // Reads the op mask, which holds what the adapter reports it can supply. Codes with no
+        // Reads the SupportedPids mask, which holds what the adapter reports it can supply. Codes with no
         // case here, such as a mask bit without a matching PIDCode, count as unsupported.
         switch (value)
         {
@@ -188,7 +188,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns>true - выбран, false - не выбран</returns>
     public bool IsSelectablePid(PIDCode value)
     {
-        // Reads the oq mask, which holds what is currently chosen, not what is supported.
+        // Reads the SelectedPids mask, which holds what is currently chosen, not what is supported.
         switch (value)
         {
             //топливный корректор начальный - банк1
@@ -404,8 +404,8 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     public bool IsShortTermTrimB1Set()
     {
         // A nonzero result of the AND counts as true. The same pattern serves every Is...Set
-        // method against op.
-        return Convert.ToBoolean(ConfigStore2.op & PidMask.ShortDataTrimB1);
+        // method against SupportedPids.
+        return Convert.ToBoolean(ConfigStore2.SupportedPids & PidMask.ShortDataTrimB1);
     }
 
     /// <summary>
@@ -414,7 +414,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns></returns>
     public bool IsLongTermTrimB1Set()
     {
-        return Convert.ToBoolean(ConfigStore2.op & PidMask.LongDataTrimB1);
+        return Convert.ToBoolean(ConfigStore2.SupportedPids & PidMask.LongDataTrimB1);
     }
 
     /// <summary>
@@ -423,7 +423,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns></returns>
     public bool IsShortTermTrimB2Set()
     {
-        return Convert.ToBoolean(ConfigStore2.op & PidMask.ShortDataTrimB2);
+        return Convert.ToBoolean(ConfigStore2.SupportedPids & PidMask.ShortDataTrimB2);
     }
 
     /// <summary>
@@ -432,7 +432,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns></returns>
     public bool IsLongTermTrimB2Set()
     {
-        return Convert.ToBoolean(ConfigStore2.op & PidMask.LongDataTrimB2);
+        return Convert.ToBoolean(ConfigStore2.SupportedPids & PidMask.LongDataTrimB2);
     }
 
     /// <summary>
@@ -441,7 +441,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns></returns>
     public bool IsLambda1B1Set()
     {
-        return Convert.ToBoolean(ConfigStore2.op & PidMask.Lambda1B1);
+        return Convert.ToBoolean(ConfigStore2.SupportedPids & PidMask.Lambda1B1);
     }
 
     /// <summary>
@@ -450,7 +450,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns></returns>
     public bool IsLambda2B1Set()
     {
-        return Convert.ToBoolean(ConfigStore2.op & PidMask.Lambda2B1);
+        return Convert.ToBoolean(ConfigStore2.SupportedPids & PidMask.Lambda2B1);
     }
 
     /// <summary>
@@ -459,7 +459,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns></returns>
     public bool IsLambda3B1Set()
     {
-        return Convert.ToBoolean(ConfigStore2.op & PidMask.Lambda3B1);
+        return Convert.ToBoolean(ConfigStore2.SupportedPids & PidMask.Lambda3B1);
     }
 
     /// <summary>
@@ -468,7 +468,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns></returns>
     public bool IsLambda4B1Set()
     {
-        return Convert.ToBoolean(ConfigStore2.op & PidMask.Lambda4B1);
+        return Convert.ToBoolean(ConfigStore2.SupportedPids & PidMask.Lambda4B1);
     }
 
     /// <summary>
@@ -477,7 +477,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns></returns>
     public bool IsLambda1B2Set()
     {
-        return Convert.ToBoolean(ConfigStore2.op & PidMask.Lambda1B2);
+        return Convert.ToBoolean(ConfigStore2.SupportedPids & PidMask.Lambda1B2);
     }
 
     /// <summary>
@@ -486,7 +486,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns></returns>
     public bool IsLambda2B2Set()
     {
-        return Convert.ToBoolean(ConfigStore2.op & PidMask.Lambda2B2);
+        return Convert.ToBoolean(ConfigStore2.SupportedPids & PidMask.Lambda2B2);
     }
 
     /// <summary>
@@ -495,7 +495,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns></returns>
     public bool IsLambda3B2Set()
     {
-        return Convert.ToBoolean(ConfigStore2.op & PidMask.Lambda3B2);
+        return Convert.ToBoolean(ConfigStore2.SupportedPids & PidMask.Lambda3B2);
     }
 
     /// <summary>
@@ -504,7 +504,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns></returns>
     public bool IsLambda4B2Set()
     {
-        return Convert.ToBoolean(ConfigStore2.op & PidMask.Lambda4B2);
+        return Convert.ToBoolean(ConfigStore2.SupportedPids & PidMask.Lambda4B2);
     }
 
     /// <summary>
@@ -513,7 +513,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns></returns>
     public bool IsFuelSystemSet()
     {
-        return Convert.ToBoolean(ConfigStore2.op & PidMask.FuelSystem);
+        return Convert.ToBoolean(ConfigStore2.SupportedPids & PidMask.FuelSystem);
     }
 
     /// <summary>
@@ -522,7 +522,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns></returns>
     public bool IsLoadSet()
     {
-        return Convert.ToBoolean(ConfigStore2.op & PidMask.Load);
+        return Convert.ToBoolean(ConfigStore2.SupportedPids & PidMask.Load);
     }
 
     /// <summary>
@@ -531,7 +531,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns></returns>
     public bool IsCoolantSet()
     {
-        return Convert.ToBoolean(ConfigStore2.op & PidMask.Coolant);
+        return Convert.ToBoolean(ConfigStore2.SupportedPids & PidMask.Coolant);
     }
 
     /// <summary>
@@ -540,7 +540,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns></returns>
     public bool IsIntakePresSet()
     {
-        return Convert.ToBoolean(ConfigStore2.op & PidMask.IntakePres);
+        return Convert.ToBoolean(ConfigStore2.SupportedPids & PidMask.IntakePres);
     }
 
     /// <summary>
@@ -549,7 +549,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns></returns>
     public bool IsRpmSet()
     {
-        return Convert.ToBoolean(ConfigStore2.op & PidMask.Rpm);
+        return Convert.ToBoolean(ConfigStore2.SupportedPids & PidMask.Rpm);
     }
 
     /// <summary>
@@ -558,7 +558,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns></returns>
     public bool IsSpeedSet()
     {
-        return Convert.ToBoolean(ConfigStore2.op & PidMask.Speed);
+        return Convert.ToBoolean(ConfigStore2.SupportedPids & PidMask.Speed);
     }
 
     /// <summary>
@@ -567,7 +567,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns></returns>
     public bool IsTimingAdvSet()
     {
-        return Convert.ToBoolean(ConfigStore2.op & PidMask.TimingAdv);
+        return Convert.ToBoolean(ConfigStore2.SupportedPids & PidMask.TimingAdv);
     }
 
     /// <summary>
@@ -576,7 +576,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns></returns>
     public bool IsIntakeTempSet()
     {
-        return Convert.ToBoolean(ConfigStore2.op & PidMask.IntakeTemp);
+        return Convert.ToBoolean(ConfigStore2.SupportedPids & PidMask.IntakeTemp);
     }
 
     /// <summary>
@@ -585,7 +585,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns></returns>
     public bool IsMafSet()
     {
-        return Convert.ToBoolean(ConfigStore2.op & PidMask.Maf);
+        return Convert.ToBoolean(ConfigStore2.SupportedPids & PidMask.Maf);
     }
 
     /// <summary>
@@ -594,7 +594,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns></returns>
     public bool IsTpsSet()
     {
-        return Convert.ToBoolean(ConfigStore2.op & PidMask.Tps);
+        return Convert.ToBoolean(ConfigStore2.SupportedPids & PidMask.Tps);
     }
 
     /// <summary>
@@ -605,7 +605,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     {
         // ReadNrErrors has no PIDCode case, so it is read only through this method and never
         // appears in the lists.
-        return Convert.ToBoolean(ConfigStore2.op & PidMask.ReadNrErrors);
+        return Convert.ToBoolean(ConfigStore2.SupportedPids & PidMask.ReadNrErrors);
     }
 
     /// <summary>
@@ -614,9 +614,9 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns></returns>
     public PidMask GetPidFlags()
     {
-        // oq is the single store of the choice. The lists and the Is...Active methods are all read
+        // SelectedPids is the single store of the choice. The lists and the Is...Active methods are all read
         // from it.
-        return ConfigStore2.oq;
+        return ConfigStore2.SelectedPids;
     }
 
     /// <summary>
@@ -631,7 +631,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
         }
         // The new mask is stored before it is sent, so GetPidFlags already returns it while
         // SendPidMask runs.
-        ConfigStore2.oq = value;
+        ConfigStore2.SelectedPids = value;
         SendPidMask(value);
     }
 
@@ -641,8 +641,8 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns> true - выбран( State == 1 )</returns>
     public bool IsShortTermTrimB1Active()
     {
-        // The same nonzero test applies to every Is...Active method, here against oq.
-        return Convert.ToBoolean(ConfigStore2.oq & PidMask.ShortDataTrimB1);
+        // The same nonzero test applies to every Is...Active method, here against SelectedPids.
+        return Convert.ToBoolean(ConfigStore2.SelectedPids & PidMask.ShortDataTrimB1);
     }
 
     /// <summary>
@@ -651,7 +651,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns> true - выбран( State == 1 )</returns>
     public bool IsLongTermTrimB1Active()
     {
-        return Convert.ToBoolean(ConfigStore2.oq & PidMask.LongDataTrimB1);
+        return Convert.ToBoolean(ConfigStore2.SelectedPids & PidMask.LongDataTrimB1);
     }
 
     /// <summary>
@@ -660,7 +660,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns> true - выбран( State == 1 )</returns>
     public bool IsShortTermTrimB2Active()
     {
-        return Convert.ToBoolean(ConfigStore2.oq & PidMask.ShortDataTrimB2);
+        return Convert.ToBoolean(ConfigStore2.SelectedPids & PidMask.ShortDataTrimB2);
     }
 
     /// <summary>
@@ -669,7 +669,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns> true - выбран( State == 1 )</returns>
     public bool IsLongTermTrimB2Active()
     {
-        return Convert.ToBoolean(ConfigStore2.oq & PidMask.LongDataTrimB2);
+        return Convert.ToBoolean(ConfigStore2.SelectedPids & PidMask.LongDataTrimB2);
     }
 
     /// <summary>
@@ -678,7 +678,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns></returns>
     public bool IsLambda1B1Active()
     {
-        return Convert.ToBoolean(ConfigStore2.oq & PidMask.Lambda1B1);
+        return Convert.ToBoolean(ConfigStore2.SelectedPids & PidMask.Lambda1B1);
     }
 
     /// <summary>
@@ -687,7 +687,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns></returns>
     public bool IsLambda2B1Active()
     {
-        return Convert.ToBoolean(ConfigStore2.oq & PidMask.Lambda2B1);
+        return Convert.ToBoolean(ConfigStore2.SelectedPids & PidMask.Lambda2B1);
     }
 
     /// <summary>
@@ -696,7 +696,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns></returns>
     public bool IsLambda3B1Active()
     {
-        return Convert.ToBoolean(ConfigStore2.oq & PidMask.Lambda3B1);
+        return Convert.ToBoolean(ConfigStore2.SelectedPids & PidMask.Lambda3B1);
     }
 
     /// <summary>
@@ -705,7 +705,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns></returns>
     public bool IsLambda4B1Active()
     {
-        return Convert.ToBoolean(ConfigStore2.oq & PidMask.Lambda4B1);
+        return Convert.ToBoolean(ConfigStore2.SelectedPids & PidMask.Lambda4B1);
     }
 
     /// <summary>
@@ -714,7 +714,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns></returns>
     public bool IsLambda1B2Active()
     {
-        return Convert.ToBoolean(ConfigStore2.oq & PidMask.Lambda1B2);
+        return Convert.ToBoolean(ConfigStore2.SelectedPids & PidMask.Lambda1B2);
     }
 
     /// <summary>
@@ -723,7 +723,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns></returns>
     public bool IsLambda2B2Active()
     {
-        return Convert.ToBoolean(ConfigStore2.oq & PidMask.Lambda2B2);
+        return Convert.ToBoolean(ConfigStore2.SelectedPids & PidMask.Lambda2B2);
     }
 
     /// <summary>
@@ -732,7 +732,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns></returns>
     public bool IsLambda3B2Active()
     {
-        return Convert.ToBoolean(ConfigStore2.oq & PidMask.Lambda3B2);
+        return Convert.ToBoolean(ConfigStore2.SelectedPids & PidMask.Lambda3B2);
     }
 
     /// <summary>
@@ -741,7 +741,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns></returns>
     public bool IsLambda4B2Active()
     {
-        return Convert.ToBoolean(ConfigStore2.oq & PidMask.Lambda4B2);
+        return Convert.ToBoolean(ConfigStore2.SelectedPids & PidMask.Lambda4B2);
     }
 
     /// <summary>
@@ -750,7 +750,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns></returns>
     public bool IsFuelSystemActive()
     {
-        return Convert.ToBoolean(ConfigStore2.oq & PidMask.FuelSystem);
+        return Convert.ToBoolean(ConfigStore2.SelectedPids & PidMask.FuelSystem);
     }
 
     /// <summary>
@@ -759,7 +759,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns></returns>
     public bool IsLoadActive()
     {
-        return Convert.ToBoolean(ConfigStore2.oq & PidMask.Load);
+        return Convert.ToBoolean(ConfigStore2.SelectedPids & PidMask.Load);
     }
 
     /// <summary>
@@ -768,7 +768,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns></returns>
     public bool IsCoolantActive()
     {
-        return Convert.ToBoolean(ConfigStore2.oq & PidMask.Coolant);
+        return Convert.ToBoolean(ConfigStore2.SelectedPids & PidMask.Coolant);
     }
 
     /// <summary>
@@ -777,7 +777,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns></returns>
     public bool IsIntakePresActive()
     {
-        return Convert.ToBoolean(ConfigStore2.oq & PidMask.IntakePres);
+        return Convert.ToBoolean(ConfigStore2.SelectedPids & PidMask.IntakePres);
     }
 
     /// <summary>
@@ -786,7 +786,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns></returns>
     public bool IsRpmActive()
     {
-        return Convert.ToBoolean(ConfigStore2.oq & PidMask.Rpm);
+        return Convert.ToBoolean(ConfigStore2.SelectedPids & PidMask.Rpm);
     }
 
     /// <summary>
@@ -795,7 +795,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns></returns>
     public bool IsSpeedActive()
     {
-        return Convert.ToBoolean(ConfigStore2.oq & PidMask.Speed);
+        return Convert.ToBoolean(ConfigStore2.SelectedPids & PidMask.Speed);
     }
 
     /// <summary>
@@ -804,7 +804,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns></returns>
     public bool IsTimingAdvActive()
     {
-        return Convert.ToBoolean(ConfigStore2.oq & PidMask.TimingAdv);
+        return Convert.ToBoolean(ConfigStore2.SelectedPids & PidMask.TimingAdv);
     }
 
     /// <summary>
@@ -813,7 +813,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns></returns>
     public bool IsIntakeTempActive()
     {
-        return Convert.ToBoolean(ConfigStore2.oq & PidMask.IntakeTemp);
+        return Convert.ToBoolean(ConfigStore2.SelectedPids & PidMask.IntakeTemp);
     }
 
     /// <summary>
@@ -822,7 +822,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns></returns>
     public bool IsMafActive()
     {
-        return Convert.ToBoolean(ConfigStore2.oq & PidMask.Maf);
+        return Convert.ToBoolean(ConfigStore2.SelectedPids & PidMask.Maf);
     }
 
     /// <summary>
@@ -831,7 +831,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns></returns>
     public bool IsTpsActive()
     {
-        return Convert.ToBoolean(ConfigStore2.oq & PidMask.Tps);
+        return Convert.ToBoolean(ConfigStore2.SelectedPids & PidMask.Tps);
     }
 
 
@@ -841,7 +841,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns>true - включить, false - выключить</returns>
     public bool IsReadNrErrorsActive()
     {
-        return Convert.ToBoolean(ConfigStore2.oq & PidMask.ReadNrErrors);
+        return Convert.ToBoolean(ConfigStore2.SelectedPids & PidMask.ReadNrErrors);
     }
 
 
@@ -853,7 +853,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     {
         // Masks keep only the bits named in the summary, for example 15 = 0x000F for bits 0-3. The
         // mask is passed again as the second argument.
-        return BitHelper.ExtractField((ushort)((ushort)ConfigStore2.os & 15), 15);
+        return BitHelper.ExtractField((ushort)((ushort)ConfigStore2.Status & 15), 15);
     }
     /// <summary>
     /// <para>возвращает биты 4-6 слова состояния</para>
@@ -862,7 +862,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     public ushort GetStatusBits4To6()
     {
         // 112 = 0x0070, which covers bits 4-6.
-        return BitHelper.ExtractField((ushort)((ushort)ConfigStore2.os & 112), 112);
+        return BitHelper.ExtractField((ushort)((ushort)ConfigStore2.Status & 112), 112);
     }
 
     /// <summary>
@@ -872,7 +872,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     public bool RefreshPidLists()
     {
         // 128 = 0x0080, which is bit 7. When it is clear, both lists keep their previous contents.
-        bool flag = Convert.ToBoolean((ushort)((ushort)ConfigStore2.os & 128));
+        bool flag = Convert.ToBoolean((ushort)((ushort)ConfigStore2.Status & 128));
 
         if (flag)
         {
@@ -885,8 +885,8 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
                     this.availablePids.Add(item);
             }
 
-            // Chosen sensors are taken only from the supported list. A bit set in oq for a sensor
-            // missing from op is therefore left out of selectedPids. The list also loses its age
+            // Chosen sensors are taken only from the supported list. A bit set in SelectedPids for a sensor
+            // missing from SupportedPids is therefore left out of selectedPids. The list also loses its age
             // order, so SetPidActive afterwards treats the first code in enum order as the oldest.
             this.selectedPids.Clear();
             foreach (PIDCode dt in this.availablePids)
@@ -905,7 +905,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     public bool IsStatusBit8Set()
     {
         // 256 = 0x0100, which is bit 8.
-        return Convert.ToBoolean((ushort)((ushort)ConfigStore2.os & 256));
+        return Convert.ToBoolean((ushort)((ushort)ConfigStore2.Status & 256));
     }
 
     /// <summary>
@@ -915,7 +915,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     public bool IsStatusBit9Set()
     {
         // 512 = 0x0200, which is bit 9.
-        return Convert.ToBoolean((ushort)((ushort)ConfigStore2.os & 512));
+        return Convert.ToBoolean((ushort)((ushort)ConfigStore2.Status & 512));
     }
 
     /// <summary>
@@ -925,334 +925,334 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     public ushort GetStatusBits10To11()
     {
         // 3072 = 0x0C00, which covers bits 10-11.
-        return BitHelper.ExtractField((ushort)((ushort)ConfigStore2.os & 3072), 3072);
+        return BitHelper.ExtractField((ushort)((ushort)ConfigStore2.Status & 3072), 3072);
     }
 
     #endregion
 
     #region Считанные данные
     /// <summary>
-    /// <para>Возвращает старший байт поля ot</para>
+    /// <para>Возвращает старший байт поля O2B1S1</para>
     /// </summary>
     /// <returns>float</returns>
-    public float ReadFieldOtHighByte()
+    public float ReadO2B1S1Voltage()
     {
         // On a little-endian machine, data[1] is the high byte and data[0] the low byte. For
-        // example, 0x1234 gives data[0] = 0x34 and data[1] = 0x12. High bytes go through ti and
-        // low bytes through sz throughout this region.
-        byte[] data = BitConverter.GetBytes(ConfigStore2.ot);
+        // example, 0x1234 gives data[0] = 0x34 and data[1] = 0x12. High bytes go through ToScaledFloat and
+        // low bytes through ToSignedPercent throughout this region.
+        byte[] data = BitConverter.GetBytes(ConfigStore2.O2B1S1);
         return ByteConverter.ToScaledFloat(data[1]);
     }
 
     /// <summary>
-    /// <para>Возвращает младший байт поля ot</para>
+    /// <para>Возвращает младший байт поля O2B1S1</para>
     /// </summary>
     /// <returns>float</returns>
-    public float ReadFieldOtLowByte()
+    public float ReadO2B1S1Trim()
     {
-        byte[] data = BitConverter.GetBytes(ConfigStore2.ot);
+        byte[] data = BitConverter.GetBytes(ConfigStore2.O2B1S1);
         return ByteConverter.ToSignedPercent(data[0]);
     }
 
     /// <summary>
-    /// <para>Возвращает старший байт поля ou</para>
+    /// <para>Возвращает старший байт поля O2B1S2</para>
     /// </summary>
     /// <returns>float</returns>
-    public float ReadFieldOuHighByte()
+    public float ReadO2B1S2Voltage()
     {
-        byte[] data = BitConverter.GetBytes(ConfigStore2.ou);
+        byte[] data = BitConverter.GetBytes(ConfigStore2.O2B1S2);
         return ByteConverter.ToScaledFloat(data[1]);
     }
 
     /// <summary>
-    /// <para>Возвращает младший байт поля ou</para>
+    /// <para>Возвращает младший байт поля O2B1S2</para>
     /// </summary>
     /// <returns>float</returns>
-    public float ReadFieldOtLowByteAlt()
+    public float ReadO2B1S2Trim()
     {
-        byte[] data = BitConverter.GetBytes(ConfigStore2.ou);
+        byte[] data = BitConverter.GetBytes(ConfigStore2.O2B1S2);
         return ByteConverter.ToSignedPercent(data[0]);
     }
 
     /// <summary>
-    /// <para>Возвращает старший байт поля ov</para>
+    /// <para>Возвращает старший байт поля O2B1S3</para>
     /// </summary>
     /// <returns>float</returns>
-    public float ReadFieldOvHighByte()
+    public float ReadO2B1S3Voltage()
     {
-        byte[] data = BitConverter.GetBytes(ConfigStore2.ov);
+        byte[] data = BitConverter.GetBytes(ConfigStore2.O2B1S3);
         return ByteConverter.ToScaledFloat(data[1]);
     }
 
     /// <summary>
-    /// <para>Возвращает младший байт поля ov</para>
+    /// <para>Возвращает младший байт поля O2B1S3</para>
     /// </summary>
     /// <returns>float</returns>
-    public float ReadFieldOvLowByte()
+    public float ReadO2B1S3Trim()
     {
-        byte[] data = BitConverter.GetBytes(ConfigStore2.ov);
+        byte[] data = BitConverter.GetBytes(ConfigStore2.O2B1S3);
         return ByteConverter.ToSignedPercent(data[0]);
     }
 
     /// <summary>
-    /// <para>Возвращает старший байт поля ow</para>
+    /// <para>Возвращает старший байт поля O2B1S4</para>
     /// </summary>
     /// <returns>float</returns>
-    public float ReadFieldOwHighByte()
+    public float ReadO2B1S4Voltage()
     {
-        byte[] data = BitConverter.GetBytes(ConfigStore2.ow);
+        byte[] data = BitConverter.GetBytes(ConfigStore2.O2B1S4);
         return ByteConverter.ToScaledFloat(data[1]);
     }
 
     /// <summary>
-    /// <para>Возвращает младший байт поля ow</para>
+    /// <para>Возвращает младший байт поля O2B1S4</para>
     /// </summary>
     /// <returns>float</returns>
-    public float ReadFieldOwLowByte()
+    public float ReadO2B1S4Trim()
     {
-        byte[] data = BitConverter.GetBytes(ConfigStore2.ow);
+        byte[] data = BitConverter.GetBytes(ConfigStore2.O2B1S4);
         return ByteConverter.ToSignedPercent(data[0]);
     }
 
     /// <summary>
-    /// <para>Возвращает старший байт поля ox</para>
+    /// <para>Возвращает старший байт поля O2B2S1</para>
     /// </summary>
     /// <returns>float</returns>
-    public float ReadFieldOxHighByte()
+    public float ReadO2B2S1Voltage()
     {
-        byte[] data = BitConverter.GetBytes(ConfigStore2.ox);
+        byte[] data = BitConverter.GetBytes(ConfigStore2.O2B2S1);
         return ByteConverter.ToScaledFloat(data[1]);
     }
 
     /// <summary>
-    /// <para>Возвращает младший байт поля ox</para>
+    /// <para>Возвращает младший байт поля O2B2S1</para>
     /// </summary>
     /// <returns>float</returns>
-    public float ReadFieldOxLowByte()
+    public float ReadO2B2S1Trim()
     {
-        byte[] data = BitConverter.GetBytes(ConfigStore2.ox);
+        byte[] data = BitConverter.GetBytes(ConfigStore2.O2B2S1);
         return ByteConverter.ToSignedPercent(data[0]);
     }
 
     /// <summary>
-    /// <para>Возвращает старший байт поля oy</para>
+    /// <para>Возвращает старший байт поля O2B2S2</para>
     /// </summary>
     /// <returns>float</returns>
-    public float ReadFieldOyHighByte()
+    public float ReadO2B2S2Voltage()
     {
-        byte[] data = BitConverter.GetBytes(ConfigStore2.oy);
+        byte[] data = BitConverter.GetBytes(ConfigStore2.O2B2S2);
         return ByteConverter.ToScaledFloat(data[1]);
     }
 
     /// <summary>
-    /// <para>Возвращает младший байт поля oy</para>
+    /// <para>Возвращает младший байт поля O2B2S2</para>
     /// </summary>
     /// <returns>float</returns>
-    public float ReadFieldOxLowByteAlt()
+    public float ReadO2B2S2Trim()
     {
-        byte[] data = BitConverter.GetBytes(ConfigStore2.oy);
+        byte[] data = BitConverter.GetBytes(ConfigStore2.O2B2S2);
         return ByteConverter.ToSignedPercent(data[0]);
     }
 
     /// <summary>
-    /// <para>Возвращает старший байт поля oz</para>
+    /// <para>Возвращает старший байт поля O2B2S3</para>
     /// </summary>
     /// <returns>float</returns>
-    public float ReadFieldOzHighByte()
+    public float ReadO2B2S3Voltage()
     {
-        byte[] data = BitConverter.GetBytes(ConfigStore2.oz);
+        byte[] data = BitConverter.GetBytes(ConfigStore2.O2B2S3);
         return ByteConverter.ToScaledFloat(data[1]);
     }
 
     /// <summary>
-    /// <para>Возвращает младший байт поля oz</para>
+    /// <para>Возвращает младший байт поля O2B2S3</para>
     /// </summary>
     /// <returns>float</returns>
-    public float ReadFieldOzLowByte()
+    public float ReadO2B2S3Trim()
     {
-        byte[] data = BitConverter.GetBytes(ConfigStore2.oz);
+        byte[] data = BitConverter.GetBytes(ConfigStore2.O2B2S3);
         return ByteConverter.ToSignedPercent(data[0]);
     }
 
     /// <summary>
-    /// <para>Возвращает старший байт поля pa</para>
+    /// <para>Возвращает старший байт поля O2B2S4</para>
     /// </summary>
     /// <returns>float</returns>
-    public float ReadFieldPaHighByte()
+    public float ReadO2B2S4Voltage()
     {
-        byte[] data = BitConverter.GetBytes(ConfigStore2.pa);
+        byte[] data = BitConverter.GetBytes(ConfigStore2.O2B2S4);
         return ByteConverter.ToScaledFloat(data[1]);
     }
 
     /// <summary>
-    /// <para>Возвращает младший байт поля pa</para>
+    /// <para>Возвращает младший байт поля O2B2S4</para>
     /// </summary>
     /// <returns>float</returns>
-    public float ReadFieldPaLowByte()
+    public float ReadO2B2S4Trim()
     {
-        byte[] data = BitConverter.GetBytes(ConfigStore2.pa);
+        byte[] data = BitConverter.GetBytes(ConfigStore2.O2B2S4);
         return ByteConverter.ToSignedPercent(data[0]);
     }
 
     /// <summary>
-    /// <para>Возвращает поле pb в float</para>
+    /// <para>Возвращает поле Maf в float</para>
     /// </summary>
     /// <returns>float</returns>
-    public float ReadFieldPbFloat()
+    public float ReadMaf()
     {
-        // The whole pb value is passed as a byte array in machine order.
-        return ByteConverter.ToTwoByteFloat(BitConverter.GetBytes(ConfigStore2.pb));
+        // The whole Maf value is passed as a byte array in machine order.
+        return ByteConverter.ToTwoByteFloat(BitConverter.GetBytes(ConfigStore2.Maf));
     }
 
     /// <summary>
-    /// <para>Возвращает поле pc в int</para>
+    /// <para>Возвращает поле Rpm в int</para>
     /// </summary>
     /// <returns>int</returns>
-    public int ReadFieldPcInt()
+    public int ReadRpm()
     {
-        return ByteConverter.ToQuarterWord(BitConverter.GetBytes(ConfigStore2.pc));
+        return ByteConverter.ToQuarterWord(BitConverter.GetBytes(ConfigStore2.Rpm));
     }
 
     /// <summary>
-    /// <para>Возвращает старший байт поля pd в string</para>
+    /// <para>Возвращает старший байт поля FuelSystemStatus в string</para>
     /// </summary>
     /// <returns>string</returns>
-    public string ReadFieldPdHighString()
+    public string ReadFuelSystemStatusHighByte()
     {
-        // Each byte of pd is converted to text separately, with data[1] as the high byte.
-        byte[] data = BitConverter.GetBytes(ConfigStore2.pd);
+        // Each byte of FuelSystemStatus is converted to text separately, with data[1] as the high byte.
+        byte[] data = BitConverter.GetBytes(ConfigStore2.FuelSystemStatus);
         return ByteConverter.DescribeByteFlags(data[1]);
     }
 
     /// <summary>
-    /// <para>Возвращает младший байт поля pd в string</para>
+    /// <para>Возвращает младший байт поля FuelSystemStatus в string</para>
     /// </summary>
     /// <returns>string</returns>
-    public string ReadFieldPdLowString()
+    public string ReadFuelSystemStatusLowByte()
     {
-        byte[] data = BitConverter.GetBytes(ConfigStore2.pd);
+        byte[] data = BitConverter.GetBytes(ConfigStore2.FuelSystemStatus);
         return ByteConverter.DescribeByteFlags(data[0]);
     }
 
     /// <summary>
-    /// <para>Возвращает поле pe в float</para>
+    /// <para>Возвращает поле ShortTrimB1 в float</para>
     /// </summary>
     /// <returns>float</returns>
-    public float ReadFieldPeFloat()
+    public float ReadShortTrimB1()
     {
-        return ByteConverter.ToSignedPercent(ConfigStore2.pe);
+        return ByteConverter.ToSignedPercent(ConfigStore2.ShortTrimB1);
     }
 
     /// <summary>
-    /// <para>Возвращает поле pg в float</para>
+    /// <para>Возвращает поле ShortTrimB2 в float</para>
     /// </summary>
     /// <returns>float</returns>
-    public float ReadFieldPgFloat()
+    public float ReadShortTrimB2()
     {
-        return ByteConverter.ToSignedPercent(ConfigStore2.pg);
+        return ByteConverter.ToSignedPercent(ConfigStore2.ShortTrimB2);
     }
 
     /// <summary>
-    /// <para>Возвращает поле pf в float</para>
+    /// <para>Возвращает поле LongTrimB1 в float</para>
     /// </summary>
     /// <returns>float</returns>
-    public float ReadFieldPfFloat()
+    public float ReadLongTrimB1()
     {
-        return ByteConverter.ToSignedPercent(ConfigStore2.pf);
+        return ByteConverter.ToSignedPercent(ConfigStore2.LongTrimB1);
     }
 
     /// <summary>
-    /// <para>Возвращает поле ph в float</para>
+    /// <para>Возвращает поле LongTrimB2 в float</para>
     /// </summary>
     /// <returns>float</returns>
-    public float ReadFieldPhFloat()
+    public float ReadLongTrimB2()
     {
-        return ByteConverter.ToSignedPercent(ConfigStore2.ph);
+        return ByteConverter.ToSignedPercent(ConfigStore2.LongTrimB2);
     }
 
     /// <summary>
-    /// <para>Возвращает поле pi в float</para>
+    /// <para>Возвращает поле Load в float</para>
     /// </summary>
     /// <returns>float</returns>
-    public float ReadFieldPiFloat()
+    public float ReadLoad()
     {
-        return ByteConverter.ToPercent(ConfigStore2.pi);
+        return ByteConverter.ToPercent(ConfigStore2.Load);
     }
 
     /// <summary>
-    /// <para>Возвращает поле pj в float</para>
+    /// <para>Возвращает поле Coolant в float</para>
     /// </summary>
     /// <returns>float</returns>
-    public float ReadFieldPjFloat()
+    public float ReadCoolant()
     {
-        return ByteConverter.ToTemperature(ConfigStore2.pj);
+        return ByteConverter.ToTemperature(ConfigStore2.Coolant);
     }
 
     /// <summary>
-    /// <para>Возвращает поле pk</para>
+    /// <para>Возвращает поле ManifoldPressure</para>
     /// </summary>
     /// <returns>byte</returns>
-    public byte ReadFieldPkByte()
+    public byte ReadManifoldPressure()
     {
-        return ConfigStore2.pk;
+        return ConfigStore2.ManifoldPressure;
     }
 
     /// <summary>
-    /// <para>Возвращает поле pl в float</para>
+    /// <para>Возвращает поле Speed в float</para>
     /// </summary>
     /// <returns>float</returns>
-    public float ReadFieldPlFloat()
+    public float ReadSpeed()
     {
-        return ByteConverter.ToByteValue(ConfigStore2.pl);
+        return ByteConverter.ToByteValue(ConfigStore2.Speed);
     }
 
     /// <summary>
-    /// <para>Возвращает поле pm в float</para>
+    /// <para>Возвращает поле TimingAdvance в float</para>
     /// </summary>
     /// <returns>float</returns>
-    public float ReadFieldPmFloat()
+    public float ReadTimingAdvance()
     {
-        return ByteConverter.ToHalfOffset(ConfigStore2.pm);
+        return ByteConverter.ToHalfOffset(ConfigStore2.TimingAdvance);
     }
 
     /// <summary>
-    /// <para>Возвращает поле pn в float</para>
+    /// <para>Возвращает поле IntakeAirTemp в float</para>
     /// </summary>
     /// <returns>float</returns>
-    public float ReadFieldPnFloat()
+    public float ReadIntakeAirTemp()
     {
-        return ByteConverter.ToTemperature(ConfigStore2.pn);
+        return ByteConverter.ToTemperature(ConfigStore2.IntakeAirTemp);
     }
 
     /// <summary>
-    /// <para>Возвращает поле po в float</para>
+    /// <para>Возвращает поле Throttle в float</para>
     /// </summary>
     /// <returns>float</returns>
-    public float ReadFieldPoFloat()
+    public float ReadThrottle()
     {
-        return ByteConverter.ToPercentOfFullScale(ConfigStore2.po);
+        return ByteConverter.ToPercentOfFullScale(ConfigStore2.Throttle);
     }
 
     /// <summary>
-    /// <para>Возвращает поле pp</para>
+    /// <para>Возвращает поле DtcCount</para>
     /// </summary>
     /// <returns>byte</returns>
-    public byte ReadFieldPpByte()
+    public byte ReadDtcCount()
     {
-        return ConfigStore2.pp;
+        return ConfigStore2.DtcCount;
     }
 
     /// <summary>
-    /// <para>Возвращает поле pq в string[]</para>
+    /// <para>Возвращает поле DtcBytes в string[]</para>
     /// </summary>
     /// <returns>string[]</returns>
-    public unsafe string[] ReadFieldPqStrings()
+    public unsafe string[] ReadDtcCodes()
     {
-        // Exactly 32 bytes are copied out of the pv buffer, which must hold at least that many.
-        // The copy is made so that tj gets a managed array instead of a pointer into ConfigStore2.
+        // Exactly 32 bytes are copied out of the DtcBytes buffer, which must hold at least that many.
+        // The copy is made so that ParseDtcCodes gets a managed array instead of a pointer into ConfigStore2.
         byte[] data = new byte[32];
 
-        fixed (byte* source = ConfigStore2.pq)
+        fixed (byte* source = ConfigStore2.DtcBytes)
         {
             for (int i = 0; i < data.Length; i++)
             {
@@ -1264,12 +1264,12 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     }
 
     /// <summary>
-    /// <para>Возвращает поле pr</para>
+    /// <para>Возвращает поле PidCount</para>
     /// </summary>
     /// <returns>short</returns>
-    public short ReadFieldPrShort()
+    public short ReadPidCount()
     {
-        return ConfigStore2.pr;
+        return ConfigStore2.PidCount;
     }
 
     /// <summary>

@@ -77,8 +77,8 @@ BLOCKS = {
     9: (16, False, 'byte'),    # IgnitionService, OverlayBlock
 }
 
-# The ECU-side OBD record ('o', PidSelector's CommandArgs, 80 bytes): its
-# fields in the order PidSelector names them (op .. pr), which fills exactly 80 bytes.
+# The ECU-side OBD record ('o', PidSelector's CommandArgs, 80 bytes): its fields in the
+# order PidSelector names them (SupportedPids .. PidCount), which fills exactly 80 bytes.
 ECU_OBD_FIELDS = [
     ('supported', '<I', 0), ('selected', '<I', 4), ('word8', '<H', 8), ('status', '<H', 10),
     ('o2', '<8H', 12), ('maf', '<H', 28), ('rpm', '<H', 30), ('fuel_system', '<H', 32),

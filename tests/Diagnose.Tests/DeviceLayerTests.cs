@@ -116,15 +116,15 @@ public class DeviceLayerTests
 			reader.SendStartRequest();
 			Assert.True(reader.IsEcuReady());
 			Assert.Contains(PIDCode.EngineRPM, reader.GetSupportedPids());
-			Assert.Equal(800, reader.ReadFieldPcInt());
+			Assert.Equal(800, reader.ReadRpm());
 			reader.SetPidActive(PIDCode.EngineRPM, true);
 			reader.SendInitCommand();
 			reader.SendStartRequest();
 			Assert.True(reader.IsRpmActive());
-			Assert.Equal(new[] { "P0301", "P0420" }, reader.ReadFieldPqStrings());
+			Assert.Equal(new[] { "P0301", "P0420" }, reader.ReadDtcCodes());
 			reader.SendResetCommand();
 			reader.SendStartRequest();
-			Assert.Empty(reader.ReadFieldPqStrings());
+			Assert.Empty(reader.ReadDtcCodes());
 		}
 	}
 
