@@ -97,9 +97,7 @@ public abstract class MonitorBase : UpdaterBase, FramedResponseHandler
 
     protected byte[] SendAndReceive(byte[] cmd, int delay, byte[] tdata)
     {
-        byte[] tcmd = tdata;
-
-        if (tcmd == null)
+        if (tdata == null)
         {
             throw new ArgumentException("Cmd is corrupt.", "cmd");
         }

@@ -150,10 +150,9 @@ public sealed class ObdPidMonitor : MonitorBase
 
 	public void SendReset()
 	{
-		byte[] array = new byte[2];
-		array[0] = ProtocolBytes.ControlCommand;
-		array[1] = ProtocolBytes.ResetCommand;
-		byte[] data = array;
+		byte[] data = new byte[2];
+		data[0] = ProtocolBytes.ControlCommand;
+		data[1] = ProtocolBytes.ResetCommand;
 		this.SendRequest(data);
 		// The fixed delay after each command gives the adapter time before the next send.
 		Thread.Sleep(this.retryLimit);
@@ -172,10 +171,9 @@ public sealed class ObdPidMonitor : MonitorBase
 		{
 			this.SendReset();
 		}
-		byte[] array = new byte[2];
-		array[0] = ProtocolBytes.ControlCommand;
-		array[1] = ProtocolBytes.StatusCommand;
-		byte[] pidData = array;
+		byte[] pidData = new byte[2];
+		pidData[0] = ProtocolBytes.ControlCommand;
+		pidData[1] = ProtocolBytes.StatusCommand;
 		byte[] expected = new byte[1];
 		expected[0] = ProtocolBytes.StartPidCommand;
 		byte[] package = this.SendAndReceive(pidData, 7, expected);
@@ -250,20 +248,18 @@ public sealed class ObdPidMonitor : MonitorBase
 
 	public void SendCommand(ObdProtocol protocol)
 	{
-		byte[] array = new byte[2];
-		array[0] = ProtocolBytes.ControlCommand;
-		array[1] = (byte)protocol;
-		byte[] data = array;
+		byte[] data = new byte[2];
+		data[0] = ProtocolBytes.ControlCommand;
+		data[1] = (byte)protocol;
 		this.SendRequest(data);
 		Thread.Sleep(this.retryLimit);
 	}
 
 	public void RequestPid(PIDCode pid)
 	{
-		byte[] array = new byte[2];
-		array[0] = ProtocolBytes.StartPidCommand;
-		array[1] = (byte)pid;
-		byte[] data = array;
+		byte[] data = new byte[2];
+		data[0] = ProtocolBytes.StartPidCommand;
+		data[1] = (byte)pid;
 		this.SendRequest(data);
 		Thread.Sleep(this.retryLimit);
 	}
@@ -282,10 +278,9 @@ public sealed class ObdPidMonitor : MonitorBase
 		{
 			return;
 		}
-		byte[] array = new byte[2];
-		array[0] = ProtocolBytes.StopPidCommand;
-		array[1] = (byte)pid;
-		byte[] data = array;
+		byte[] data = new byte[2];
+		data[0] = ProtocolBytes.StopPidCommand;
+		data[1] = (byte)pid;
 		this.SendRequest(data);
 		Thread.Sleep(this.retryLimit);
 	}
@@ -390,10 +385,9 @@ public sealed class ObdPidMonitor : MonitorBase
 		{
 			return false;
 		}
-		byte[] array = new byte[2];
-		array[0] = ProtocolBytes.ReadPidCommand;
-		array[1] = (byte)pid;
-		byte[] pidData = array;
+		byte[] pidData = new byte[2];
+		pidData[0] = ProtocolBytes.ReadPidCommand;
+		pidData[1] = (byte)pid;
 		byte[] expected = new byte[1];
 		expected[0] = ProtocolBytes.ReadPidCommand;
 		byte[] package = this.SendAsync(pidData, ProtocolBytes.ResponseLength, expected);
@@ -427,10 +421,9 @@ public sealed class ObdPidMonitor : MonitorBase
 		{
 			return false;
 		}
-		byte[] array = new byte[2];
-		array[0] = ProtocolBytes.ReadPidCommand;
-		array[1] = (byte)pid;
-		byte[] pidData = array;
+		byte[] pidData = new byte[2];
+		pidData[0] = ProtocolBytes.ReadPidCommand;
+		pidData[1] = (byte)pid;
 		byte[] expected = new byte[1];
 		expected[0] = ProtocolBytes.ReadPidCommand;
 		byte[] array2 = this.SendAsync(pidData, ProtocolBytes.ResponseLength, expected);
@@ -491,12 +484,11 @@ public sealed class ObdPidMonitor : MonitorBase
 
 	public RecordReader BuildFreezeFrame(int index)
 	{
-		byte[] array = new byte[2];
-		array[0] = ProtocolBytes.ReadPidCommand;
+		byte[] pidData = new byte[2];
+		pidData[0] = ProtocolBytes.ReadPidCommand;
 		// Freeze frame i is asked for as PID code 128 + i, so the index must stay below 128 for
 		// the value to fit in a byte.
-		array[1] = (byte)(128 + index);
-		byte[] pidData = array;
+		pidData[1] = (byte)(128 + index);
 		byte[] expected = new byte[1];
 		expected[0] = ProtocolBytes.ReadPidCommand;
 		byte[] package = this.SendAsync(pidData, ProtocolBytes.ResponseLength, expected);
