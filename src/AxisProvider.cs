@@ -28,9 +28,9 @@ sealed class AxisProvider : CommandBase<DataSection>
         {
             AxisProvider other = (AxisProvider)obj;
 
-            fixed (byte* own = ConfigStore2.Block)
+            fixed (byte* own = Section.Block)
             {
-                fixed (byte* theirs = other.ConfigStore2.Block)
+                fixed (byte* theirs = other.Section.Block)
                 {
                     for (int i = 0; i < 34; i++)
                     {
@@ -61,7 +61,7 @@ sealed class AxisProvider : CommandBase<DataSection>
     /// </summary>
     protected override unsafe void ParseResponse(byte[] data)
     {
-        fixed (byte* start = ConfigStore2.Block)
+        fixed (byte* start = Section.Block)
         {
             byte* target = start;
 
@@ -106,9 +106,9 @@ sealed class AxisProvider : CommandBase<DataSection>
     {
         // Sends 6 rpm points, then 11 injector times, with no check for unchanged values. progress
         // is invoked 17 times.
-        fixed (ushort* pRpmPoint = ConfigStore2.RpmPoints)
+        fixed (ushort* pRpmPoint = Section.RpmPoints)
         {
-            fixed (ushort* pInjectorTime = ConfigStore2.InjectorTimes)
+            fixed (ushort* pInjectorTime = Section.InjectorTimes)
             {
                 for (byte point = 0; point < RpmPointsCount; point++)
                 {
@@ -161,7 +161,7 @@ sealed class AxisProvider : CommandBase<DataSection>
 
         ushort result;
 
-        fixed (ushort* pRpmPoint = ConfigStore2.RpmPoints)
+        fixed (ushort* pRpmPoint = Section.RpmPoints)
         {
             // The result depends on multiplier, so reads and writes must use the same multiplier.
             result = BitHelper.RawToRpm(pRpmPoint[point], multiplier);
@@ -204,7 +204,7 @@ sealed class AxisProvider : CommandBase<DataSection>
 
         value = BitHelper.RpmToRaw(value, multiplier);
 
-        fixed (ushort* pRpmPoint = ConfigStore2.RpmPoints)
+        fixed (ushort* pRpmPoint = Section.RpmPoints)
         {
             pRpmPoint[point] = value;
         }
@@ -224,7 +224,7 @@ sealed class AxisProvider : CommandBase<DataSection>
 
         float result;
 
-        fixed (ushort* pInjectorTime = ConfigStore2.InjectorTimes)
+        fixed (ushort* pInjectorTime = Section.InjectorTimes)
         {
             // Unlike GetShift, no factor of 4 is applied here.
             result = BitHelper.RawToVoltage(pInjectorTime[point]);
@@ -266,7 +266,7 @@ sealed class AxisProvider : CommandBase<DataSection>
 
         ushort multipledValue = BitHelper.VoltageToRaw(value);
 
-        fixed (ushort* pInjectorTime = ConfigStore2.InjectorTimes)
+        fixed (ushort* pInjectorTime = Section.InjectorTimes)
         {
             pInjectorTime[point] = multipledValue;
         }

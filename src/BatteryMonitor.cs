@@ -26,7 +26,7 @@ internal sealed class BatteryMonitor : CommandBase<StatusRecord>
 	/// </summary>
 	protected override unsafe void ParseResponse(byte[] data)
 	{
-		fixed (byte* start = this.ConfigStore2.RawBytes)
+		fixed (byte* start = this.Section.RawBytes)
 		{
 			byte* target = start;
 			// The index must stay even and above zero so that index - 1 never drops below 1.
@@ -40,7 +40,7 @@ internal sealed class BatteryMonitor : CommandBase<StatusRecord>
 
 	public ushort GetStatus1()
 	{
-		return (ushort)this.ConfigStore2.Condition;
+		return (ushort)this.Section.Condition;
 	}
 
 	/// <summary>
@@ -49,177 +49,177 @@ internal sealed class BatteryMonitor : CommandBase<StatusRecord>
 	/// </summary>
 	public bool GetStatus1Bit0()
 	{
-		return System.Convert.ToBoolean((DeviceCondition)((ushort)((ushort)this.ConfigStore2.Condition & 1)));
+		return System.Convert.ToBoolean((DeviceCondition)((ushort)((ushort)this.Section.Condition & 1)));
 	}
 
 	public bool GetStatus1Bit1()
 	{
-		return System.Convert.ToBoolean((DeviceCondition)((ushort)((ushort)this.ConfigStore2.Condition & 2)));
+		return System.Convert.ToBoolean((DeviceCondition)((ushort)((ushort)this.Section.Condition & 2)));
 	}
 
 	public bool GetStatus1Bit2()
 	{
-		return System.Convert.ToBoolean((DeviceCondition)((ushort)((ushort)this.ConfigStore2.Condition & 4)));
+		return System.Convert.ToBoolean((DeviceCondition)((ushort)((ushort)this.Section.Condition & 4)));
 	}
 
 	public bool GetStatus1Bit3()
 	{
-		return System.Convert.ToBoolean((DeviceCondition)((ushort)((ushort)this.ConfigStore2.Condition & 8)));
+		return System.Convert.ToBoolean((DeviceCondition)((ushort)((ushort)this.Section.Condition & 8)));
 	}
 
 	public bool GetStatus1Bit4()
 	{
-		return System.Convert.ToBoolean((DeviceCondition)((ushort)((ushort)this.ConfigStore2.Condition & 16)));
+		return System.Convert.ToBoolean((DeviceCondition)((ushort)((ushort)this.Section.Condition & 16)));
 	}
 
 	public bool GetStatus1Bit5()
 	{
-		return System.Convert.ToBoolean((DeviceCondition)((ushort)((ushort)this.ConfigStore2.Condition & 32)));
+		return System.Convert.ToBoolean((DeviceCondition)((ushort)((ushort)this.Section.Condition & 32)));
 	}
 
 	public bool GetStatus1Bit6()
 	{
-		return System.Convert.ToBoolean((DeviceCondition)((ushort)((ushort)this.ConfigStore2.Condition & 64)));
+		return System.Convert.ToBoolean((DeviceCondition)((ushort)((ushort)this.Section.Condition & 64)));
 	}
 
 	public bool GetStatus1Bit7()
 	{
-		return System.Convert.ToBoolean((DeviceCondition)((ushort)((ushort)this.ConfigStore2.Condition & 128)));
+		return System.Convert.ToBoolean((DeviceCondition)((ushort)((ushort)this.Section.Condition & 128)));
 	}
 
 	public ushort GetStatus2()
 	{
-		return (ushort)this.ConfigStore2.State;
+		return (ushort)this.Section.State;
 	}
 
 	public bool GetStatus2Bit0()
 	{
-		return System.Convert.ToBoolean((ConnectionState)((ushort)((ushort)this.ConfigStore2.State & 1)));
+		return System.Convert.ToBoolean((ConnectionState)((ushort)((ushort)this.Section.State & 1)));
 	}
 
 	public bool GetStatus2Bit1()
 	{
-		return System.Convert.ToBoolean((ConnectionState)((ushort)((ushort)this.ConfigStore2.State & 2)));
+		return System.Convert.ToBoolean((ConnectionState)((ushort)((ushort)this.Section.State & 2)));
 	}
 
 	public bool GetStatus2Bit2()
 	{
-		return System.Convert.ToBoolean((ConnectionState)((ushort)((ushort)this.ConfigStore2.State & 4)));
+		return System.Convert.ToBoolean((ConnectionState)((ushort)((ushort)this.Section.State & 4)));
 	}
 
 	public bool GetStatus2Bit3()
 	{
-		return System.Convert.ToBoolean((ConnectionState)((ushort)((ushort)this.ConfigStore2.State & 8)));
+		return System.Convert.ToBoolean((ConnectionState)((ushort)((ushort)this.Section.State & 8)));
 	}
 
 	public bool GetStatus2Bit4()
 	{
-		return System.Convert.ToBoolean((ConnectionState)((ushort)((ushort)this.ConfigStore2.State & 16)));
+		return System.Convert.ToBoolean((ConnectionState)((ushort)((ushort)this.Section.State & 16)));
 	}
 
 	public bool GetStatus2Bit5()
 	{
-		return System.Convert.ToBoolean((ConnectionState)((ushort)((ushort)this.ConfigStore2.State & 32)));
+		return System.Convert.ToBoolean((ConnectionState)((ushort)((ushort)this.Section.State & 32)));
 	}
 
 	public bool GetStatus2Bit6()
 	{
-		return System.Convert.ToBoolean((ConnectionState)((ushort)((ushort)this.ConfigStore2.State & 64)));
+		return System.Convert.ToBoolean((ConnectionState)((ushort)((ushort)this.Section.State & 64)));
 	}
 
 	public bool GetStatus2Bit7()
 	{
-		return System.Convert.ToBoolean((ConnectionState)((ushort)((ushort)this.ConfigStore2.State & 128)));
+		return System.Convert.ToBoolean((ConnectionState)((ushort)((ushort)this.Section.State & 128)));
 	}
 
 	public ushort GetStatus3()
 	{
-		return (ushort)this.ConfigStore2.Flags;
+		return (ushort)this.Section.Flags;
 	}
 
 	public bool GetStatus3Bit0()
 	{
-		return System.Convert.ToBoolean((DeviceStateFlags)((ushort)((ushort)this.ConfigStore2.Flags & 1)));
+		return System.Convert.ToBoolean((DeviceStateFlags)((ushort)((ushort)this.Section.Flags & 1)));
 	}
 
 	public bool GetStatus3Bit1()
 	{
-		return System.Convert.ToBoolean((DeviceStateFlags)((ushort)((ushort)this.ConfigStore2.Flags & 2)));
+		return System.Convert.ToBoolean((DeviceStateFlags)((ushort)((ushort)this.Section.Flags & 2)));
 	}
 
 	public bool GetStatus3Bit2()
 	{
-		return System.Convert.ToBoolean((DeviceStateFlags)((ushort)((ushort)this.ConfigStore2.Flags & 4)));
+		return System.Convert.ToBoolean((DeviceStateFlags)((ushort)((ushort)this.Section.Flags & 4)));
 	}
 
 	public bool GetStatus3Bit3()
 	{
-		return System.Convert.ToBoolean((DeviceStateFlags)((ushort)((ushort)this.ConfigStore2.Flags & 8)));
+		return System.Convert.ToBoolean((DeviceStateFlags)((ushort)((ushort)this.Section.Flags & 8)));
 	}
 
 	public bool GetStatus3Bit4()
 	{
-		return System.Convert.ToBoolean((DeviceStateFlags)((ushort)((ushort)this.ConfigStore2.Flags & 16)));
+		return System.Convert.ToBoolean((DeviceStateFlags)((ushort)((ushort)this.Section.Flags & 16)));
 	}
 
 	public bool GetStatus3Bit5()
 	{
-		return System.Convert.ToBoolean((DeviceStateFlags)((ushort)((ushort)this.ConfigStore2.Flags & 32)));
+		return System.Convert.ToBoolean((DeviceStateFlags)((ushort)((ushort)this.Section.Flags & 32)));
 	}
 
 	public bool GetStatus3Bit6()
 	{
-		return System.Convert.ToBoolean((DeviceStateFlags)((ushort)((ushort)this.ConfigStore2.Flags & 64)));
+		return System.Convert.ToBoolean((DeviceStateFlags)((ushort)((ushort)this.Section.Flags & 64)));
 	}
 
 	public bool GetStatus3Bit7()
 	{
-		return System.Convert.ToBoolean((DeviceStateFlags)((ushort)((ushort)this.ConfigStore2.Flags & 128)));
+		return System.Convert.ToBoolean((DeviceStateFlags)((ushort)((ushort)this.Section.Flags & 128)));
 	}
 
 	public bool GetStatus3Bit8()
 	{
-		return System.Convert.ToBoolean((DeviceStateFlags)((ushort)((ushort)this.ConfigStore2.Flags & 256)));
+		return System.Convert.ToBoolean((DeviceStateFlags)((ushort)((ushort)this.Section.Flags & 256)));
 	}
 
 	public float GetScaledReading1()
 	{
-		return BitHelper.RawToVoltage(this.ConfigStore2.Word8);
+		return BitHelper.RawToVoltage(this.Section.Word8);
 	}
 
 	public float GetScaledReading2()
 	{
-		return BitHelper.RawToVoltage(this.ConfigStore2.Word10);
+		return BitHelper.RawToVoltage(this.Section.Word10);
 	}
 
 	public float GetScaledReading3()
 	{
-		return BitHelper.RawToVoltage(this.ConfigStore2.Word12);
+		return BitHelper.RawToVoltage(this.Section.Word12);
 	}
 
 	public float GetScaledReading4()
 	{
-		return BitHelper.RawToVoltage(this.ConfigStore2.Word14);
+		return BitHelper.RawToVoltage(this.Section.Word14);
 	}
 
 	public float GetScaledReading5()
 	{
-		return BitHelper.RawToVoltage(this.ConfigStore2.Word16);
+		return BitHelper.RawToVoltage(this.Section.Word16);
 	}
 
 	public float GetScaledReading6()
 	{
-		return BitHelper.RawToVoltage(this.ConfigStore2.Word18);
+		return BitHelper.RawToVoltage(this.Section.Word18);
 	}
 
 	public float GetScaledReading7()
 	{
-		return BitHelper.RawToVoltage(this.ConfigStore2.Word20);
+		return BitHelper.RawToVoltage(this.Section.Word20);
 	}
 
 	public float GetScaledReading8()
 	{
-		return BitHelper.RawToVoltage(this.ConfigStore2.Word22);
+		return BitHelper.RawToVoltage(this.Section.Word22);
 	}
 
 	/// <summary>
@@ -231,7 +231,7 @@ internal sealed class BatteryMonitor : CommandBase<StatusRecord>
 		float result;
 		if (this.GetStatus2Bit0())
 		{
-			result = BitHelper.RawToVoltage(this.ConfigStore2.Word24);
+			result = BitHelper.RawToVoltage(this.Section.Word24);
 		}
 		else
 		{
@@ -245,7 +245,7 @@ internal sealed class BatteryMonitor : CommandBase<StatusRecord>
 		float result;
 		if (this.GetStatus2Bit1())
 		{
-			result = BitHelper.RawToVoltage(this.ConfigStore2.Word26);
+			result = BitHelper.RawToVoltage(this.Section.Word26);
 		}
 		else
 		{
@@ -259,7 +259,7 @@ internal sealed class BatteryMonitor : CommandBase<StatusRecord>
 		float result;
 		if (this.GetStatus2Bit2())
 		{
-			result = BitHelper.RawToVoltage(this.ConfigStore2.Word28);
+			result = BitHelper.RawToVoltage(this.Section.Word28);
 		}
 		else
 		{
@@ -273,7 +273,7 @@ internal sealed class BatteryMonitor : CommandBase<StatusRecord>
 		float result;
 		if (this.GetStatus2Bit3())
 		{
-			result = BitHelper.RawToVoltage(this.ConfigStore2.Word30);
+			result = BitHelper.RawToVoltage(this.Section.Word30);
 		}
 		else
 		{
@@ -287,7 +287,7 @@ internal sealed class BatteryMonitor : CommandBase<StatusRecord>
 		float result;
 		if (this.GetStatus2Bit4())
 		{
-			result = BitHelper.RawToVoltage(this.ConfigStore2.Word32);
+			result = BitHelper.RawToVoltage(this.Section.Word32);
 		}
 		else
 		{
@@ -301,7 +301,7 @@ internal sealed class BatteryMonitor : CommandBase<StatusRecord>
 		float result;
 		if (this.GetStatus2Bit5())
 		{
-			result = BitHelper.RawToVoltage(this.ConfigStore2.Word34);
+			result = BitHelper.RawToVoltage(this.Section.Word34);
 		}
 		else
 		{
@@ -315,7 +315,7 @@ internal sealed class BatteryMonitor : CommandBase<StatusRecord>
 		float result;
 		if (this.GetStatus2Bit6())
 		{
-			result = BitHelper.RawToVoltage(this.ConfigStore2.Word36);
+			result = BitHelper.RawToVoltage(this.Section.Word36);
 		}
 		else
 		{
@@ -329,7 +329,7 @@ internal sealed class BatteryMonitor : CommandBase<StatusRecord>
 		float result;
 		if (this.GetStatus2Bit7())
 		{
-			result = BitHelper.RawToVoltage(this.ConfigStore2.Word38);
+			result = BitHelper.RawToVoltage(this.Section.Word38);
 		}
 		else
 		{
@@ -340,77 +340,77 @@ internal sealed class BatteryMonitor : CommandBase<StatusRecord>
 
 	public float GetCellVoltage1()
 	{
-		return BitHelper.RawToVoltage(this.ConfigStore2.Word40);
+		return BitHelper.RawToVoltage(this.Section.Word40);
 	}
 
 	public float GetCellVoltage2()
 	{
-		return BitHelper.RawToVoltage(this.ConfigStore2.Word42);
+		return BitHelper.RawToVoltage(this.Section.Word42);
 	}
 
 	public float GetCellVoltage3()
 	{
-		return BitHelper.RawToVoltage(this.ConfigStore2.Word44);
+		return BitHelper.RawToVoltage(this.Section.Word44);
 	}
 
 	public float GetCellVoltage4()
 	{
-		return BitHelper.RawToVoltage(this.ConfigStore2.Word46);
+		return BitHelper.RawToVoltage(this.Section.Word46);
 	}
 
 	public float GetCellVoltage5()
 	{
-		return BitHelper.RawToVoltage(this.ConfigStore2.Word48);
+		return BitHelper.RawToVoltage(this.Section.Word48);
 	}
 
 	public float GetCellVoltage6()
 	{
-		return BitHelper.RawToVoltage(this.ConfigStore2.Word50);
+		return BitHelper.RawToVoltage(this.Section.Word50);
 	}
 
 	public float GetCellVoltage7()
 	{
-		return BitHelper.RawToVoltage(this.ConfigStore2.Word52);
+		return BitHelper.RawToVoltage(this.Section.Word52);
 	}
 
 	public float GetCellVoltage8()
 	{
-		return BitHelper.RawToVoltage(this.ConfigStore2.Word54);
+		return BitHelper.RawToVoltage(this.Section.Word54);
 	}
 
 	public short GetRawValue1()
 	{
-		return this.ConfigStore2.SignedWord56;
+		return this.Section.SignedWord56;
 	}
 
 	public short GetRawValue2()
 	{
-		return this.ConfigStore2.SignedWord58;
+		return this.Section.SignedWord58;
 	}
 
 	public float GetCurrent()
 	{
-		return BitHelper.RawToFraction(this.ConfigStore2.Word60);
+		return BitHelper.RawToFraction(this.Section.Word60);
 	}
 
 	public float GetScaledCounter()
 	{
-		return BitHelper.RawToMeasurement(this.ConfigStore2.Word62);
+		return BitHelper.RawToMeasurement(this.Section.Word62);
 	}
 
 	public float GetScaledValueFlagged()
 	{
-		return BitHelper.RawToReading(this.ConfigStore2.Word64, false);
+		return BitHelper.RawToReading(this.Section.Word64, false);
 	}
 
 	public float GetAdjustedValue1()
 	{
-		return BitHelper.ToScaledValue(this.ConfigStore2.SignedWord68, BitHelper.ConversionMode.nom);
+		return BitHelper.ToScaledValue(this.Section.SignedWord68, BitHelper.ConversionMode.nom);
 	}
 
 	public float GetAdjustedValue2()
 	{
-		return BitHelper.ToScaledValue(this.ConfigStore2.SignedWord70, BitHelper.ConversionMode.nom);
+		return BitHelper.ToScaledValue(this.Section.SignedWord70, BitHelper.ConversionMode.nom);
 	}
 
 	/// <summary>
@@ -418,17 +418,17 @@ internal sealed class BatteryMonitor : CommandBase<StatusRecord>
 	/// </summary>
 	public float GetScaledEnergy()
 	{
-		return (float)this.ConfigStore2.Word72 * 0.0012f;
+		return (float)this.Section.Word72 * 0.0012f;
 	}
 
 	public float GetAdjustedValue3()
 	{
-		return BitHelper.ToScaledValue((short)this.ConfigStore2.Word74, BitHelper.ConversionMode.way1);
+		return BitHelper.ToScaledValue((short)this.Section.Word74, BitHelper.ConversionMode.way1);
 	}
 
 	public int WriteControlWord(ushort value)
 	{
-		return BitHelper.RawToRpm(this.ConfigStore2.Word66, value);
+		return BitHelper.RawToRpm(this.Section.Word66, value);
 	}
 
 	/// <summary>
@@ -570,14 +570,14 @@ internal sealed class BatteryMonitor : CommandBase<StatusRecord>
 	{
 		ushort[] cellWords = new ushort[]
 		{
-			this.ConfigStore2.Word40,
-			this.ConfigStore2.Word42,
-			this.ConfigStore2.Word44,
-			this.ConfigStore2.Word46,
-			this.ConfigStore2.Word48,
-			this.ConfigStore2.Word50,
-			this.ConfigStore2.Word52,
-			this.ConfigStore2.Word54
+			this.Section.Word40,
+			this.Section.Word42,
+			this.Section.Word44,
+			this.Section.Word46,
+			this.Section.Word48,
+			this.Section.Word50,
+			this.Section.Word52,
+			this.Section.Word54
 		};
 		ushort reference = cellWords[index];
 		int count = 1;

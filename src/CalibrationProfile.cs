@@ -30,8 +30,8 @@ internal sealed class CalibrationProfile : CommandBase<MixedFieldOverlay>
          var gli2 = (CalibrationProfile)obj;
          // Both instances are pinned and read as raw bytes starting at the same field, so only the
          // first 11 bytes of the overlay take part in equality.
-         fixed (byte* pcp1 = gli1.ConfigStore2.Whole)
-         fixed (byte* pcp2 = gli2.ConfigStore2.Whole)
+         fixed (byte* pcp1 = gli1.Section.Whole)
+         fixed (byte* pcp2 = gli2.Section.Whole)
          {
             // The loop keeps going after a mismatch; any differing byte makes the result false.
             for (var i = 0; i < 11; i++)
@@ -56,7 +56,7 @@ internal sealed class CalibrationProfile : CommandBase<MixedFieldOverlay>
    }
    protected override unsafe void ParseResponse(Byte[] bytes)
    {
-      fixed (byte* pcp1 = ConfigStore2.Whole)
+      fixed (byte* pcp1 = Section.Whole)
       {
          byte* pcp2 = pcp1;
          // Copies input bytes 12 down to 2, in reverse order, into the 11 bytes starting at the
@@ -87,7 +87,7 @@ internal sealed class CalibrationProfile : CommandBase<MixedFieldOverlay>
    }
    public unsafe void ReplayAll(Delegate handler)
    {
-      fixed (byte* pcp1 = ConfigStore2.Head, pcp2 = ConfigStore2.Tail)
+      fixed (byte* pcp1 = Section.Head, pcp2 = Section.Tail)
       {
          if (handler != null)
          {
@@ -132,7 +132,7 @@ internal sealed class CalibrationProfile : CommandBase<MixedFieldOverlay>
          throw new ArgumentException(String.Format("Out of range: {0}", index), "index");
       }
 
-      fixed (byte* pcp = ConfigStore2.Head)
+      fixed (byte* pcp = Section.Head)
       {
          return pcp[index];
       }
@@ -158,7 +158,7 @@ internal sealed class CalibrationProfile : CommandBase<MixedFieldOverlay>
          return;
       }
 
-      fixed (byte* pcp = ConfigStore2.Head)
+      fixed (byte* pcp = Section.Head)
       {
          pcp[index] = value;
       }
@@ -171,7 +171,7 @@ internal sealed class CalibrationProfile : CommandBase<MixedFieldOverlay>
          throw new ArgumentException(String.Format("Out of range: {0}", index), "index");
       }
 
-      fixed (byte* pcp = ConfigStore2.Tail)
+      fixed (byte* pcp = Section.Tail)
       {
          // Enrichments are stored with an offset of 100, so a stored byte of 95 reads as -5.
          return pcp[index] - 100;
@@ -205,7 +205,7 @@ internal sealed class CalibrationProfile : CommandBase<MixedFieldOverlay>
       // The offset is added back before storing, so -5 is stored and sent as 95; a result outside
       // 0..255 wraps when cast to byte.
       value += 100;
-      fixed (byte* pcp = ConfigStore2.Tail)
+      fixed (byte* pcp = Section.Tail)
       {
          pcp[index] = (byte)value;
       }

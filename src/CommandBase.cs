@@ -15,7 +15,7 @@ internal abstract class CommandBase<T> : UpdaterBase where T : struct
 	/// </summary>
 	private const int WritePause = 20;
 
-	protected T ConfigStore2;
+	protected T Section;
 
 	private Connection connection;
 
@@ -111,7 +111,7 @@ internal abstract class CommandBase<T> : UpdaterBase where T : struct
 		GCHandle handle = GCHandle.Alloc(data, GCHandleType.Pinned);
 		try
 		{
-			this.ConfigStore2 = (T)Marshal.PtrToStructure(handle.AddrOfPinnedObject(), typeof(T));
+			this.Section = (T)Marshal.PtrToStructure(handle.AddrOfPinnedObject(), typeof(T));
 		}
 		finally
 		{
@@ -128,7 +128,7 @@ internal abstract class CommandBase<T> : UpdaterBase where T : struct
 		GCHandle handle = GCHandle.Alloc(data, GCHandleType.Pinned);
 		try
 		{
-			Marshal.StructureToPtr(this.ConfigStore2, handle.AddrOfPinnedObject(), false);
+			Marshal.StructureToPtr(this.Section, handle.AddrOfPinnedObject(), false);
 		}
 		finally
 		{

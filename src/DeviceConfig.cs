@@ -22,7 +22,7 @@ internal sealed class DeviceConfig : CommandBase<ConfigRecordOverlay>
 	/// </summary>
 	protected override unsafe void ParseResponse(byte[] data)
 	{
-		fixed (byte* start = ConfigStore2.RawBytes)
+		fixed (byte* start = Section.RawBytes)
 		{
 			byte* target = start;
 			for (int i = 65; i > 1; i -= 2)
@@ -38,7 +38,7 @@ internal sealed class DeviceConfig : CommandBase<ConfigRecordOverlay>
 	/// </summary>
 	public bool IsEnabled()
 	{
-		return (ConfigStore2.AdaptationState & AdaptationFlags.AutoadaptationCompleted) != 0;
+		return (Section.AdaptationState & AdaptationFlags.AutoadaptationCompleted) != 0;
 	}
 
 	/// <summary>
@@ -47,7 +47,7 @@ internal sealed class DeviceConfig : CommandBase<ConfigRecordOverlay>
 	public unsafe CalendarDate[] ReadAllSlots()
 	{
 		CalendarDate[] slots = new CalendarDate[SlotCount];
-		fixed (byte* start = ConfigStore2.RawBytes)
+		fixed (byte* start = Section.RawBytes)
 		{
 			ushort* words = (ushort*)start;
 			for (int i = 0; i < SlotCount; i++)
@@ -68,7 +68,7 @@ internal sealed class DeviceConfig : CommandBase<ConfigRecordOverlay>
 	/// </summary>
 	public unsafe void ShiftInSlot(CalendarDate value)
 	{
-		fixed (byte* start = ConfigStore2.RawBytes)
+		fixed (byte* start = Section.RawBytes)
 		{
 			ushort* words = (ushort*)start;
 			for (int i = SlotCount * 3 - 1; i >= 3; i--)

@@ -13,11 +13,11 @@ internal sealed class DiagnosticCommand : CommandBase<MixedBlockOverlay>
     }
     protected override unsafe void ParseResponse(byte[] value)
     {
-        fixed (byte* data = ConfigStore2.BlockBytes)
+        fixed (byte* data = Section.BlockBytes)
         {
             var ptr = data;
             // Copies value[39] down to value[2] in reverse order, 38 bytes, into the block
-            // starting at aaqs. value must hold at least 40 bytes, and bytes 0 and 1 are never
+            // starting at BlockBytes. value must hold at least 40 bytes, and bytes 0 and 1 are never
             // copied.
             for (int i = 39; i > 1; i--)
                 *ptr++ = value[i];
@@ -32,12 +32,12 @@ internal sealed class DiagnosticCommand : CommandBase<MixedBlockOverlay>
     /// </summary>
     public bool HasErrors()
     {
-        return ConfigStore2.StatusWord > 0 || ConfigStore2.ModeWord > 0;
+        return Section.StatusWord > 0 || Section.ModeWord > 0;
     }
     public List<ErrorEntry> GetErrors()
     {
         var ret = new List<ErrorEntry>();
-        var num = (int)ConfigStore2.StatusWord;
+        var num = (int)Section.StatusWord;
 
         // The low DefaultPadding bits of StatusWord are gas injectors. The next DefaultPadding
         // bits are petrol injectors, renumbered from zero, so bit DefaultPadding + 2 gives petrol
@@ -50,7 +50,7 @@ internal sealed class DiagnosticCommand : CommandBase<MixedBlockOverlay>
                     else
                         ret.Add(new ErrorEntry(ErrorCode.PetrolInjectorError, i - LayoutDefaults.DefaultPadding));
 
-        num = (int)ConfigStore2.ModeWord;
+        num = (int)Section.ModeWord;
 
         // Bit i of ModeWord maps to the ErrorCode whose numeric value is i. Only as many bits as
         // ErrorCode has members are tested.
@@ -74,7 +74,7 @@ internal sealed class DiagnosticCommand : CommandBase<MixedBlockOverlay>
             // Slot byte 0 leaves the entry unset. 1 to 8 is gas injector byte - 1, so 1 gives 0
             // and 8 gives 7. 9 to 16 is petrol injector byte - 9. 17 and up is the ErrorCode with
             // value byte - 17.
-            fixed (byte* ptr = ConfigStore2.TailBlock)
+            fixed (byte* ptr = Section.TailBlock)
                 if (ptr[errorIdx] > 0)
                     if (ptr[errorIdx] < 9)
                     {

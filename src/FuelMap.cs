@@ -1,7 +1,7 @@
 using System;
 
 /// <summary>
-/// Holds a 12 by 7 map as 84 bytes starting at ConfigStore2.Payload.aaqu. Cell (injector i, rpm r) is at
+/// Holds a 12 by 7 map as 84 bytes starting at Section.Payload. Cell (injector i, rpm r) is at
 /// offset r + i * 7; for example, i = 3, r = 2 gives 23.
 /// </summary>
 internal sealed class FuelMap : CommandBase<BlockWrapper>
@@ -28,8 +28,8 @@ internal sealed class FuelMap : CommandBase<BlockWrapper>
             var obj2 = (a as FuelMap);
 
             // Both buffers are pinned, so pointer reads stay valid while the loop runs.
-            fixed (byte* b1 = obj1.ConfigStore2.Payload,
-                         b2 = obj2.ConfigStore2.Payload)
+            fixed (byte* b1 = obj1.Section.Payload,
+                         b2 = obj2.Section.Payload)
             {
                 for (int I = 0; I < 84; I++)
                     if (*(b1 + I) !=
@@ -60,7 +60,7 @@ internal sealed class FuelMap : CommandBase<BlockWrapper>
     /// </summary>
     protected override unsafe void ParseResponse(byte[] data)
     {
-        fixed (byte* start = ConfigStore2.Payload)
+        fixed (byte* start = Section.Payload)
         {
             byte* cursor = start;
 
@@ -105,7 +105,7 @@ internal sealed class FuelMap : CommandBase<BlockWrapper>
         {
             for (int rpmIndex = 0; rpmIndex < RpmPointsCount; rpmIndex++)
             {
-                fixed (byte* cells = ConfigStore2.Payload)
+                fixed (byte* cells = Section.Payload)
                 {
                     SendCell((byte)injectorIndex, (byte)rpmIndex, cells[rpmIndex + injectorIndex * RpmPointsCount]);
                 }
@@ -145,7 +145,7 @@ internal sealed class FuelMap : CommandBase<BlockWrapper>
         if (injectorIndex < 0 || injectorIndex >= InjectorTimePointsCount)
             throw new ArgumentException(string.Format(ResourceKeys.zjr(-250819801), injectorIndex), ResourceKeys.zjr(-250819872));
 
-        fixed (byte* cells = ConfigStore2.Payload)
+        fixed (byte* cells = Section.Payload)
         {
             // Row-major by injector index: the 7 rpm points of one injector row are contiguous.
             var cell = (int)cells[rpmIndex +
@@ -193,7 +193,7 @@ internal sealed class FuelMap : CommandBase<BlockWrapper>
 
         // The local copy is updated before sending, so reads reflect the new value even while the
         // send is in progress.
-        fixed (byte* cells = ConfigStore2.Payload)
+        fixed (byte* cells = Section.Payload)
         {
             cells[rpmIndex +
                injectorIndex * RpmPointsCount] = raw;

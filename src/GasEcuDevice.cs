@@ -323,7 +323,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
         {
             // Writes straight into the store behind FirstKomEep, so DriverProgrammed reflects the
             // controller's reply without sending anything back.
-            ConfigStore2.FirstKomEep = (ushort)(value[2] * 256 + value[3]);
+            Section.FirstKomEep = (ushort)(value[2] * 256 + value[3]);
             return;
         }
 
@@ -340,7 +340,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
         // order.
         unsafe
         {
-            fixed (byte* ptr = ConfigStore2.Image)
+            fixed (byte* ptr = Section.Image)
             {
                 byte* ptrCopy = ptr;
 
@@ -419,7 +419,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         // Cleared locally before the read, so DriverProgrammed is false unless the controller
         // answers with the programmed marker.
-        ConfigStore2.FirstKomEep = 0;
+        Section.FirstKomEep = 0;
 
         awaitingClear = true;
         // Cell 0 is read with the awaitingClear flag set, so the reply lands in the FirstKomEep
@@ -912,7 +912,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
         get
         {
             // True only for the exact marker 0xAAAA that ResetFirstKomEep writes.
-            return ConfigStore2.FirstKomEep == 0xAAAA;
+            return Section.FirstKomEep == 0xAAAA;
         }
     }
 
@@ -960,12 +960,12 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     /// </summary>
     public ushort FirstKomEep
     {
-        get { return ConfigStore2.FirstKomEep; }
+        get { return Section.FirstKomEep; }
         set
         {
             // The local copy is updated before the send, so the getter shows the new value even if
             // the write fails.
-            ConfigStore2.FirstKomEep = value;
+            Section.FirstKomEep = value;
 
             // Every flag and setting setter follows this shape: update the local store, then write
             // the cell by name. The names map to indices through settingIndexes.
@@ -980,10 +980,10 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     /// </summary>
     public EngineOptions FlagsInstal
     {
-        get { return ConfigStore2.FlagsInstal; }
+        get { return Section.FlagsInstal; }
         set
         {
-            ConfigStore2.FlagsInstal = value;
+            Section.FlagsInstal = value;
 
             SetSettingSingle(ResourceKeys.zjr(-250818654), (ushort)value);
         }
@@ -996,7 +996,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
         get
         {
             // Reads the two-bit field under mask 3 (bits 0..1), so the range is 0..3.
-            return BitHelper.ExtractField((ushort)((ushort)ConfigStore2.FlagsInstal & 3), 3);
+            return BitHelper.ExtractField((ushort)((ushort)Section.FlagsInstal & 3), 3);
         }
         set
         {
@@ -1009,7 +1009,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
             // InsertField merges value into the masked bits and leaves the other flags as they are. The
             // result goes out as one FlagsInstal write.
-            FlagsInstal = (EngineOptions)BitHelper.InsertField((ushort)ConfigStore2.FlagsInstal, 3, value);
+            FlagsInstal = (EngineOptions)BitHelper.InsertField((ushort)Section.FlagsInstal, 3, value);
         }
     }
 
@@ -1020,7 +1020,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return Convert.ToBoolean(ConfigStore2.FlagsInstal & EngineOptions.POD);
+            return Convert.ToBoolean(Section.FlagsInstal & EngineOptions.POD);
         }
         set
         {
@@ -1034,12 +1034,12 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
             // with it off.
             if (value)
             {
-                FlagsInstal = ConfigStore2.FlagsInstal | EngineOptions.POD;
+                FlagsInstal = Section.FlagsInstal | EngineOptions.POD;
                 PSYS_LOW_OFF = 0.5f;
             }
             else
             {
-                FlagsInstal = ConfigStore2.FlagsInstal & ~EngineOptions.POD;
+                FlagsInstal = Section.FlagsInstal & ~EngineOptions.POD;
                 PSYS_LOW_OFF = 1.5f;
             }
         }
@@ -1053,7 +1053,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
         get
         {
-            return Convert.ToBoolean(ConfigStore2.FlagsInstal & EngineOptions.PsysRedPresent);
+            return Convert.ToBoolean(Section.FlagsInstal & EngineOptions.PsysRedPresent);
         }
         set
         {
@@ -1064,11 +1064,11 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
             if (value)
             {
-                FlagsInstal = ConfigStore2.FlagsInstal | EngineOptions.PsysRedPresent;
+                FlagsInstal = Section.FlagsInstal | EngineOptions.PsysRedPresent;
             }
             else
             {
-                FlagsInstal = ConfigStore2.FlagsInstal & ~EngineOptions.PsysRedPresent;
+                FlagsInstal = Section.FlagsInstal & ~EngineOptions.PsysRedPresent;
             }
         }
     }
@@ -1080,7 +1080,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return Convert.ToBoolean(ConfigStore2.FlagsInstal & EngineOptions.SPORT);
+            return Convert.ToBoolean(Section.FlagsInstal & EngineOptions.SPORT);
         }
         set
         {
@@ -1091,11 +1091,11 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
             if (value)
             {
-                FlagsInstal = ConfigStore2.FlagsInstal | EngineOptions.SPORT;
+                FlagsInstal = Section.FlagsInstal | EngineOptions.SPORT;
             }
             else
             {
-                FlagsInstal = ConfigStore2.FlagsInstal & ~EngineOptions.SPORT;
+                FlagsInstal = Section.FlagsInstal & ~EngineOptions.SPORT;
             }
         }
     }
@@ -1108,7 +1108,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
         get
         {
-            return Convert.ToBoolean(ConfigStore2.FlagsInstal & EngineOptions.BothFuel);
+            return Convert.ToBoolean(Section.FlagsInstal & EngineOptions.BothFuel);
         }
         set
         {
@@ -1119,11 +1119,11 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
             if (value)
             {
-                FlagsInstal = ConfigStore2.FlagsInstal | EngineOptions.BothFuel;
+                FlagsInstal = Section.FlagsInstal | EngineOptions.BothFuel;
             }
             else
             {
-                FlagsInstal = ConfigStore2.FlagsInstal & ~EngineOptions.BothFuel;
+                FlagsInstal = Section.FlagsInstal & ~EngineOptions.BothFuel;
             }
         }
     }
@@ -1135,7 +1135,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return Convert.ToBoolean(ConfigStore2.FlagsInstal & EngineOptions.ColdInjectorEn);
+            return Convert.ToBoolean(Section.FlagsInstal & EngineOptions.ColdInjectorEn);
         }
         set
         {
@@ -1146,11 +1146,11 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
             if (value)
             {
-                FlagsInstal = ConfigStore2.FlagsInstal | EngineOptions.ColdInjectorEn;
+                FlagsInstal = Section.FlagsInstal | EngineOptions.ColdInjectorEn;
             }
             else
             {
-                FlagsInstal = ConfigStore2.FlagsInstal & ~EngineOptions.ColdInjectorEn;
+                FlagsInstal = Section.FlagsInstal & ~EngineOptions.ColdInjectorEn;
             }
         }
     }
@@ -1162,7 +1162,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return Convert.ToBoolean(ConfigStore2.FlagsInstal & EngineOptions.MaxRpmON);
+            return Convert.ToBoolean(Section.FlagsInstal & EngineOptions.MaxRpmON);
         }
         set
         {
@@ -1173,11 +1173,11 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
             if (value)
             {
-                FlagsInstal = ConfigStore2.FlagsInstal | EngineOptions.MaxRpmON;
+                FlagsInstal = Section.FlagsInstal | EngineOptions.MaxRpmON;
             }
             else
             {
-                FlagsInstal = ConfigStore2.FlagsInstal & ~EngineOptions.MaxRpmON;
+                FlagsInstal = Section.FlagsInstal & ~EngineOptions.MaxRpmON;
             }
         }
     }
@@ -1189,7 +1189,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return Convert.ToBoolean(ConfigStore2.FlagsInstal & EngineOptions.MinRpmON);
+            return Convert.ToBoolean(Section.FlagsInstal & EngineOptions.MinRpmON);
         }
         set 
         {
@@ -1200,11 +1200,11 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
             if (value)
             {
-                FlagsInstal = ConfigStore2.FlagsInstal | EngineOptions.MinRpmON;
+                FlagsInstal = Section.FlagsInstal | EngineOptions.MinRpmON;
             }
             else
             {
-                FlagsInstal = ConfigStore2.FlagsInstal & ~EngineOptions.MinRpmON;
+                FlagsInstal = Section.FlagsInstal & ~EngineOptions.MinRpmON;
             }
         }
     }
@@ -1216,7 +1216,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return Convert.ToBoolean(ConfigStore2.FlagsInstal & EngineOptions.MapSelfCtrl);
+            return Convert.ToBoolean(Section.FlagsInstal & EngineOptions.MapSelfCtrl);
         }
         set
         {
@@ -1227,11 +1227,11 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
             if (value)
             {
-                FlagsInstal = ConfigStore2.FlagsInstal | EngineOptions.MapSelfCtrl;
+                FlagsInstal = Section.FlagsInstal | EngineOptions.MapSelfCtrl;
             }
             else
             {
-                FlagsInstal = ConfigStore2.FlagsInstal & ~EngineOptions.MapSelfCtrl;
+                FlagsInstal = Section.FlagsInstal & ~EngineOptions.MapSelfCtrl;
             }
         }
     }
@@ -1243,7 +1243,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return Convert.ToBoolean(ConfigStore2.FlagsInstal & EngineOptions.StartMapping);
+            return Convert.ToBoolean(Section.FlagsInstal & EngineOptions.StartMapping);
         }
         set
         {
@@ -1254,11 +1254,11 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
             if (value)
             {
-                FlagsInstal = ConfigStore2.FlagsInstal | EngineOptions.StartMapping;
+                FlagsInstal = Section.FlagsInstal | EngineOptions.StartMapping;
             }
             else
             {
-                FlagsInstal = ConfigStore2.FlagsInstal & ~EngineOptions.StartMapping;
+                FlagsInstal = Section.FlagsInstal & ~EngineOptions.StartMapping;
             }
         }
     }
@@ -1270,7 +1270,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return Convert.ToBoolean(ConfigStore2.FlagsInstal & EngineOptions.JumpKor);
+            return Convert.ToBoolean(Section.FlagsInstal & EngineOptions.JumpKor);
         }
         set
         {
@@ -1281,11 +1281,11 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
             if (value)
             {
-                FlagsInstal = ConfigStore2.FlagsInstal | EngineOptions.JumpKor;
+                FlagsInstal = Section.FlagsInstal | EngineOptions.JumpKor;
             }
             else
             {
-                FlagsInstal = ConfigStore2.FlagsInstal & ~EngineOptions.JumpKor;
+                FlagsInstal = Section.FlagsInstal & ~EngineOptions.JumpKor;
             }
         }
     }
@@ -1298,7 +1298,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
         get
         {
             // This flag is inverted: the property is true while the BUZZ_OFF bit is clear.
-            return !Convert.ToBoolean(ConfigStore2.FlagsInstal & EngineOptions.BUZZ_OFF);
+            return !Convert.ToBoolean(Section.FlagsInstal & EngineOptions.BUZZ_OFF);
         }
         set
         {
@@ -1310,11 +1310,11 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
             // Setting the property clears the bit, and clearing the property sets it.
             if (value)
             {
-                FlagsInstal = ConfigStore2.FlagsInstal & ~EngineOptions.BUZZ_OFF;
+                FlagsInstal = Section.FlagsInstal & ~EngineOptions.BUZZ_OFF;
             }
             else
             {
-                FlagsInstal = ConfigStore2.FlagsInstal | EngineOptions.BUZZ_OFF;
+                FlagsInstal = Section.FlagsInstal | EngineOptions.BUZZ_OFF;
             }
         }
     }
@@ -1326,7 +1326,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return Convert.ToBoolean(ConfigStore2.FlagsInstal & EngineOptions.TURBO);
+            return Convert.ToBoolean(Section.FlagsInstal & EngineOptions.TURBO);
         }
         set
         {
@@ -1337,11 +1337,11 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
             if (value)
             {
-                FlagsInstal = ConfigStore2.FlagsInstal | EngineOptions.TURBO;
+                FlagsInstal = Section.FlagsInstal | EngineOptions.TURBO;
             }
             else
             {
-                FlagsInstal = ConfigStore2.FlagsInstal & ~EngineOptions.TURBO;
+                FlagsInstal = Section.FlagsInstal & ~EngineOptions.TURBO;
             }
         }
     }
@@ -1353,7 +1353,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return Convert.ToBoolean(ConfigStore2.FlagsInstal & EngineOptions.CNG);
+            return Convert.ToBoolean(Section.FlagsInstal & EngineOptions.CNG);
         }
         set
         {
@@ -1364,11 +1364,11 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
             if (value)
             {
-                FlagsInstal = ConfigStore2.FlagsInstal | EngineOptions.CNG;
+                FlagsInstal = Section.FlagsInstal | EngineOptions.CNG;
             }
             else
             {
-                FlagsInstal = ConfigStore2.FlagsInstal & ~EngineOptions.CNG;
+                FlagsInstal = Section.FlagsInstal & ~EngineOptions.CNG;
             }
         }
     }
@@ -1380,7 +1380,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return Convert.ToBoolean(ConfigStore2.FlagsInstal & EngineOptions.ExtraInjFiltering);
+            return Convert.ToBoolean(Section.FlagsInstal & EngineOptions.ExtraInjFiltering);
         }
         set
         {
@@ -1391,11 +1391,11 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
             if (value)
             {
-                FlagsInstal = ConfigStore2.FlagsInstal | EngineOptions.ExtraInjFiltering;
+                FlagsInstal = Section.FlagsInstal | EngineOptions.ExtraInjFiltering;
             }
             else
             {
-                FlagsInstal = ConfigStore2.FlagsInstal & ~EngineOptions.ExtraInjFiltering;
+                FlagsInstal = Section.FlagsInstal & ~EngineOptions.ExtraInjFiltering;
             }
         }
     }
@@ -1409,10 +1409,10 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     /// </summary>
     public InstallFlagBitsB FlagsInstal2
     {
-        get { return ConfigStore2.FlagsInstal2; }
+        get { return Section.FlagsInstal2; }
         set
         {
-            ConfigStore2.FlagsInstal2 = value;
+            Section.FlagsInstal2 = value;
 
             SetSettingSingle(ResourceKeys.zjr(-250818672), (ushort)value);
         }
@@ -1423,7 +1423,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
         get
         {
             // Reads the two-bit field under mask 3 of the second flag word.
-            ushort result = BitHelper.ExtractField((ushort)((ushort)ConfigStore2.FlagsInstal2 & 3), 3);
+            ushort result = BitHelper.ExtractField((ushort)((ushort)Section.FlagsInstal2 & 3), 3);
 
             // Stored codes 1 and 2 swap meaning on the way out, so stored 2 reads as 1 and stored
             // 1 reads as 2. Codes 0 and 3 pass through unchanged.
@@ -1457,7 +1457,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 value = 2;
             }
 
-            FlagsInstal2 = (InstallFlagBitsB)BitHelper.InsertField((ushort)ConfigStore2.FlagsInstal2, 3, value);
+            FlagsInstal2 = (InstallFlagBitsB)BitHelper.InsertField((ushort)Section.FlagsInstal2, 3, value);
         }
     }
 
@@ -1468,7 +1468,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return Convert.ToBoolean(ConfigStore2.FlagsInstal2 & InstallFlagBitsB.UzywajKorektCisnieniaRoznicowego);
+            return Convert.ToBoolean(Section.FlagsInstal2 & InstallFlagBitsB.UzywajKorektCisnieniaRoznicowego);
         }
         set
         {
@@ -1479,11 +1479,11 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
             if (value)
             {
-                FlagsInstal2 = ConfigStore2.FlagsInstal2 | InstallFlagBitsB.UzywajKorektCisnieniaRoznicowego;
+                FlagsInstal2 = Section.FlagsInstal2 | InstallFlagBitsB.UzywajKorektCisnieniaRoznicowego;
             }
             else
             {
-                FlagsInstal2 = ConfigStore2.FlagsInstal2 & ~InstallFlagBitsB.UzywajKorektCisnieniaRoznicowego;
+                FlagsInstal2 = Section.FlagsInstal2 & ~InstallFlagBitsB.UzywajKorektCisnieniaRoznicowego;
             }
         }
     }
@@ -1495,7 +1495,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return Convert.ToBoolean(ConfigStore2.FlagsInstal2 & InstallFlagBitsB.KorektaTemp);
+            return Convert.ToBoolean(Section.FlagsInstal2 & InstallFlagBitsB.KorektaTemp);
         }
         set
         {
@@ -1506,11 +1506,11 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
             if (value)
             {
-                FlagsInstal2 = ConfigStore2.FlagsInstal2 | InstallFlagBitsB.KorektaTemp;
+                FlagsInstal2 = Section.FlagsInstal2 | InstallFlagBitsB.KorektaTemp;
             }
             else
             {
-                FlagsInstal2 = ConfigStore2.FlagsInstal2 & ~InstallFlagBitsB.KorektaTemp;
+                FlagsInstal2 = Section.FlagsInstal2 & ~InstallFlagBitsB.KorektaTemp;
             }
         }
     }
@@ -1522,7 +1522,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return Convert.ToBoolean(ConfigStore2.FlagsInstal2 & InstallFlagBitsB.RichReducer);
+            return Convert.ToBoolean(Section.FlagsInstal2 & InstallFlagBitsB.RichReducer);
         }
         set
         {
@@ -1533,11 +1533,11 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
             if (value)
             {
-                FlagsInstal2 = ConfigStore2.FlagsInstal2 | InstallFlagBitsB.RichReducer;
+                FlagsInstal2 = Section.FlagsInstal2 | InstallFlagBitsB.RichReducer;
             }
             else
             {
-                FlagsInstal2 = ConfigStore2.FlagsInstal2 & ~InstallFlagBitsB.RichReducer;
+                FlagsInstal2 = Section.FlagsInstal2 & ~InstallFlagBitsB.RichReducer;
             }
         }
     }
@@ -1550,10 +1550,10 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     /// </summary>
     public ConfigFlags FlagsInstal3
     {
-        get { return ConfigStore2.FlagsInstal3; }
+        get { return Section.FlagsInstal3; }
         set
         {
-            ConfigStore2.FlagsInstal3 = value;
+            Section.FlagsInstal3 = value;
 
             SetSettingSingle(ResourceKeys.zjr(-250818683), (ushort)value);
         }
@@ -1566,7 +1566,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return Convert.ToBoolean(ConfigStore2.FlagsInstal3 & ConfigFlags.PsysSpusc);
+            return Convert.ToBoolean(Section.FlagsInstal3 & ConfigFlags.PsysSpusc);
         }
         set
         {
@@ -1577,11 +1577,11 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
             if (value)
             {
-                FlagsInstal3 = ConfigStore2.FlagsInstal3 | ConfigFlags.PsysSpusc;
+                FlagsInstal3 = Section.FlagsInstal3 | ConfigFlags.PsysSpusc;
             }
             else
             {
-                FlagsInstal3 = ConfigStore2.FlagsInstal3 & ~ConfigFlags.PsysSpusc;
+                FlagsInstal3 = Section.FlagsInstal3 & ~ConfigFlags.PsysSpusc;
             }
         }
     }
@@ -1594,7 +1594,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
         get
         {
-            return Convert.ToBoolean(ConfigStore2.FlagsInstal3 & ConfigFlags.AutoAuto);
+            return Convert.ToBoolean(Section.FlagsInstal3 & ConfigFlags.AutoAuto);
         }
         set
         {
@@ -1605,11 +1605,11 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
             if (value)
             {
-                FlagsInstal3 = ConfigStore2.FlagsInstal3 | ConfigFlags.AutoAuto;
+                FlagsInstal3 = Section.FlagsInstal3 | ConfigFlags.AutoAuto;
             }
             else
             {
-                FlagsInstal3 = ConfigStore2.FlagsInstal3 & ~ConfigFlags.AutoAuto;
+                FlagsInstal3 = Section.FlagsInstal3 & ~ConfigFlags.AutoAuto;
             }
         }
     }
@@ -1621,7 +1621,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return Convert.ToBoolean(ConfigStore2.FlagsInstal3 & ConfigFlags.RPMonlyInj);
+            return Convert.ToBoolean(Section.FlagsInstal3 & ConfigFlags.RPMonlyInj);
         }
         set
         {
@@ -1632,11 +1632,11 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
             if (value)
             {
-                FlagsInstal3 = ConfigStore2.FlagsInstal3 | ConfigFlags.RPMonlyInj;
+                FlagsInstal3 = Section.FlagsInstal3 | ConfigFlags.RPMonlyInj;
             }
             else
             {
-                FlagsInstal3 = ConfigStore2.FlagsInstal3 & ~ConfigFlags.RPMonlyInj;
+                FlagsInstal3 = Section.FlagsInstal3 & ~ConfigFlags.RPMonlyInj;
             }
         }
     }
@@ -1648,7 +1648,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return Convert.ToBoolean(ConfigStore2.FlagsInstal3 & ConfigFlags.MAZDA);
+            return Convert.ToBoolean(Section.FlagsInstal3 & ConfigFlags.MAZDA);
         }
         set
         {
@@ -1659,11 +1659,11 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
             if (value)
             {
-                FlagsInstal3 = ConfigStore2.FlagsInstal3 | ConfigFlags.MAZDA;
+                FlagsInstal3 = Section.FlagsInstal3 | ConfigFlags.MAZDA;
             }
             else
             {
-                FlagsInstal3 = ConfigStore2.FlagsInstal3 & ~ConfigFlags.MAZDA;
+                FlagsInstal3 = Section.FlagsInstal3 & ~ConfigFlags.MAZDA;
             }
         }
     }
@@ -1675,7 +1675,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return Convert.ToBoolean(ConfigStore2.FlagsInstal3 & ConfigFlags.OdpalanieNaGazie);
+            return Convert.ToBoolean(Section.FlagsInstal3 & ConfigFlags.OdpalanieNaGazie);
         }
         set
         {
@@ -1686,11 +1686,11 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
             if (value)
             {
-                FlagsInstal3 = ConfigStore2.FlagsInstal3 | ConfigFlags.OdpalanieNaGazie;
+                FlagsInstal3 = Section.FlagsInstal3 | ConfigFlags.OdpalanieNaGazie;
             }
             else
             {
-                FlagsInstal3 = ConfigStore2.FlagsInstal3 & ~ConfigFlags.OdpalanieNaGazie;
+                FlagsInstal3 = Section.FlagsInstal3 & ~ConfigFlags.OdpalanieNaGazie;
             }
         }
     }
@@ -1703,7 +1703,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
         get
         {
             // Mask 96 is bits 5..6, so the range is 0..3.
-            return BitHelper.ExtractField((ushort)((ushort)ConfigStore2.FlagsInstal3 & 96), 96);
+            return BitHelper.ExtractField((ushort)((ushort)Section.FlagsInstal3 & 96), 96);
         }
         set
         {
@@ -1712,7 +1712,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 return;
             }
 
-            FlagsInstal3 = (ConfigFlags)BitHelper.InsertField((ushort)ConfigStore2.FlagsInstal3, 96, value);
+            FlagsInstal3 = (ConfigFlags)BitHelper.InsertField((ushort)Section.FlagsInstal3, 96, value);
         }
     }
 
@@ -1723,7 +1723,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return Convert.ToBoolean(ConfigStore2.FlagsInstal3 & ConfigFlags.PowrotNaAutoPoErrorze);
+            return Convert.ToBoolean(Section.FlagsInstal3 & ConfigFlags.PowrotNaAutoPoErrorze);
         }
         set
         {
@@ -1734,11 +1734,11 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
             if (value)
             {
-                FlagsInstal3 = ConfigStore2.FlagsInstal3 | ConfigFlags.PowrotNaAutoPoErrorze;
+                FlagsInstal3 = Section.FlagsInstal3 | ConfigFlags.PowrotNaAutoPoErrorze;
             }
             else
             {
-                FlagsInstal3 = ConfigStore2.FlagsInstal3 & ~ConfigFlags.PowrotNaAutoPoErrorze;
+                FlagsInstal3 = Section.FlagsInstal3 & ~ConfigFlags.PowrotNaAutoPoErrorze;
             }
         }
     }
@@ -1751,7 +1751,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
         get
         {
             // Mask 3840 (0x0F00) is bits 8..11, so the range is 0..15.
-            return BitHelper.ExtractField((ushort)((ushort)ConfigStore2.FlagsInstal3 & 3840), 3840);
+            return BitHelper.ExtractField((ushort)((ushort)Section.FlagsInstal3 & 3840), 3840);
         }
         set
         {
@@ -1759,7 +1759,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
             {
                 return;
             }
-            FlagsInstal3 = (ConfigFlags)BitHelper.InsertField((ushort)ConfigStore2.FlagsInstal3, 3840, value);
+            FlagsInstal3 = (ConfigFlags)BitHelper.InsertField((ushort)Section.FlagsInstal3, 3840, value);
         }
     }
 
@@ -1770,7 +1770,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return Convert.ToBoolean(ConfigStore2.FlagsInstal3 & ConfigFlags.ServiceOn);
+            return Convert.ToBoolean(Section.FlagsInstal3 & ConfigFlags.ServiceOn);
         }
         set
         {
@@ -1781,11 +1781,11 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
             if (value)
             {
-                FlagsInstal3 = ConfigStore2.FlagsInstal3 | ConfigFlags.ServiceOn;
+                FlagsInstal3 = Section.FlagsInstal3 | ConfigFlags.ServiceOn;
             }
             else
             {
-                FlagsInstal3 = ConfigStore2.FlagsInstal3 & ~ConfigFlags.ServiceOn;
+                FlagsInstal3 = Section.FlagsInstal3 & ~ConfigFlags.ServiceOn;
             }
         }
     }
@@ -1796,7 +1796,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return Convert.ToBoolean(ConfigStore2.FlagsInstal3 & ConfigFlags.LubricationInj);
+            return Convert.ToBoolean(Section.FlagsInstal3 & ConfigFlags.LubricationInj);
         }
         set
         {
@@ -1807,11 +1807,11 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
             if (value)
             {
-                FlagsInstal3 = ConfigStore2.FlagsInstal3 | ConfigFlags.LubricationInj;
+                FlagsInstal3 = Section.FlagsInstal3 | ConfigFlags.LubricationInj;
             }
             else
             {
-                FlagsInstal3 = ConfigStore2.FlagsInstal3 & ~ConfigFlags.LubricationInj;
+                FlagsInstal3 = Section.FlagsInstal3 & ~ConfigFlags.LubricationInj;
             }
         }
     }
@@ -1822,7 +1822,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return Convert.ToBoolean(ConfigStore2.FlagsInstal3 & ConfigFlags.RezLeft);
+            return Convert.ToBoolean(Section.FlagsInstal3 & ConfigFlags.RezLeft);
         }
         set
         {
@@ -1833,11 +1833,11 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
             if (value)
             {
-                FlagsInstal3 = ConfigStore2.FlagsInstal3 | ConfigFlags.RezLeft;
+                FlagsInstal3 = Section.FlagsInstal3 | ConfigFlags.RezLeft;
             }
             else
             {
-                FlagsInstal3 = ConfigStore2.FlagsInstal3 & ~ConfigFlags.RezLeft;
+                FlagsInstal3 = Section.FlagsInstal3 & ~ConfigFlags.RezLeft;
             }
         }
     }
@@ -1849,7 +1849,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return Convert.ToBoolean(ConfigStore2.FlagsInstal3 & ConfigFlags.MaxInjOn);
+            return Convert.ToBoolean(Section.FlagsInstal3 & ConfigFlags.MaxInjOn);
         }
         set
         {
@@ -1860,11 +1860,11 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
             if (value)
             {
-                FlagsInstal3 = ConfigStore2.FlagsInstal3 | ConfigFlags.MaxInjOn;
+                FlagsInstal3 = Section.FlagsInstal3 | ConfigFlags.MaxInjOn;
             }
             else
             {
-                FlagsInstal3 = ConfigStore2.FlagsInstal3 & ~ConfigFlags.MaxInjOn;
+                FlagsInstal3 = Section.FlagsInstal3 & ~ConfigFlags.MaxInjOn;
             }
         }
     }
@@ -1877,10 +1877,10 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     /// </summary>
     public SensorFlagBits FlagsInstal4
     {
-        get { return ConfigStore2.FlagsInstal4; }
+        get { return Section.FlagsInstal4; }
         set
         {
-            ConfigStore2.FlagsInstal4 = value;
+            Section.FlagsInstal4 = value;
 
             SetSettingSingle(ResourceKeys.zjr(-250818710), (ushort)value);
         }
@@ -1894,7 +1894,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
         get
         {
-            return Convert.ToBoolean(ConfigStore2.FlagsInstal4 & SensorFlagBits.MrozRed);
+            return Convert.ToBoolean(Section.FlagsInstal4 & SensorFlagBits.MrozRed);
         }
         set
         {
@@ -1905,11 +1905,11 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
             if (value)
             {
-                FlagsInstal4 = ConfigStore2.FlagsInstal4 | SensorFlagBits.MrozRed;
+                FlagsInstal4 = Section.FlagsInstal4 | SensorFlagBits.MrozRed;
             }
             else
             {
-                FlagsInstal4 = ConfigStore2.FlagsInstal4 & ~SensorFlagBits.MrozRed;
+                FlagsInstal4 = Section.FlagsInstal4 & ~SensorFlagBits.MrozRed;
             }
         }
     }
@@ -1922,7 +1922,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
         get
         {
-            return Convert.ToBoolean(ConfigStore2.FlagsInstal4 & SensorFlagBits.MrozLpg);
+            return Convert.ToBoolean(Section.FlagsInstal4 & SensorFlagBits.MrozLpg);
         }
         set
         {
@@ -1933,11 +1933,11 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
             if (value)
             {
-                FlagsInstal4 = ConfigStore2.FlagsInstal4 | SensorFlagBits.MrozLpg;
+                FlagsInstal4 = Section.FlagsInstal4 | SensorFlagBits.MrozLpg;
             }
             else
             {
-                FlagsInstal4 = ConfigStore2.FlagsInstal4 & ~SensorFlagBits.MrozLpg;
+                FlagsInstal4 = Section.FlagsInstal4 & ~SensorFlagBits.MrozLpg;
             }
         }
     }
@@ -1950,7 +1950,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
         get
         {
-            return Convert.ToBoolean(ConfigStore2.FlagsInstal4 & SensorFlagBits.WylOdWtr);
+            return Convert.ToBoolean(Section.FlagsInstal4 & SensorFlagBits.WylOdWtr);
         }
         set
         {
@@ -1961,11 +1961,11 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
             if (value)
             {
-                FlagsInstal4 = ConfigStore2.FlagsInstal4 | SensorFlagBits.WylOdWtr;
+                FlagsInstal4 = Section.FlagsInstal4 | SensorFlagBits.WylOdWtr;
             }
             else
             {
-                FlagsInstal4 = ConfigStore2.FlagsInstal4 & ~SensorFlagBits.WylOdWtr;
+                FlagsInstal4 = Section.FlagsInstal4 & ~SensorFlagBits.WylOdWtr;
             }
         }
     }
@@ -1978,7 +1978,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
         get
         {
-            return Convert.ToBoolean(ConfigStore2.FlagsInstal4 & SensorFlagBits.MaxInjOff);
+            return Convert.ToBoolean(Section.FlagsInstal4 & SensorFlagBits.MaxInjOff);
         }
         set
         {
@@ -1989,11 +1989,11 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
             if (value)
             {
-                FlagsInstal4 = ConfigStore2.FlagsInstal4 | SensorFlagBits.MaxInjOff;
+                FlagsInstal4 = Section.FlagsInstal4 | SensorFlagBits.MaxInjOff;
             }
             else
             {
-                FlagsInstal4 = ConfigStore2.FlagsInstal4 & ~SensorFlagBits.MaxInjOff;
+                FlagsInstal4 = Section.FlagsInstal4 & ~SensorFlagBits.MaxInjOff;
             }
         }
     }
@@ -2006,7 +2006,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
         get
         {
-            return Convert.ToBoolean(ConfigStore2.FlagsInstal4 & SensorFlagBits.GTempSensor);
+            return Convert.ToBoolean(Section.FlagsInstal4 & SensorFlagBits.GTempSensor);
         }
         set
         {
@@ -2017,11 +2017,11 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
             if (value)
             {
-                FlagsInstal4 = ConfigStore2.FlagsInstal4 | SensorFlagBits.GTempSensor;
+                FlagsInstal4 = Section.FlagsInstal4 | SensorFlagBits.GTempSensor;
             }
             else
             {
-                FlagsInstal4 = ConfigStore2.FlagsInstal4 & ~SensorFlagBits.GTempSensor;
+                FlagsInstal4 = Section.FlagsInstal4 & ~SensorFlagBits.GTempSensor;
             }
         }
     }
@@ -2033,7 +2033,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return Convert.ToBoolean(ConfigStore2.FlagsInstal4 & SensorFlagBits.H2OTempSensor);
+            return Convert.ToBoolean(Section.FlagsInstal4 & SensorFlagBits.H2OTempSensor);
         }
         set
         {
@@ -2044,11 +2044,11 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
             if (value)
             {
-                FlagsInstal4 = ConfigStore2.FlagsInstal4 | SensorFlagBits.H2OTempSensor;
+                FlagsInstal4 = Section.FlagsInstal4 | SensorFlagBits.H2OTempSensor;
             }
             else
             {
-                FlagsInstal4 = ConfigStore2.FlagsInstal4 & ~SensorFlagBits.H2OTempSensor;
+                FlagsInstal4 = Section.FlagsInstal4 & ~SensorFlagBits.H2OTempSensor;
             }
         }
     }
@@ -2061,7 +2061,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
         get
         {
-            return Convert.ToBoolean(ConfigStore2.FlagsInstal4 & SensorFlagBits.PresSensor);
+            return Convert.ToBoolean(Section.FlagsInstal4 & SensorFlagBits.PresSensor);
         }
         set
         {
@@ -2072,11 +2072,11 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
             if (value)
             {
-                FlagsInstal4 = ConfigStore2.FlagsInstal4 | SensorFlagBits.PresSensor;
+                FlagsInstal4 = Section.FlagsInstal4 | SensorFlagBits.PresSensor;
             }
             else
             {
-                FlagsInstal4 = ConfigStore2.FlagsInstal4 & ~SensorFlagBits.PresSensor;
+                FlagsInstal4 = Section.FlagsInstal4 & ~SensorFlagBits.PresSensor;
             }
         }
     }
@@ -2088,7 +2088,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return Convert.ToBoolean(ConfigStore2.FlagsInstal4 & SensorFlagBits.VacumSensor);
+            return Convert.ToBoolean(Section.FlagsInstal4 & SensorFlagBits.VacumSensor);
         }
         set
         {
@@ -2099,11 +2099,11 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
             if (value)
             {
-                FlagsInstal4 = ConfigStore2.FlagsInstal4 | SensorFlagBits.VacumSensor;
+                FlagsInstal4 = Section.FlagsInstal4 | SensorFlagBits.VacumSensor;
             }
             else
             {
-                FlagsInstal4 = ConfigStore2.FlagsInstal4 & ~SensorFlagBits.VacumSensor;
+                FlagsInstal4 = Section.FlagsInstal4 & ~SensorFlagBits.VacumSensor;
             }
         }
     }
@@ -2115,7 +2115,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return Convert.ToBoolean(ConfigStore2.FlagsInstal4 & SensorFlagBits.PlusInjOn);
+            return Convert.ToBoolean(Section.FlagsInstal4 & SensorFlagBits.PlusInjOn);
         }
         set
         {
@@ -2126,11 +2126,11 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
             if (value)
             {
-                FlagsInstal4 = ConfigStore2.FlagsInstal4 | SensorFlagBits.PlusInjOn;
+                FlagsInstal4 = Section.FlagsInstal4 | SensorFlagBits.PlusInjOn;
             }
             else
             {
-                FlagsInstal4 = ConfigStore2.FlagsInstal4 & ~SensorFlagBits.PlusInjOn;
+                FlagsInstal4 = Section.FlagsInstal4 & ~SensorFlagBits.PlusInjOn;
             }
         }
     }
@@ -2144,10 +2144,10 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     /// </summary>
     public InjectorFlagBits SelInjPrzes
     {
-        get { return ConfigStore2.SelInjPrzes; }
+        get { return Section.SelInjPrzes; }
         set
         {
-            ConfigStore2.SelInjPrzes = value;
+            Section.SelInjPrzes = value;
 
             SetSettingSingle(ResourceKeys.zjr(-250818721), (ushort)value);
         }
@@ -2160,7 +2160,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return Convert.ToBoolean(ConfigStore2.SelInjPrzes & InjectorFlagBits.Off1);
+            return Convert.ToBoolean(Section.SelInjPrzes & InjectorFlagBits.Off1);
         }
         set
         {
@@ -2171,11 +2171,11 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
             if (value)
             {
-                SelInjPrzes = ConfigStore2.SelInjPrzes | InjectorFlagBits.Off1;
+                SelInjPrzes = Section.SelInjPrzes | InjectorFlagBits.Off1;
             }
             else
             {
-                SelInjPrzes = ConfigStore2.SelInjPrzes & ~InjectorFlagBits.Off1;
+                SelInjPrzes = Section.SelInjPrzes & ~InjectorFlagBits.Off1;
             }
         }
     }
@@ -2188,7 +2188,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
         get
         {
-            return Convert.ToBoolean(ConfigStore2.SelInjPrzes & InjectorFlagBits.Off2);
+            return Convert.ToBoolean(Section.SelInjPrzes & InjectorFlagBits.Off2);
         }
         set
         {
@@ -2199,11 +2199,11 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
             if (value)
             {
-                SelInjPrzes = ConfigStore2.SelInjPrzes | InjectorFlagBits.Off2;
+                SelInjPrzes = Section.SelInjPrzes | InjectorFlagBits.Off2;
             }
             else
             {
-                SelInjPrzes = ConfigStore2.SelInjPrzes & ~InjectorFlagBits.Off2;
+                SelInjPrzes = Section.SelInjPrzes & ~InjectorFlagBits.Off2;
             }
         }
     }
@@ -2215,7 +2215,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return Convert.ToBoolean(ConfigStore2.SelInjPrzes & InjectorFlagBits.Off3);
+            return Convert.ToBoolean(Section.SelInjPrzes & InjectorFlagBits.Off3);
         }
         set
         {
@@ -2226,11 +2226,11 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
             if (value)
             {
-                SelInjPrzes = ConfigStore2.SelInjPrzes | InjectorFlagBits.Off3;
+                SelInjPrzes = Section.SelInjPrzes | InjectorFlagBits.Off3;
             }
             else
             {
-                SelInjPrzes = ConfigStore2.SelInjPrzes & ~InjectorFlagBits.Off3;
+                SelInjPrzes = Section.SelInjPrzes & ~InjectorFlagBits.Off3;
             }
         }
     }
@@ -2243,7 +2243,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
         get
         {
-            return Convert.ToBoolean(ConfigStore2.SelInjPrzes & InjectorFlagBits.Off4);
+            return Convert.ToBoolean(Section.SelInjPrzes & InjectorFlagBits.Off4);
         }
         set
         {
@@ -2254,11 +2254,11 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
             if (value)
             {
-                SelInjPrzes = ConfigStore2.SelInjPrzes | InjectorFlagBits.Off4;
+                SelInjPrzes = Section.SelInjPrzes | InjectorFlagBits.Off4;
             }
             else
             {
-                SelInjPrzes = ConfigStore2.SelInjPrzes & ~InjectorFlagBits.Off4;
+                SelInjPrzes = Section.SelInjPrzes & ~InjectorFlagBits.Off4;
             }
         }
     }
@@ -2271,7 +2271,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
         get
         {
-            return Convert.ToBoolean(ConfigStore2.SelInjPrzes & InjectorFlagBits.Off5);
+            return Convert.ToBoolean(Section.SelInjPrzes & InjectorFlagBits.Off5);
         }
         set
         {
@@ -2282,11 +2282,11 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
             if (value)
             {
-                SelInjPrzes = ConfigStore2.SelInjPrzes | InjectorFlagBits.Off5;
+                SelInjPrzes = Section.SelInjPrzes | InjectorFlagBits.Off5;
             }
             else
             {
-                SelInjPrzes = ConfigStore2.SelInjPrzes & ~InjectorFlagBits.Off5;
+                SelInjPrzes = Section.SelInjPrzes & ~InjectorFlagBits.Off5;
             }
         }
     }
@@ -2298,7 +2298,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return Convert.ToBoolean(ConfigStore2.SelInjPrzes & InjectorFlagBits.Off6);
+            return Convert.ToBoolean(Section.SelInjPrzes & InjectorFlagBits.Off6);
         }
         set
         {
@@ -2309,11 +2309,11 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
             if (value)
             {
-                SelInjPrzes = ConfigStore2.SelInjPrzes | InjectorFlagBits.Off6;
+                SelInjPrzes = Section.SelInjPrzes | InjectorFlagBits.Off6;
             }
             else
             {
-                SelInjPrzes = ConfigStore2.SelInjPrzes & ~InjectorFlagBits.Off6;
+                SelInjPrzes = Section.SelInjPrzes & ~InjectorFlagBits.Off6;
             }
         }
     }
@@ -2326,7 +2326,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
         get
         {
-            return Convert.ToBoolean(ConfigStore2.SelInjPrzes & InjectorFlagBits.Off7);
+            return Convert.ToBoolean(Section.SelInjPrzes & InjectorFlagBits.Off7);
         }
         set
         {
@@ -2337,11 +2337,11 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
             if (value)
             {
-                SelInjPrzes = ConfigStore2.SelInjPrzes | InjectorFlagBits.Off7;
+                SelInjPrzes = Section.SelInjPrzes | InjectorFlagBits.Off7;
             }
             else
             {
-                SelInjPrzes = ConfigStore2.SelInjPrzes & ~InjectorFlagBits.Off7;
+                SelInjPrzes = Section.SelInjPrzes & ~InjectorFlagBits.Off7;
             }
         }
     }
@@ -2354,7 +2354,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
         get
         {
-            return Convert.ToBoolean(ConfigStore2.SelInjPrzes & InjectorFlagBits.Off8);
+            return Convert.ToBoolean(Section.SelInjPrzes & InjectorFlagBits.Off8);
         }
         set
         {
@@ -2365,11 +2365,11 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
             if (value)
             {
-                SelInjPrzes = ConfigStore2.SelInjPrzes | InjectorFlagBits.Off8;
+                SelInjPrzes = Section.SelInjPrzes | InjectorFlagBits.Off8;
             }
             else
             {
-                SelInjPrzes = ConfigStore2.SelInjPrzes & ~InjectorFlagBits.Off8;
+                SelInjPrzes = Section.SelInjPrzes & ~InjectorFlagBits.Off8;
             }
         }
     }
@@ -2383,10 +2383,10 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     /// </summary>
     public OutputFlagBits FlagsInstal5
     {
-        get { return ConfigStore2.FlagsInstal5; }
+        get { return Section.FlagsInstal5; }
         set
         {
-            ConfigStore2.FlagsInstal5 = value;
+            Section.FlagsInstal5 = value;
 
             SetSettingSingle(ResourceKeys.zjr(-250818739), (ushort)value);
         }
@@ -2399,7 +2399,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return Convert.ToBoolean(ConfigStore2.FlagsInstal5 & OutputFlagBits.SAS);
+            return Convert.ToBoolean(Section.FlagsInstal5 & OutputFlagBits.SAS);
         }
         set
         {
@@ -2410,11 +2410,11 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
             if (value)
             {
-                FlagsInstal5 = ConfigStore2.FlagsInstal5 | OutputFlagBits.SAS;
+                FlagsInstal5 = Section.FlagsInstal5 | OutputFlagBits.SAS;
             }
             else
             {
-                FlagsInstal5 = ConfigStore2.FlagsInstal5 & ~OutputFlagBits.SAS;
+                FlagsInstal5 = Section.FlagsInstal5 & ~OutputFlagBits.SAS;
             }
         }
     }
@@ -2426,7 +2426,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return Convert.ToBoolean(ConfigStore2.FlagsInstal5 & OutputFlagBits.FlashOn);
+            return Convert.ToBoolean(Section.FlagsInstal5 & OutputFlagBits.FlashOn);
         }
         set
         {
@@ -2437,11 +2437,11 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
             if (value)
             {
-                FlagsInstal5 = ConfigStore2.FlagsInstal5 | OutputFlagBits.FlashOn;
+                FlagsInstal5 = Section.FlagsInstal5 | OutputFlagBits.FlashOn;
             }
             else
             {
-                FlagsInstal5 = ConfigStore2.FlagsInstal5 & ~OutputFlagBits.FlashOn;
+                FlagsInstal5 = Section.FlagsInstal5 & ~OutputFlagBits.FlashOn;
             }
         }
     }
@@ -2453,7 +2453,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return Convert.ToBoolean(ConfigStore2.FlagsInstal5 & OutputFlagBits.OBDOn);
+            return Convert.ToBoolean(Section.FlagsInstal5 & OutputFlagBits.OBDOn);
         }
         set
         {
@@ -2464,11 +2464,11 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
             if (value)
             {
-                FlagsInstal5 = ConfigStore2.FlagsInstal5 | OutputFlagBits.OBDOn;
+                FlagsInstal5 = Section.FlagsInstal5 | OutputFlagBits.OBDOn;
             }
             else
             {
-                FlagsInstal5 = ConfigStore2.FlagsInstal5 & ~OutputFlagBits.OBDOn;
+                FlagsInstal5 = Section.FlagsInstal5 & ~OutputFlagBits.OBDOn;
             }
         }
     }
@@ -2480,7 +2480,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return Convert.ToBoolean(ConfigStore2.FlagsInstal5 & OutputFlagBits.OBDAts);
+            return Convert.ToBoolean(Section.FlagsInstal5 & OutputFlagBits.OBDAts);
         }
         set
         {
@@ -2491,11 +2491,11 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
             if (value)
             {
-                FlagsInstal5 = ConfigStore2.FlagsInstal5 | OutputFlagBits.OBDAts;
+                FlagsInstal5 = Section.FlagsInstal5 | OutputFlagBits.OBDAts;
             }
             else
             {
-                FlagsInstal5 = ConfigStore2.FlagsInstal5 & ~OutputFlagBits.OBDAts;
+                FlagsInstal5 = Section.FlagsInstal5 & ~OutputFlagBits.OBDAts;
             }
         }
     }
@@ -2514,7 +2514,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
         {
             // Stored with a +100 offset. For example stored 95 reads as -5, and writing -5 stores
             // 95.
-            return (short)(ConfigStore2.nachylenie_G - 100);
+            return (short)(Section.nachylenie_G - 100);
         }
         set
         {
@@ -2531,8 +2531,8 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
             }
 
             // The ushort cast of value + 100 is applied after the range check above.
-            ConfigStore2.nachylenie_G = (ushort)(value + 100);
-            SetSettingSingle(ResourceKeys.zjr(-250818766), ConfigStore2.nachylenie_G);
+            Section.nachylenie_G = (ushort)(value + 100);
+            SetSettingSingle(ResourceKeys.zjr(-250818766), Section.nachylenie_G);
         }
     }
 
@@ -2544,7 +2544,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
         get
         {
-            return BitHelper.SignedRawToVoltage(ConfigStore2.przesuniecie_G);
+            return BitHelper.SignedRawToVoltage(Section.przesuniecie_G);
         }
         set
         {
@@ -2555,9 +2555,9 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
             // Uses the same signed codec pair as the per-level offsets in ReadOffsetValue and
             // WriteOffsetValue.
-            ConfigStore2.przesuniecie_G = BitHelper.VoltageToSignedRaw(value);
+            Section.przesuniecie_G = BitHelper.VoltageToSignedRaw(value);
 
-            SetSettingSingle(ResourceKeys.zjr(-250818777), (ushort)ConfigStore2.przesuniecie_G);
+            SetSettingSingle(ResourceKeys.zjr(-250818777), (ushort)Section.przesuniecie_G);
         }
     }
 
@@ -2569,7 +2569,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
         get
         {
-            return BitHelper.RawToVoltage(ConfigStore2.przesuniecie_G3);
+            return BitHelper.RawToVoltage(Section.przesuniecie_G3);
         }
         set
         {
@@ -2578,9 +2578,9 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 return;
             }
 
-            ConfigStore2.przesuniecie_G3 = BitHelper.VoltageToRaw(value);
+            Section.przesuniecie_G3 = BitHelper.VoltageToRaw(value);
 
-            SetSettingSingle(ResourceKeys.zjr(-250818820), ConfigStore2.przesuniecie_G3);
+            SetSettingSingle(ResourceKeys.zjr(-250818820), Section.przesuniecie_G3);
         }
     }
     #endregion
@@ -2596,7 +2596,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
         {
             // Stored with a +100 offset. A stored value below 100 wraps in the ushort cast; for
             // example 99 reads as 65535.
-            return (ushort)(ConfigStore2.LPG_COR - 100);
+            return (ushort)(Section.LPG_COR - 100);
         }
         set
         {
@@ -2606,9 +2606,9 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 return;
             }
 
-            ConfigStore2.LPG_COR = (ushort)(value + 100);
+            Section.LPG_COR = (ushort)(value + 100);
 
-            SetSettingSingle(ResourceKeys.zjr(-250818842), ConfigStore2.LPG_COR);
+            SetSettingSingle(ResourceKeys.zjr(-250818842), Section.LPG_COR);
 
         }
     }
@@ -2623,7 +2623,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
         {
             // The engine-speed cells are stored relative to COIL. Each rpm property decodes
             // through RawToRpm with the current COIL, and encodes through RpmToRaw with it.
-            return BitHelper.RawToRpm(ConfigStore2.RpmMapIdle, ConfigStore2.COIL);
+            return BitHelper.RawToRpm(Section.RpmMapIdle, Section.COIL);
         }
         set
         {
@@ -2632,9 +2632,9 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 return;
             }
 
-            ConfigStore2.RpmMapIdle = BitHelper.RpmToRaw(value, ConfigStore2.COIL);
+            Section.RpmMapIdle = BitHelper.RpmToRaw(value, Section.COIL);
 
-            SetSettingSingle(ResourceKeys.zjr(-250818864), ConfigStore2.RpmMapIdle);
+            SetSettingSingle(ResourceKeys.zjr(-250818864), Section.RpmMapIdle);
         }
     }
 
@@ -2647,7 +2647,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
         get
         {
             // Stored with a +100 offset; for example stored 80 reads as -20.
-            return (short)(ConfigStore2.PrzesIdle - 100);
+            return (short)(Section.PrzesIdle - 100);
         }
         set
         {
@@ -2656,9 +2656,9 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 return;
             }
 
-            ConfigStore2.PrzesIdle = (short)(value + 100);
+            Section.PrzesIdle = (short)(value + 100);
 
-            SetSettingSingle(ResourceKeys.zjr(-250818873), (ushort)ConfigStore2.PrzesIdle);
+            SetSettingSingle(ResourceKeys.zjr(-250818873), (ushort)Section.PrzesIdle);
         }
     }
 
@@ -2669,16 +2669,16 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return ConfigStore2.MIN_TR;
+            return Section.MIN_TR;
         }
         set
         {
-            if (ConfigStore2.MIN_TR == value)
+            if (Section.MIN_TR == value)
             {
                 return;
             }
 
-            ConfigStore2.MIN_TR = value;
+            Section.MIN_TR = value;
 
             SetSettingSingle(ResourceKeys.zjr(-250818927), (ushort)value);
         }
@@ -2691,7 +2691,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return ConfigStore2.TempMrozRed;
+            return Section.TempMrozRed;
         }
         set
         {
@@ -2700,7 +2700,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 return;
             }
 
-            ConfigStore2.TempMrozRed = value;
+            Section.TempMrozRed = value;
 
             SetSettingSingle(ResourceKeys.zjr(-250818932), (ushort)value);
         }
@@ -2713,7 +2713,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return ConfigStore2.TempMrozLpg;
+            return Section.TempMrozLpg;
         }
         set
         {
@@ -2722,7 +2722,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 return;
             }
 
-            ConfigStore2.TempMrozLpg = value;
+            Section.TempMrozLpg = value;
 
             SetSettingSingle(ResourceKeys.zjr(-250818958), (ushort)value);
         }
@@ -2737,7 +2737,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
         {
             // The pressure codec depends on POD, so changing POD changes how the stored word reads
             // even when the cell itself is unchanged.
-            return BitHelper.RawToReading(ConfigStore2.PSpusc, POD);
+            return BitHelper.RawToReading(Section.PSpusc, POD);
         }
         set
         {
@@ -2746,9 +2746,9 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 return;
             }
 
-            ConfigStore2.PSpusc = BitHelper.ReadingToRaw(value, POD);
+            Section.PSpusc = BitHelper.ReadingToRaw(value, POD);
 
-            SetSettingSingle(ResourceKeys.zjr(-250818987), ConfigStore2.PSpusc);
+            SetSettingSingle(ResourceKeys.zjr(-250818987), Section.PSpusc);
         }
     }
 
@@ -2759,7 +2759,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return BitHelper.RawToReading(ConfigStore2.PressureOnIdle, POD);
+            return BitHelper.RawToReading(Section.PressureOnIdle, POD);
         }
         set
         {
@@ -2772,9 +2772,9 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
             // rounding, so a reread value does not trigger a write.
             if (Math.Abs(PressureOnIdle - value) > 0.02f)
             {
-                ConfigStore2.PressureOnIdle = BitHelper.ReadingToRaw(value, POD);
+                Section.PressureOnIdle = BitHelper.ReadingToRaw(value, POD);
 
-                SetSettingSingle(ResourceKeys.zjr(-250819008), ConfigStore2.PressureOnIdle);
+                SetSettingSingle(ResourceKeys.zjr(-250819008), Section.PressureOnIdle);
             }
         }
     }
@@ -2786,16 +2786,16 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return ConfigStore2.RodzajSzkielkaRezerwy;
+            return Section.RodzajSzkielkaRezerwy;
         }
         set
         {
-            if (ConfigStore2.RodzajSzkielkaRezerwy == value)
+            if (Section.RodzajSzkielkaRezerwy == value)
             {
                 return;
             }
 
-            ConfigStore2.RodzajSzkielkaRezerwy = value;
+            Section.RodzajSzkielkaRezerwy = value;
 
             // The chosen index is written before any preset is applied.
             SetSettingSingle(ResourceKeys.zjr(-250819029), value);
@@ -2826,16 +2826,16 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
         get
         {
-            return ConfigStore2.RodzajWtryskiwaczy;
+            return Section.RodzajWtryskiwaczy;
         }
         set
         {
-            if (ConfigStore2.RodzajWtryskiwaczy == value)
+            if (Section.RodzajWtryskiwaczy == value)
             {
                 return;
             }
 
-            ConfigStore2.RodzajWtryskiwaczy = value;
+            Section.RodzajWtryskiwaczy = value;
 
             SetSettingSingle(ResourceKeys.zjr(-250819049), value);
 
@@ -2865,7 +2865,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return ConfigStore2.COIL;
+            return Section.COIL;
         }
         set
         {
@@ -2885,31 +2885,31 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
             ushort oldRpmMapMin = RpmMapMin;
             ushort oldRpmMapMax = RpmMapMax;
 
-            ConfigStore2.COIL = value;
+            Section.COIL = value;
 
             // Each rpm word is re-encoded with the new COIL, so the decoded engine speeds stay as
             // they were.
-            ConfigStore2.rpm_switch = BitHelper.RpmToRaw(oldROT, value);
-            ConfigStore2.MaxRpm = BitHelper.RpmToRaw(oldMaxRpm, value);
-            ConfigStore2.MinRpm = BitHelper.RpmToRaw(oldMinRpm, value);
-            ConfigStore2.MinRpmBack = BitHelper.RpmToRaw(oldMinRpmBack, value);
-            ConfigStore2.FildTRpm = BitHelper.RpmToRaw(oldFildTRpm, value);
-            ConfigStore2.RpmMapIdle = BitHelper.RpmToRaw(oldRpmMapIdle, value);
-            ConfigStore2.RpmMapMin = BitHelper.RpmToRaw(oldRpmMapMin, value);
-            ConfigStore2.RpmMapMax = BitHelper.RpmToRaw(oldRpmMapMax, value);
+            Section.rpm_switch = BitHelper.RpmToRaw(oldROT, value);
+            Section.MaxRpm = BitHelper.RpmToRaw(oldMaxRpm, value);
+            Section.MinRpm = BitHelper.RpmToRaw(oldMinRpm, value);
+            Section.MinRpmBack = BitHelper.RpmToRaw(oldMinRpmBack, value);
+            Section.FildTRpm = BitHelper.RpmToRaw(oldFildTRpm, value);
+            Section.RpmMapIdle = BitHelper.RpmToRaw(oldRpmMapIdle, value);
+            Section.RpmMapMin = BitHelper.RpmToRaw(oldRpmMapMin, value);
+            Section.RpmMapMax = BitHelper.RpmToRaw(oldRpmMapMax, value);
 
             // COIL goes out first, then the eight re-encoded rpm cells. The cell names match those
             // used by the individual rpm setters.
             SetSettingSingle(ResourceKeys.zjr(-250819074), value);
 
-            SetSettingSingle(ResourceKeys.zjr(-250825831), ConfigStore2.rpm_switch);
-            SetSettingSingle(ResourceKeys.zjr(-250825913), ConfigStore2.MaxRpm);
-            SetSettingSingle(ResourceKeys.zjr(-250825852), ConfigStore2.MinRpm);
-            SetSettingSingle(ResourceKeys.zjr(-250825934), ConfigStore2.MinRpmBack);
-            SetSettingSingle(ResourceKeys.zjr(-250819293), ConfigStore2.FildTRpm);
-            SetSettingSingle(ResourceKeys.zjr(-250818864), ConfigStore2.RpmMapIdle);
-            SetSettingSingle(ResourceKeys.zjr(-250825881), ConfigStore2.RpmMapMin);
-            SetSettingSingle(ResourceKeys.zjr(-250825897), ConfigStore2.RpmMapMax);
+            SetSettingSingle(ResourceKeys.zjr(-250825831), Section.rpm_switch);
+            SetSettingSingle(ResourceKeys.zjr(-250825913), Section.MaxRpm);
+            SetSettingSingle(ResourceKeys.zjr(-250825852), Section.MinRpm);
+            SetSettingSingle(ResourceKeys.zjr(-250825934), Section.MinRpmBack);
+            SetSettingSingle(ResourceKeys.zjr(-250819293), Section.FildTRpm);
+            SetSettingSingle(ResourceKeys.zjr(-250818864), Section.RpmMapIdle);
+            SetSettingSingle(ResourceKeys.zjr(-250825881), Section.RpmMapMin);
+            SetSettingSingle(ResourceKeys.zjr(-250825897), Section.RpmMapMax);
         }
     }
 
@@ -2920,16 +2920,16 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return ConfigStore2.Lambda1;
+            return Section.Lambda1;
         }
         set
         {
-            if (ConfigStore2.Lambda1 == value)
+            if (Section.Lambda1 == value)
             {
                 return;
             }
 
-            ConfigStore2.Lambda1 = value;
+            Section.Lambda1 = value;
 
             SetSettingSingle(ResourceKeys.zjr(-250819093), value);
         }
@@ -2942,16 +2942,16 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return ConfigStore2.Lambda2;
+            return Section.Lambda2;
         }
         set
         {
-            if (ConfigStore2.Lambda2 == value)
+            if (Section.Lambda2 == value)
             {
                 return;
             }
 
-            ConfigStore2.Lambda2 = value;
+            Section.Lambda2 = value;
 
             SetSettingSingle(ResourceKeys.zjr(-250819099), value);
         }
@@ -2964,16 +2964,16 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return ConfigStore2.CzTr;
+            return Section.CzTr;
         }
         set
         {
-            if (ConfigStore2.CzTr == value)
+            if (Section.CzTr == value)
             {
                 return;
             }
 
-            ConfigStore2.CzTr = value;
+            Section.CzTr = value;
 
             SetSettingSingle(ResourceKeys.zjr(-250819113), value);
         }
@@ -2986,7 +2986,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return BitHelper.RawToVoltage(ConfigStore2.MinLPGinj);
+            return BitHelper.RawToVoltage(Section.MinLPGinj);
         }
         set
         {
@@ -2995,9 +2995,9 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 return;
             }
 
-            ConfigStore2.MinLPGinj = BitHelper.VoltageToRaw(value);
+            Section.MinLPGinj = BitHelper.VoltageToRaw(value);
 
-            SetSettingSingle(ResourceKeys.zjr(-250819124), ConfigStore2.MinLPGinj);
+            SetSettingSingle(ResourceKeys.zjr(-250819124), Section.MinLPGinj);
         }
     }
 
@@ -3010,7 +3010,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
         {
             // Stored times 15. For example 2.0 is stored as 30; the fraction is cut off, so 2.05
             // also stores 30.
-            return ConfigStore2.PWM_MOD / 15f;
+            return Section.PWM_MOD / 15f;
         }
         set
         {
@@ -3019,9 +3019,9 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 return;
             }
 
-            ConfigStore2.PWM_MOD = (ushort)(value * 15);
+            Section.PWM_MOD = (ushort)(value * 15);
 
-            SetSettingSingle(ResourceKeys.zjr(-250819140), ConfigStore2.PWM_MOD);
+            SetSettingSingle(ResourceKeys.zjr(-250819140), Section.PWM_MOD);
         }
     }
 
@@ -3032,7 +3032,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return BitHelper.RawToVoltage(ConfigStore2.OPEN_Time);
+            return BitHelper.RawToVoltage(Section.OPEN_Time);
         }
         set
         {
@@ -3041,9 +3041,9 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 return;
             }
 
-            ConfigStore2.OPEN_Time = BitHelper.VoltageToRaw(value);
+            Section.OPEN_Time = BitHelper.VoltageToRaw(value);
 
-            SetSettingSingle(ResourceKeys.zjr(-250819154), ConfigStore2.OPEN_Time);
+            SetSettingSingle(ResourceKeys.zjr(-250819154), Section.OPEN_Time);
         }
     }
 
@@ -3054,7 +3054,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return BitHelper.RawToVoltage(ConfigStore2.MaxInj);
+            return BitHelper.RawToVoltage(Section.MaxInj);
         }
         set
         {
@@ -3063,9 +3063,9 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 return;
             }
 
-            ConfigStore2.MaxInj = BitHelper.VoltageToRaw(value);
+            Section.MaxInj = BitHelper.VoltageToRaw(value);
 
-            SetSettingSingle(ResourceKeys.zjr(-250819170), ConfigStore2.MaxInj);
+            SetSettingSingle(ResourceKeys.zjr(-250819170), Section.MaxInj);
         }
     }
 
@@ -3076,7 +3076,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return BitHelper.RawToVoltage(ConfigStore2.FiltrInj);
+            return BitHelper.RawToVoltage(Section.FiltrInj);
         }
         set
         {
@@ -3088,9 +3088,9 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
             // Changes of 0.05 or less are ignored.
             if (Math.Abs(value - FiltrInj) > 0.05f)
             {
-                ConfigStore2.FiltrInj = BitHelper.VoltageToRaw(value);
+                Section.FiltrInj = BitHelper.VoltageToRaw(value);
 
-                SetSettingSingle(ResourceKeys.zjr(-250819191), ConfigStore2.FiltrInj);
+                SetSettingSingle(ResourceKeys.zjr(-250819191), Section.FiltrInj);
             }
         }
     }
@@ -3103,7 +3103,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
         get
         {
-            return BitHelper.RawToVoltage(ConfigStore2.MaxPetInj);
+            return BitHelper.RawToVoltage(Section.MaxPetInj);
         }
         set
         {
@@ -3112,9 +3112,9 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 return;
             }
 
-            ConfigStore2.MaxPetInj = BitHelper.VoltageToRaw(value);
+            Section.MaxPetInj = BitHelper.VoltageToRaw(value);
 
-            SetSettingSingle(ResourceKeys.zjr(-250819211), ConfigStore2.MaxPetInj);
+            SetSettingSingle(ResourceKeys.zjr(-250819211), Section.MaxPetInj);
         }
     }
 
@@ -3128,7 +3128,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
         {
             // Stored in hundreds, and the setter truncates. For example 250 stores 2, which reads
             // back as 200.
-            return (ushort)(ConfigStore2.PetrolTimeOn * 100);
+            return (ushort)(Section.PetrolTimeOn * 100);
         }
         set
         {
@@ -3137,9 +3137,9 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 return;
             }
 
-            ConfigStore2.PetrolTimeOn = (ushort)(value / 100);
+            Section.PetrolTimeOn = (ushort)(value / 100);
 
-            SetSettingSingle(ResourceKeys.zjr(-250819227), ConfigStore2.PetrolTimeOn);
+            SetSettingSingle(ResourceKeys.zjr(-250819227), Section.PetrolTimeOn);
         }
     }
 
@@ -3151,7 +3151,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
         get
         {
-            return ConfigStore2.PetrolTimeOnRepeater;
+            return Section.PetrolTimeOnRepeater;
         }
         set
         {
@@ -3160,7 +3160,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 return;
             }
 
-            ConfigStore2.PetrolTimeOnRepeater = value;
+            Section.PetrolTimeOnRepeater = value;
 
             SetSettingSingle(ResourceKeys.zjr(-250819254), value);
         }
@@ -3173,7 +3173,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return BitHelper.RawToVoltage(ConfigStore2.FILdT);
+            return BitHelper.RawToVoltage(Section.FILdT);
         }
         set
         {
@@ -3185,9 +3185,9 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
             // Changes of 0.1 or less are ignored.
             if (Math.Abs(value - FILdT) > 0.1f)
             {
-                ConfigStore2.FILdT = BitHelper.VoltageToRaw(value);
+                Section.FILdT = BitHelper.VoltageToRaw(value);
 
-                SetSettingSingle(ResourceKeys.zjr(-250819273), ConfigStore2.FILdT);
+                SetSettingSingle(ResourceKeys.zjr(-250819273), Section.FILdT);
             }
         }
     }
@@ -3200,7 +3200,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
         get
         {
-            return BitHelper.RawToRpm(ConfigStore2.FildTRpm, ConfigStore2.COIL);
+            return BitHelper.RawToRpm(Section.FildTRpm, Section.COIL);
         }
         set
         {
@@ -3209,9 +3209,9 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 return;
             }
 
-            ConfigStore2.FildTRpm = BitHelper.RpmToRaw(value, ConfigStore2.COIL);
+            Section.FildTRpm = BitHelper.RpmToRaw(value, Section.COIL);
 
-            SetSettingSingle(ResourceKeys.zjr(-250819293), ConfigStore2.FildTRpm);
+            SetSettingSingle(ResourceKeys.zjr(-250819293), Section.FildTRpm);
         }
     }
 
@@ -3223,7 +3223,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
         get
         {
-            return BitHelper.RawToVoltage(ConfigStore2.FiLinTime);
+            return BitHelper.RawToVoltage(Section.FiLinTime);
         }
         set
         {
@@ -3235,9 +3235,9 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
             // Changes of 0.1 or less are ignored.
             if (Math.Abs(value - FiLinTime) > 0.1f)
             {
-                ConfigStore2.FiLinTime = BitHelper.VoltageToRaw(value);
+                Section.FiLinTime = BitHelper.VoltageToRaw(value);
 
-                SetSettingSingle(ResourceKeys.zjr(-250819300), ConfigStore2.FiLinTime);
+                SetSettingSingle(ResourceKeys.zjr(-250819300), Section.FiLinTime);
             }
         }
     }
@@ -3250,7 +3250,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
         get
         {
-            return BitHelper.RawToVoltage(ConfigStore2.FilMaxInj);
+            return BitHelper.RawToVoltage(Section.FilMaxInj);
 
         }
         set
@@ -3260,9 +3260,9 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 return;
             }
 
-            ConfigStore2.FilMaxInj = BitHelper.VoltageToRaw(value);
+            Section.FilMaxInj = BitHelper.VoltageToRaw(value);
 
-            SetSettingSingle(ResourceKeys.zjr(-250819316), ConfigStore2.FilMaxInj);
+            SetSettingSingle(ResourceKeys.zjr(-250819316), Section.FilMaxInj);
         }
     }
 
@@ -3276,7 +3276,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
         {
             // Stored in thousandths. For example 0.25 stores 250, and the fraction below 0.001 is
             // dropped.
-            return ConfigStore2.Delay_PSYS_LPG / 1000f;
+            return Section.Delay_PSYS_LPG / 1000f;
         }
         set
         {
@@ -3285,9 +3285,9 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 return;
             }
 
-            ConfigStore2.Delay_PSYS_LPG = (ushort)(value * 1000);
+            Section.Delay_PSYS_LPG = (ushort)(value * 1000);
 
-            SetSettingSingle(ResourceKeys.zjr(-250819332), ConfigStore2.Delay_PSYS_LPG);
+            SetSettingSingle(ResourceKeys.zjr(-250819332), Section.Delay_PSYS_LPG);
         }
     }
 
@@ -3298,7 +3298,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return BitHelper.RawToReading(ConfigStore2.PSYS_LOW_OFF, POD);
+            return BitHelper.RawToReading(Section.PSYS_LOW_OFF, POD);
         }
         set
         {
@@ -3313,9 +3313,9 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
             {
                 PsysBeep = value;
 
-                ConfigStore2.PSYS_LOW_OFF = BitHelper.ReadingToRaw(value, POD);
+                Section.PSYS_LOW_OFF = BitHelper.ReadingToRaw(value, POD);
 
-                SetSettingSingle(ResourceKeys.zjr(-250819381), ConfigStore2.PSYS_LOW_OFF);
+                SetSettingSingle(ResourceKeys.zjr(-250819381), Section.PSYS_LOW_OFF);
             }
         }
     }
@@ -3330,7 +3330,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
         {
             // Stored in tens, and the setter truncates. For example 155 stores 15, which reads
             // back as 150.
-            return (ushort)(ConfigStore2.Del_PSYS_LOW * 10);
+            return (ushort)(Section.Del_PSYS_LOW * 10);
         }
         set
         {
@@ -3339,9 +3339,9 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 return;
             }
 
-            ConfigStore2.Del_PSYS_LOW = (ushort)(value / 10);
+            Section.Del_PSYS_LOW = (ushort)(value / 10);
 
-            SetSettingSingle(ResourceKeys.zjr(-250819412), ConfigStore2.Del_PSYS_LOW);
+            SetSettingSingle(ResourceKeys.zjr(-250819412), Section.Del_PSYS_LOW);
         }
     }
 
@@ -3353,7 +3353,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
         get
         {
-            return BitHelper.RawToReading(ConfigStore2.PsysBeep, POD);
+            return BitHelper.RawToReading(Section.PsysBeep, POD);
         }
         set
         {
@@ -3365,9 +3365,9 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
             // Changes of 0.02 or less are ignored.
             if (Math.Abs(value - PsysBeep) > 0.02f)
             {
-                ConfigStore2.PsysBeep = BitHelper.ReadingToRaw(value, POD);
+                Section.PsysBeep = BitHelper.ReadingToRaw(value, POD);
 
-                SetSettingSingle(ResourceKeys.zjr(-250819439), ConfigStore2.PsysBeep);
+                SetSettingSingle(ResourceKeys.zjr(-250819439), Section.PsysBeep);
             }
         }
     }
@@ -3381,7 +3381,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
         {
             // Steps of 0.0012. For example 1.2 stores 1000. The setter truncates, so 1.2011 also
             // stores 1000.
-            return ConfigStore2.poziomZeroJeden * 0.0012f;
+            return Section.poziomZeroJeden * 0.0012f;
         }
         set
         {
@@ -3390,9 +3390,9 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 return;
             }
 
-            ConfigStore2.poziomZeroJeden = (ushort)(value / 0.0012f);
+            Section.poziomZeroJeden = (ushort)(value / 0.0012f);
 
-            SetSettingSingle(ResourceKeys.zjr(-250819454), ConfigStore2.poziomZeroJeden);
+            SetSettingSingle(ResourceKeys.zjr(-250819454), Section.poziomZeroJeden);
         }
     }
 
@@ -3403,7 +3403,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return ConfigStore2.poziomJedenDwa * 0.0012f;
+            return Section.poziomJedenDwa * 0.0012f;
         }
         set
         {
@@ -3412,9 +3412,9 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 return;
             }
 
-            ConfigStore2.poziomJedenDwa = (ushort)(value / 0.0012f);
+            Section.poziomJedenDwa = (ushort)(value / 0.0012f);
 
-            SetSettingSingle(ResourceKeys.zjr(-250819468), ConfigStore2.poziomJedenDwa);
+            SetSettingSingle(ResourceKeys.zjr(-250819468), Section.poziomJedenDwa);
         }
     }
 
@@ -3425,7 +3425,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return ConfigStore2.poziomDwaTrzy * 0.0012f;
+            return Section.poziomDwaTrzy * 0.0012f;
         }
         set
         {
@@ -3434,9 +3434,9 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 return;
             }
 
-            ConfigStore2.poziomDwaTrzy = (ushort)(value / 0.0012f);
+            Section.poziomDwaTrzy = (ushort)(value / 0.0012f);
 
-            SetSettingSingle(ResourceKeys.zjr(-250819489), ConfigStore2.poziomDwaTrzy);
+            SetSettingSingle(ResourceKeys.zjr(-250819489), Section.poziomDwaTrzy);
         }
     }
 
@@ -3447,7 +3447,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return ConfigStore2.poziomTrzyCztery * 0.0012f;
+            return Section.poziomTrzyCztery * 0.0012f;
         }
         set
         {
@@ -3456,9 +3456,9 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 return;
             }
 
-            ConfigStore2.poziomTrzyCztery = (ushort)(value / 0.0012f);
+            Section.poziomTrzyCztery = (ushort)(value / 0.0012f);
 
-            SetSettingSingle(ResourceKeys.zjr(-250819517), ConfigStore2.poziomTrzyCztery);
+            SetSettingSingle(ResourceKeys.zjr(-250819517), Section.poziomTrzyCztery);
         }
     }
 
@@ -3471,7 +3471,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
         {
             // The stored word is 100 times the property. For example 30 stores 3000. A stored 3050
             // reads as 30.
-            return (ushort)(ConfigStore2.RezRefTime / 100);
+            return (ushort)(Section.RezRefTime / 100);
         }
         set
         {
@@ -3480,9 +3480,9 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 return;
             }
 
-            ConfigStore2.RezRefTime = (ushort)(value * 100);
+            Section.RezRefTime = (ushort)(value * 100);
 
-            SetSettingSingle(ResourceKeys.zjr(-250819532), ConfigStore2.RezRefTime);
+            SetSettingSingle(ResourceKeys.zjr(-250819532), Section.RezRefTime);
         }
     }
 
@@ -3495,20 +3495,20 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
         get
         {
             // Hundredths. For example 1.5 stores 150.
-            return ConfigStore2.SwitchOnTime / 100f;
+            return Section.SwitchOnTime / 100f;
         }
         set
         {
             // Compares the raw word against the scaled value, so the early return only fires when
             // the stored word happens to equal the new property value.
-            if (ConfigStore2.SwitchOnTime == value)
+            if (Section.SwitchOnTime == value)
             {
                 return;
             }
 
-            ConfigStore2.SwitchOnTime = (ushort)(value * 100);
+            Section.SwitchOnTime = (ushort)(value * 100);
 
-            SetSettingSingle(ResourceKeys.zjr(-250819557), ConfigStore2.SwitchOnTime);
+            SetSettingSingle(ResourceKeys.zjr(-250819557), Section.SwitchOnTime);
         }
     }
 
@@ -3520,7 +3520,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
         get
         {
-            return ConfigStore2.SwitchOffTime;
+            return Section.SwitchOffTime;
         }
         set
         {
@@ -3529,9 +3529,9 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 return;
             }
 
-            ConfigStore2.SwitchOffTime = value;
+            Section.SwitchOffTime = value;
 
-            SetSettingSingle(ResourceKeys.zjr(-250819576), ConfigStore2.SwitchOffTime);
+            SetSettingSingle(ResourceKeys.zjr(-250819576), Section.SwitchOffTime);
         }
     }
 
@@ -3543,16 +3543,16 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
         get
         {
-            return ConfigStore2.TempColdInj;
+            return Section.TempColdInj;
         }
         set
         {
-            if (ConfigStore2.TempColdInj == value)
+            if (Section.TempColdInj == value)
             {
                 return;
             }
 
-            ConfigStore2.TempColdInj = value;
+            Section.TempColdInj = value;
 
             SetSettingSingle(ResourceKeys.zjr(-250825732), value);
         }
@@ -3566,16 +3566,16 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
         get
         {
-            return ConfigStore2.TimeColdInj;
+            return Section.TimeColdInj;
         }
         set
         {
-            if (ConfigStore2.TimeColdInj == value)
+            if (Section.TimeColdInj == value)
             {
                 return;
             }
 
-            ConfigStore2.TimeColdInj = value;
+            Section.TimeColdInj = value;
 
             SetSettingSingle(ResourceKeys.zjr(-250825758), value);
         }
@@ -3588,7 +3588,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return BitHelper.RawToVoltage(ConfigStore2.ColdInjms);
+            return BitHelper.RawToVoltage(Section.ColdInjms);
         }
         set
         {
@@ -3600,9 +3600,9 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
             // Changes of 0.1 or less are ignored.
             if (Math.Abs(value - ColdInjms) > 0.1f)
             {
-                ConfigStore2.ColdInjms = BitHelper.VoltageToRaw(value);
+                Section.ColdInjms = BitHelper.VoltageToRaw(value);
 
-                SetSettingSingle(ResourceKeys.zjr(-250825776), ConfigStore2.ColdInjms);
+                SetSettingSingle(ResourceKeys.zjr(-250825776), Section.ColdInjms);
             }
         }
     }
@@ -3615,16 +3615,16 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
         get
         {
-            return ConfigStore2.RozgrzewaniePower;
+            return Section.RozgrzewaniePower;
         }
         set
         {
-            if (ConfigStore2.RozgrzewaniePower == value)
+            if (Section.RozgrzewaniePower == value)
             {
                 return;
             }
 
-            ConfigStore2.RozgrzewaniePower = value;
+            Section.RozgrzewaniePower = value;
 
             SetSettingSingle(ResourceKeys.zjr(-250825792), value);
 
@@ -3665,7 +3665,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return BitHelper.RawToVoltage(ConfigStore2.ON_DELAY);
+            return BitHelper.RawToVoltage(Section.ON_DELAY);
         }
         set
         {
@@ -3674,9 +3674,9 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 return;
             }
 
-            ConfigStore2.ON_DELAY = BitHelper.VoltageToRaw(value);
+            Section.ON_DELAY = BitHelper.VoltageToRaw(value);
 
-            SetSettingSingle(ResourceKeys.zjr(-250825816), ConfigStore2.ON_DELAY);
+            SetSettingSingle(ResourceKeys.zjr(-250825816), Section.ON_DELAY);
         }
     }
 
@@ -3687,7 +3687,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return BitHelper.RawToRpm(ConfigStore2.rpm_switch, ConfigStore2.COIL);
+            return BitHelper.RawToRpm(Section.rpm_switch, Section.COIL);
         }
         set
         {
@@ -3696,9 +3696,9 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 return;
             }
 
-            ConfigStore2.rpm_switch = BitHelper.RpmToRaw(value, ConfigStore2.COIL);
+            Section.rpm_switch = BitHelper.RpmToRaw(value, Section.COIL);
 
-            SetSettingSingle(ResourceKeys.zjr(-250825831), ConfigStore2.rpm_switch);
+            SetSettingSingle(ResourceKeys.zjr(-250825831), Section.rpm_switch);
         }
     }
 
@@ -3709,7 +3709,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return ConfigStore2.DELTA;
+            return Section.DELTA;
         }
         set
         {
@@ -3718,9 +3718,9 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 return;
             }
 
-            ConfigStore2.DELTA = value;
+            Section.DELTA = value;
 
-            SetSettingSingle(ResourceKeys.zjr(-250825848), ConfigStore2.DELTA);
+            SetSettingSingle(ResourceKeys.zjr(-250825848), Section.DELTA);
         }
     }
 
@@ -3732,7 +3732,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
         get
         {
-            return BitHelper.RawToRpm(ConfigStore2.MinRpm, ConfigStore2.COIL);
+            return BitHelper.RawToRpm(Section.MinRpm, Section.COIL);
         }
         set
         {
@@ -3741,9 +3741,9 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 return;
             }
 
-            ConfigStore2.MinRpm = BitHelper.RpmToRaw(value, ConfigStore2.COIL);
+            Section.MinRpm = BitHelper.RpmToRaw(value, Section.COIL);
 
-            SetSettingSingle(ResourceKeys.zjr(-250825852), ConfigStore2.MinRpm);
+            SetSettingSingle(ResourceKeys.zjr(-250825852), Section.MinRpm);
         }
     }
 
@@ -3754,7 +3754,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return ConfigStore2.RpmSignal;
+            return Section.RpmSignal;
         }
         set
         {
@@ -3763,7 +3763,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 return;
             }
 
-            ConfigStore2.RpmSignal = value;
+            Section.RpmSignal = value;
 
             SetSettingSingle(ResourceKeys.zjr(-250825865), value);
         }
@@ -3777,7 +3777,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
         get
         {
-            return BitHelper.RawToRpm(ConfigStore2.RpmMapMin, ConfigStore2.COIL);
+            return BitHelper.RawToRpm(Section.RpmMapMin, Section.COIL);
         }
         set
         {
@@ -3786,9 +3786,9 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 return;
             }
 
-            ConfigStore2.RpmMapMin = BitHelper.RpmToRaw(value, ConfigStore2.COIL);
+            Section.RpmMapMin = BitHelper.RpmToRaw(value, Section.COIL);
 
-            SetSettingSingle(ResourceKeys.zjr(-250825881), ConfigStore2.RpmMapMin);
+            SetSettingSingle(ResourceKeys.zjr(-250825881), Section.RpmMapMin);
         }
     }
 
@@ -3800,7 +3800,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
         get
         {
-            return BitHelper.RawToRpm(ConfigStore2.RpmMapMax, ConfigStore2.COIL);
+            return BitHelper.RawToRpm(Section.RpmMapMax, Section.COIL);
         }
         set
         {
@@ -3809,9 +3809,9 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 return;
             }
 
-            ConfigStore2.RpmMapMax = BitHelper.RpmToRaw(value, ConfigStore2.COIL);
+            Section.RpmMapMax = BitHelper.RpmToRaw(value, Section.COIL);
 
-            SetSettingSingle(ResourceKeys.zjr(-250825897), ConfigStore2.RpmMapMax);
+            SetSettingSingle(ResourceKeys.zjr(-250825897), Section.RpmMapMax);
         }
     }
 
@@ -3822,7 +3822,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return BitHelper.RawToRpm(ConfigStore2.MaxRpm, ConfigStore2.COIL);
+            return BitHelper.RawToRpm(Section.MaxRpm, Section.COIL);
         }
         set
         {
@@ -3831,9 +3831,9 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 return;
             }
 
-            ConfigStore2.MaxRpm = BitHelper.RpmToRaw(value, ConfigStore2.COIL);
+            Section.MaxRpm = BitHelper.RpmToRaw(value, Section.COIL);
 
-            SetSettingSingle(ResourceKeys.zjr(-250825913), ConfigStore2.MaxRpm);
+            SetSettingSingle(ResourceKeys.zjr(-250825913), Section.MaxRpm);
         }
     }
 
@@ -3845,7 +3845,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
         get
         {
-            return BitHelper.RawToRpm(ConfigStore2.MinRpmBack, ConfigStore2.COIL);
+            return BitHelper.RawToRpm(Section.MinRpmBack, Section.COIL);
         }
         set
         {
@@ -3854,9 +3854,9 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 return;
             }
 
-            ConfigStore2.MinRpmBack = BitHelper.RpmToRaw(value, ConfigStore2.COIL);
+            Section.MinRpmBack = BitHelper.RpmToRaw(value, Section.COIL);
 
-            SetSettingSingle(ResourceKeys.zjr(-250825934), ConfigStore2.MinRpmBack);
+            SetSettingSingle(ResourceKeys.zjr(-250825934), Section.MinRpmBack);
         }
     }
 
@@ -3869,7 +3869,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
         get
         {
             // Scaled by 15/1020. For example stored 340 reads as 5.0, and writing 5.0 stores 340.
-            return ConfigStore2.PwmRpm * 15f / 1020;
+            return Section.PwmRpm * 15f / 1020;
         }
         set
         {
@@ -3878,9 +3878,9 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 return;
             }
 
-            ConfigStore2.PwmRpm = (ushort)(value * 1020 / 15);
+            Section.PwmRpm = (ushort)(value * 1020 / 15);
 
-            SetSettingSingle(ResourceKeys.zjr(-250825951), ConfigStore2.PwmRpm);
+            SetSettingSingle(ResourceKeys.zjr(-250825951), Section.PwmRpm);
         }
     }
 
@@ -3892,7 +3892,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
         get
         {
-            return BitHelper.RawToVoltage(ConfigStore2.InjBigFlow);
+            return BitHelper.RawToVoltage(Section.InjBigFlow);
         }
         set
         {
@@ -3901,9 +3901,9 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 return;
             }
 
-            ConfigStore2.InjBigFlow = BitHelper.VoltageToRaw(value);
+            Section.InjBigFlow = BitHelper.VoltageToRaw(value);
 
-            SetSettingSingle(ResourceKeys.zjr(-250825956), ConfigStore2.InjBigFlow);
+            SetSettingSingle(ResourceKeys.zjr(-250825956), Section.InjBigFlow);
         }
     }
 
@@ -3914,7 +3914,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return BitHelper.RawToVoltage(ConfigStore2.OffsetPrzyPrzel);
+            return BitHelper.RawToVoltage(Section.OffsetPrzyPrzel);
         }
         set
         {
@@ -3923,9 +3923,9 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 return;
             }
 
-            ConfigStore2.OffsetPrzyPrzel = BitHelper.VoltageToRaw(value);
+            Section.OffsetPrzyPrzel = BitHelper.VoltageToRaw(value);
 
-            SetSettingSingle(ResourceKeys.zjr(-250826000), ConfigStore2.OffsetPrzyPrzel);
+            SetSettingSingle(ResourceKeys.zjr(-250826000), Section.OffsetPrzyPrzel);
         }
     }
 
@@ -3936,7 +3936,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return BitHelper.RawToVoltage(ConfigStore2.OffsetSwDT);
+            return BitHelper.RawToVoltage(Section.OffsetSwDT);
         }
         set
         {
@@ -3945,9 +3945,9 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 return;
             }
 
-            ConfigStore2.OffsetSwDT = BitHelper.VoltageToRaw(value);
+            Section.OffsetSwDT = BitHelper.VoltageToRaw(value);
 
-            SetSettingSingle(ResourceKeys.zjr(-250826022), ConfigStore2.OffsetSwDT);
+            SetSettingSingle(ResourceKeys.zjr(-250826022), Section.OffsetSwDT);
         }
     }
 
@@ -3959,7 +3959,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
         get
         {
-            return ConfigStore2.CzasDoSerwisu;
+            return Section.CzasDoSerwisu;
         }
         set
         {
@@ -3968,9 +3968,9 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 return;
             }
 
-            ConfigStore2.CzasDoSerwisu = value;
+            Section.CzasDoSerwisu = value;
 
-            SetSettingSingle(ResourceKeys.zjr(-250826063), ConfigStore2.CzasDoSerwisu);
+            SetSettingSingle(ResourceKeys.zjr(-250826063), Section.CzasDoSerwisu);
         }
     }
 
@@ -3981,7 +3981,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return ConfigStore2.CountService;
+            return Section.CountService;
         }
         set
         {
@@ -3990,9 +3990,9 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 return;
             }
 
-            ConfigStore2.CountService = value;
+            Section.CountService = value;
 
-            SetSettingSingle(ResourceKeys.zjr(-250826075), ConfigStore2.CountService);
+            SetSettingSingle(ResourceKeys.zjr(-250826075), Section.CountService);
         }
     }
 
@@ -4003,16 +4003,16 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return ConfigStore2.TempMapowania;
+            return Section.TempMapowania;
         }
         set
         {
-            if (ConfigStore2.TempMapowania == value)
+            if (Section.TempMapowania == value)
             {
                 return;
             }
 
-            ConfigStore2.TempMapowania = value;
+            Section.TempMapowania = value;
 
             SetSettingSingle(ResourceKeys.zjr(-250826102), value);
         }
@@ -4026,20 +4026,20 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
         get
         {
-            return BitHelper.SignedRawToVoltage(ConfigStore2.StopAts);
+            return BitHelper.SignedRawToVoltage(Section.StopAts);
         }
         set
         {
             // Compares the raw short with the float, so the early return only fires when the word
             // equals the value.
-            if (ConfigStore2.StopAts == value)
+            if (Section.StopAts == value)
             {
                 return;
             }
 
-            ConfigStore2.StopAts = BitHelper.VoltageToSignedRaw(value);
+            Section.StopAts = BitHelper.VoltageToSignedRaw(value);
 
-            SetSettingSingle(ResourceKeys.zjr(-250826114), (ushort)ConfigStore2.StopAts);
+            SetSettingSingle(ResourceKeys.zjr(-250826114), (ushort)Section.StopAts);
         }
     }
 
@@ -4050,16 +4050,16 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return ConfigStore2.MaxPetInjCntr;
+            return Section.MaxPetInjCntr;
         }
         set
         {
-            if (ConfigStore2.MaxPetInjCntr == value)
+            if (Section.MaxPetInjCntr == value)
             {
                 return;
             }
 
-            ConfigStore2.MaxPetInjCntr = value;
+            Section.MaxPetInjCntr = value;
 
             SetSettingSingle(ResourceKeys.zjr(-250826136), value);
         }
@@ -4072,7 +4072,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return ConfigStore2.Cylinders;
+            return Section.Cylinders;
         }
         set
         {
@@ -4081,9 +4081,9 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 return;
             }
 
-            ConfigStore2.Cylinders = value;
+            Section.Cylinders = value;
 
-            SetSettingSingle(ResourceKeys.zjr(-250826148), ConfigStore2.Cylinders);
+            SetSettingSingle(ResourceKeys.zjr(-250826148), Section.Cylinders);
         }
     }
     /// <summary>
@@ -4093,7 +4093,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return ConfigStore2.FlashR;
+            return Section.FlashR;
         }
         set
         {
@@ -4102,7 +4102,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 return;
             }
 
-            ConfigStore2.FlashR = value;
+            Section.FlashR = value;
 
             SetSettingSingle(ResourceKeys.zjr(-250826190), value);
         }
@@ -4114,7 +4114,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return ConfigStore2.Puls;
+            return Section.Puls;
         }
         set
         {
@@ -4123,7 +4123,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 return;
             }
 
-            ConfigStore2.Puls = value;
+            Section.Puls = value;
 
             SetSettingSingle(ResourceKeys.zjr(-250826195), value);
         }
@@ -4136,7 +4136,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
     {
         get
         {
-            return ConfigStore2.GasPulsSens;
+            return Section.GasPulsSens;
         }
         set
         {
@@ -4145,7 +4145,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 return;
             }
 
-            ConfigStore2.GasPulsSens = value;
+            Section.GasPulsSens = value;
 
             SetSettingSingle(ResourceKeys.zjr(-250826164), value);
         }
@@ -4159,7 +4159,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
         get
         {
-            return (short)(ConfigStore2.KorektaOBD - 100);
+            return (short)(Section.KorektaOBD - 100);
         }
         set
         {
@@ -4168,9 +4168,9 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
                 return;
             }
 
-            ConfigStore2.KorektaOBD = (ushort)(value + 100);
+            Section.KorektaOBD = (ushort)(value + 100);
 
-            SetSettingSingle(ResourceKeys.zjr(-250826214), ConfigStore2.KorektaOBD);
+            SetSettingSingle(ResourceKeys.zjr(-250826214), Section.KorektaOBD);
         }
     }
 
@@ -4189,7 +4189,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
         }
 
         // Tests bit level of the injector word. For example level 2 tests 0x0004.
-        return Convert.ToBoolean((ushort)ConfigStore2.SelInjPrzes & (1u << level));
+        return Convert.ToBoolean((ushort)Section.SelInjPrzes & (1u << level));
     }
 
     /// <summary>
@@ -4247,7 +4247,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
 
             // The offsets are a short array, Offsets. level indexes it directly, so
             // the valid range is 0..DefaultPadding.
-            fixed (short* ptr = ConfigStore2.Offsets)
+            fixed (short* ptr = Section.Offsets)
             {
                 return BitHelper.SignedRawToVoltage(ptr[level]);
             }
@@ -4283,7 +4283,7 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
             // runs for any unequal value.
             if (Math.Abs(value - orgVal) > 0.01f)
             {
-                fixed (short* ptr = ConfigStore2.Offsets)
+                fixed (short* ptr = Section.Offsets)
                 {
                     ptr[level] = tmp;
                 }                    

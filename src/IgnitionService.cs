@@ -26,9 +26,9 @@ sealed class IgnitionService : CommandBase<OverlayBlock>
         {
             IgnitionService other = (IgnitionService)obj;
 
-            fixed (byte* own = ConfigStore2.Wide)
+            fixed (byte* own = Section.Wide)
             {
-                fixed (byte* theirs = other.ConfigStore2.Wide)
+                fixed (byte* theirs = other.Section.Wide)
                 {
                     for (int i = 0; i < 16; i++)
                     {
@@ -60,7 +60,7 @@ sealed class IgnitionService : CommandBase<OverlayBlock>
     /// </summary>
     protected override unsafe void ParseResponse(byte[] data)
     {
-        fixed (byte* start = ConfigStore2.Wide)
+        fixed (byte* start = Section.Wide)
         {
             byte* target = start;
 
@@ -98,9 +98,9 @@ sealed class IgnitionService : CommandBase<OverlayBlock>
     /// </summary>
     public unsafe void WriteAll(Delegate progress)
     {
-        fixed (byte* pTiming = ConfigStore2.Medium)
+        fixed (byte* pTiming = Section.Medium)
         {
-            fixed (byte* pEnrichment = ConfigStore2.Narrow)
+            fixed (byte* pEnrichment = Section.Narrow)
             {
                 for (byte point = 0; point < ShiftValuesCount; point++)
                 {
@@ -153,7 +153,7 @@ sealed class IgnitionService : CommandBase<OverlayBlock>
 
         float result;
 
-        fixed (byte* pTiming = ConfigStore2.Medium)
+        fixed (byte* pTiming = Section.Medium)
         {
             // Stored raw values are a quarter of the shown value; SetShift multiplies by 0.25
             // before converting back.
@@ -187,7 +187,7 @@ sealed class IgnitionService : CommandBase<OverlayBlock>
         // The cast keeps only the low 8 bits of the converted value.
         byte modifiedValue = (byte)BitHelper.VoltageToRaw(value * 0.25f);
 
-        fixed (byte* pTiming = ConfigStore2.Medium)
+        fixed (byte* pTiming = Section.Medium)
         {
             pTiming[point] = modifiedValue;
         }
@@ -207,7 +207,7 @@ sealed class IgnitionService : CommandBase<OverlayBlock>
 
         byte result;
 
-        fixed (byte* pEnrichment = ConfigStore2.Narrow)
+        fixed (byte* pEnrichment = Section.Narrow)
         {
             result = pEnrichment[point];
         }
@@ -231,7 +231,7 @@ sealed class IgnitionService : CommandBase<OverlayBlock>
             throw new ArgumentException(string.Format(ResourceKeys.GetString(-250819801), value), ResourceKeys.GetString(-250819845));
         }
 
-        fixed (byte* pEnrichment = ConfigStore2.Narrow)
+        fixed (byte* pEnrichment = Section.Narrow)
         {
             pEnrichment[point] = value;
         }

@@ -36,8 +36,8 @@ sealed class LogReader : CommandBase<MemoryOverlay>
             LogReader a = (LogReader)this;
             LogReader b = (LogReader)obj;
 
-            fixed (byte* aa = a.ConfigStore2.Bytes512,
-                bb = b.ConfigStore2.Bytes512)
+            fixed (byte* aa = a.Section.Bytes512,
+                bb = b.Section.Bytes512)
             {
                 for (int i = 0; i < 512; i++)
                 {
@@ -130,7 +130,7 @@ sealed class LogReader : CommandBase<MemoryOverlay>
 
     public unsafe void WriteAllEntries(Delegate del)
     {
-        fixed (byte* p = this.ConfigStore2.Bytes512)
+        fixed (byte* p = this.Section.Bytes512)
         {
             if (del != null)
             {
@@ -158,7 +158,7 @@ sealed class LogReader : CommandBase<MemoryOverlay>
     /// </summary>
     protected override unsafe void ParseResponse(byte[] val)
     {
-        fixed (byte* p = this.ConfigStore2.Bytes512)
+        fixed (byte* p = this.Section.Bytes512)
         {
             int start = 256;
             int i = 1;
@@ -237,7 +237,7 @@ sealed class LogReader : CommandBase<MemoryOverlay>
             throw new ArgumentException(string.Format(Localization.GetString(DiagnosticResource.Error_IdInRangeArgument), id), Localization.GetString(DiagnosticResource.Error_IdInRange));
         }
 
-        fixed (ushort* p = this.ConfigStore2.Words256)
+        fixed (ushort* p = this.Section.Words256)
         {
             return BitHelper.RawToMeasurement(p[id]);
         }
@@ -250,7 +250,7 @@ sealed class LogReader : CommandBase<MemoryOverlay>
             throw new ArgumentException(string.Format(Localization.GetString(DiagnosticResource.Error_IdInRangeArgument), id), Localization.GetString(DiagnosticResource.Error_IdInRange));
         }
 
-        fixed (ushort* p = this.ConfigStore2.WordsUpper256)
+        fixed (ushort* p = this.Section.WordsUpper256)
         {
             return BitHelper.RawToVoltage(p[id]);
         }

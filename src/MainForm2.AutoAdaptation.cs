@@ -632,8 +632,8 @@ public sealed partial class MainForm2 : Form
 
 	/// <summary>
 	/// Each OBD checkbox handler has the same shape: it adds or drops the PID in the obdMonitor queue
-	/// when aaph() holds, resets the selection, and mirrors the checked state to Reader when acyy()
-	/// holds. The two branches are independent, so both can run.
+	/// when obdMonitor.IsPolling() holds, resets the selection, and mirrors the checked state to Reader when
+	/// ConnectionWorker.IsBusy() holds. The two branches are independent, so both can run.
 	/// </summary>
 	private void OnEngineLoadChecked(object sender, EventArgs e)
 	{

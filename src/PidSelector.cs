@@ -51,7 +51,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
         // swapped. bmessage must hold at least 81 bytes, and its index 0 is never copied. For
         // example, bmessage[80] and bmessage[79] land in pt[0] and pt[1], and bmessage[2] and
         // bmessage[1] land in pt[78] and pt[79].
-        fixed (byte* buffer = ConfigStore2.Image)
+        fixed (byte* buffer = Section.Image)
         {
             byte* dest = buffer;
             // i steps 80, 78, ... 2. Each pass reads i and i - 1, so the lowest index read is 1.
@@ -405,7 +405,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     {
         // A nonzero result of the AND counts as true. The same pattern serves every Is...Set
         // method against SupportedPids.
-        return Convert.ToBoolean(ConfigStore2.SupportedPids & PidMask.ShortDataTrimB1);
+        return Convert.ToBoolean(Section.SupportedPids & PidMask.ShortDataTrimB1);
     }
 
     /// <summary>
@@ -414,7 +414,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns></returns>
     public bool IsLongTermTrimB1Set()
     {
-        return Convert.ToBoolean(ConfigStore2.SupportedPids & PidMask.LongDataTrimB1);
+        return Convert.ToBoolean(Section.SupportedPids & PidMask.LongDataTrimB1);
     }
 
     /// <summary>
@@ -423,7 +423,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns></returns>
     public bool IsShortTermTrimB2Set()
     {
-        return Convert.ToBoolean(ConfigStore2.SupportedPids & PidMask.ShortDataTrimB2);
+        return Convert.ToBoolean(Section.SupportedPids & PidMask.ShortDataTrimB2);
     }
 
     /// <summary>
@@ -432,7 +432,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns></returns>
     public bool IsLongTermTrimB2Set()
     {
-        return Convert.ToBoolean(ConfigStore2.SupportedPids & PidMask.LongDataTrimB2);
+        return Convert.ToBoolean(Section.SupportedPids & PidMask.LongDataTrimB2);
     }
 
     /// <summary>
@@ -441,7 +441,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns></returns>
     public bool IsLambda1B1Set()
     {
-        return Convert.ToBoolean(ConfigStore2.SupportedPids & PidMask.Lambda1B1);
+        return Convert.ToBoolean(Section.SupportedPids & PidMask.Lambda1B1);
     }
 
     /// <summary>
@@ -450,7 +450,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns></returns>
     public bool IsLambda2B1Set()
     {
-        return Convert.ToBoolean(ConfigStore2.SupportedPids & PidMask.Lambda2B1);
+        return Convert.ToBoolean(Section.SupportedPids & PidMask.Lambda2B1);
     }
 
     /// <summary>
@@ -459,7 +459,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns></returns>
     public bool IsLambda3B1Set()
     {
-        return Convert.ToBoolean(ConfigStore2.SupportedPids & PidMask.Lambda3B1);
+        return Convert.ToBoolean(Section.SupportedPids & PidMask.Lambda3B1);
     }
 
     /// <summary>
@@ -468,7 +468,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns></returns>
     public bool IsLambda4B1Set()
     {
-        return Convert.ToBoolean(ConfigStore2.SupportedPids & PidMask.Lambda4B1);
+        return Convert.ToBoolean(Section.SupportedPids & PidMask.Lambda4B1);
     }
 
     /// <summary>
@@ -477,7 +477,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns></returns>
     public bool IsLambda1B2Set()
     {
-        return Convert.ToBoolean(ConfigStore2.SupportedPids & PidMask.Lambda1B2);
+        return Convert.ToBoolean(Section.SupportedPids & PidMask.Lambda1B2);
     }
 
     /// <summary>
@@ -486,7 +486,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns></returns>
     public bool IsLambda2B2Set()
     {
-        return Convert.ToBoolean(ConfigStore2.SupportedPids & PidMask.Lambda2B2);
+        return Convert.ToBoolean(Section.SupportedPids & PidMask.Lambda2B2);
     }
 
     /// <summary>
@@ -495,7 +495,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns></returns>
     public bool IsLambda3B2Set()
     {
-        return Convert.ToBoolean(ConfigStore2.SupportedPids & PidMask.Lambda3B2);
+        return Convert.ToBoolean(Section.SupportedPids & PidMask.Lambda3B2);
     }
 
     /// <summary>
@@ -504,7 +504,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns></returns>
     public bool IsLambda4B2Set()
     {
-        return Convert.ToBoolean(ConfigStore2.SupportedPids & PidMask.Lambda4B2);
+        return Convert.ToBoolean(Section.SupportedPids & PidMask.Lambda4B2);
     }
 
     /// <summary>
@@ -513,7 +513,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns></returns>
     public bool IsFuelSystemSet()
     {
-        return Convert.ToBoolean(ConfigStore2.SupportedPids & PidMask.FuelSystem);
+        return Convert.ToBoolean(Section.SupportedPids & PidMask.FuelSystem);
     }
 
     /// <summary>
@@ -522,7 +522,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns></returns>
     public bool IsLoadSet()
     {
-        return Convert.ToBoolean(ConfigStore2.SupportedPids & PidMask.Load);
+        return Convert.ToBoolean(Section.SupportedPids & PidMask.Load);
     }
 
     /// <summary>
@@ -531,7 +531,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns></returns>
     public bool IsCoolantSet()
     {
-        return Convert.ToBoolean(ConfigStore2.SupportedPids & PidMask.Coolant);
+        return Convert.ToBoolean(Section.SupportedPids & PidMask.Coolant);
     }
 
     /// <summary>
@@ -540,7 +540,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns></returns>
     public bool IsIntakePresSet()
     {
-        return Convert.ToBoolean(ConfigStore2.SupportedPids & PidMask.IntakePres);
+        return Convert.ToBoolean(Section.SupportedPids & PidMask.IntakePres);
     }
 
     /// <summary>
@@ -549,7 +549,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns></returns>
     public bool IsRpmSet()
     {
-        return Convert.ToBoolean(ConfigStore2.SupportedPids & PidMask.Rpm);
+        return Convert.ToBoolean(Section.SupportedPids & PidMask.Rpm);
     }
 
     /// <summary>
@@ -558,7 +558,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns></returns>
     public bool IsSpeedSet()
     {
-        return Convert.ToBoolean(ConfigStore2.SupportedPids & PidMask.Speed);
+        return Convert.ToBoolean(Section.SupportedPids & PidMask.Speed);
     }
 
     /// <summary>
@@ -567,7 +567,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns></returns>
     public bool IsTimingAdvSet()
     {
-        return Convert.ToBoolean(ConfigStore2.SupportedPids & PidMask.TimingAdv);
+        return Convert.ToBoolean(Section.SupportedPids & PidMask.TimingAdv);
     }
 
     /// <summary>
@@ -576,7 +576,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns></returns>
     public bool IsIntakeTempSet()
     {
-        return Convert.ToBoolean(ConfigStore2.SupportedPids & PidMask.IntakeTemp);
+        return Convert.ToBoolean(Section.SupportedPids & PidMask.IntakeTemp);
     }
 
     /// <summary>
@@ -585,7 +585,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns></returns>
     public bool IsMafSet()
     {
-        return Convert.ToBoolean(ConfigStore2.SupportedPids & PidMask.Maf);
+        return Convert.ToBoolean(Section.SupportedPids & PidMask.Maf);
     }
 
     /// <summary>
@@ -594,7 +594,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns></returns>
     public bool IsTpsSet()
     {
-        return Convert.ToBoolean(ConfigStore2.SupportedPids & PidMask.Tps);
+        return Convert.ToBoolean(Section.SupportedPids & PidMask.Tps);
     }
 
     /// <summary>
@@ -605,7 +605,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     {
         // ReadNrErrors has no PIDCode case, so it is read only through this method and never
         // appears in the lists.
-        return Convert.ToBoolean(ConfigStore2.SupportedPids & PidMask.ReadNrErrors);
+        return Convert.ToBoolean(Section.SupportedPids & PidMask.ReadNrErrors);
     }
 
     /// <summary>
@@ -616,7 +616,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     {
         // SelectedPids is the single store of the choice. The lists and the Is...Active methods are all read
         // from it.
-        return ConfigStore2.SelectedPids;
+        return Section.SelectedPids;
     }
 
     /// <summary>
@@ -631,7 +631,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
         }
         // The new mask is stored before it is sent, so GetPidFlags already returns it while
         // SendPidMask runs.
-        ConfigStore2.SelectedPids = value;
+        Section.SelectedPids = value;
         SendPidMask(value);
     }
 
@@ -642,7 +642,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     public bool IsShortTermTrimB1Active()
     {
         // The same nonzero test applies to every Is...Active method, here against SelectedPids.
-        return Convert.ToBoolean(ConfigStore2.SelectedPids & PidMask.ShortDataTrimB1);
+        return Convert.ToBoolean(Section.SelectedPids & PidMask.ShortDataTrimB1);
     }
 
     /// <summary>
@@ -651,7 +651,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns> true - выбран( State == 1 )</returns>
     public bool IsLongTermTrimB1Active()
     {
-        return Convert.ToBoolean(ConfigStore2.SelectedPids & PidMask.LongDataTrimB1);
+        return Convert.ToBoolean(Section.SelectedPids & PidMask.LongDataTrimB1);
     }
 
     /// <summary>
@@ -660,7 +660,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns> true - выбран( State == 1 )</returns>
     public bool IsShortTermTrimB2Active()
     {
-        return Convert.ToBoolean(ConfigStore2.SelectedPids & PidMask.ShortDataTrimB2);
+        return Convert.ToBoolean(Section.SelectedPids & PidMask.ShortDataTrimB2);
     }
 
     /// <summary>
@@ -669,7 +669,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns> true - выбран( State == 1 )</returns>
     public bool IsLongTermTrimB2Active()
     {
-        return Convert.ToBoolean(ConfigStore2.SelectedPids & PidMask.LongDataTrimB2);
+        return Convert.ToBoolean(Section.SelectedPids & PidMask.LongDataTrimB2);
     }
 
     /// <summary>
@@ -678,7 +678,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns></returns>
     public bool IsLambda1B1Active()
     {
-        return Convert.ToBoolean(ConfigStore2.SelectedPids & PidMask.Lambda1B1);
+        return Convert.ToBoolean(Section.SelectedPids & PidMask.Lambda1B1);
     }
 
     /// <summary>
@@ -687,7 +687,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns></returns>
     public bool IsLambda2B1Active()
     {
-        return Convert.ToBoolean(ConfigStore2.SelectedPids & PidMask.Lambda2B1);
+        return Convert.ToBoolean(Section.SelectedPids & PidMask.Lambda2B1);
     }
 
     /// <summary>
@@ -696,7 +696,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns></returns>
     public bool IsLambda3B1Active()
     {
-        return Convert.ToBoolean(ConfigStore2.SelectedPids & PidMask.Lambda3B1);
+        return Convert.ToBoolean(Section.SelectedPids & PidMask.Lambda3B1);
     }
 
     /// <summary>
@@ -705,7 +705,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns></returns>
     public bool IsLambda4B1Active()
     {
-        return Convert.ToBoolean(ConfigStore2.SelectedPids & PidMask.Lambda4B1);
+        return Convert.ToBoolean(Section.SelectedPids & PidMask.Lambda4B1);
     }
 
     /// <summary>
@@ -714,7 +714,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns></returns>
     public bool IsLambda1B2Active()
     {
-        return Convert.ToBoolean(ConfigStore2.SelectedPids & PidMask.Lambda1B2);
+        return Convert.ToBoolean(Section.SelectedPids & PidMask.Lambda1B2);
     }
 
     /// <summary>
@@ -723,7 +723,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns></returns>
     public bool IsLambda2B2Active()
     {
-        return Convert.ToBoolean(ConfigStore2.SelectedPids & PidMask.Lambda2B2);
+        return Convert.ToBoolean(Section.SelectedPids & PidMask.Lambda2B2);
     }
 
     /// <summary>
@@ -732,7 +732,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns></returns>
     public bool IsLambda3B2Active()
     {
-        return Convert.ToBoolean(ConfigStore2.SelectedPids & PidMask.Lambda3B2);
+        return Convert.ToBoolean(Section.SelectedPids & PidMask.Lambda3B2);
     }
 
     /// <summary>
@@ -741,7 +741,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns></returns>
     public bool IsLambda4B2Active()
     {
-        return Convert.ToBoolean(ConfigStore2.SelectedPids & PidMask.Lambda4B2);
+        return Convert.ToBoolean(Section.SelectedPids & PidMask.Lambda4B2);
     }
 
     /// <summary>
@@ -750,7 +750,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns></returns>
     public bool IsFuelSystemActive()
     {
-        return Convert.ToBoolean(ConfigStore2.SelectedPids & PidMask.FuelSystem);
+        return Convert.ToBoolean(Section.SelectedPids & PidMask.FuelSystem);
     }
 
     /// <summary>
@@ -759,7 +759,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns></returns>
     public bool IsLoadActive()
     {
-        return Convert.ToBoolean(ConfigStore2.SelectedPids & PidMask.Load);
+        return Convert.ToBoolean(Section.SelectedPids & PidMask.Load);
     }
 
     /// <summary>
@@ -768,7 +768,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns></returns>
     public bool IsCoolantActive()
     {
-        return Convert.ToBoolean(ConfigStore2.SelectedPids & PidMask.Coolant);
+        return Convert.ToBoolean(Section.SelectedPids & PidMask.Coolant);
     }
 
     /// <summary>
@@ -777,7 +777,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns></returns>
     public bool IsIntakePresActive()
     {
-        return Convert.ToBoolean(ConfigStore2.SelectedPids & PidMask.IntakePres);
+        return Convert.ToBoolean(Section.SelectedPids & PidMask.IntakePres);
     }
 
     /// <summary>
@@ -786,7 +786,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns></returns>
     public bool IsRpmActive()
     {
-        return Convert.ToBoolean(ConfigStore2.SelectedPids & PidMask.Rpm);
+        return Convert.ToBoolean(Section.SelectedPids & PidMask.Rpm);
     }
 
     /// <summary>
@@ -795,7 +795,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns></returns>
     public bool IsSpeedActive()
     {
-        return Convert.ToBoolean(ConfigStore2.SelectedPids & PidMask.Speed);
+        return Convert.ToBoolean(Section.SelectedPids & PidMask.Speed);
     }
 
     /// <summary>
@@ -804,7 +804,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns></returns>
     public bool IsTimingAdvActive()
     {
-        return Convert.ToBoolean(ConfigStore2.SelectedPids & PidMask.TimingAdv);
+        return Convert.ToBoolean(Section.SelectedPids & PidMask.TimingAdv);
     }
 
     /// <summary>
@@ -813,7 +813,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns></returns>
     public bool IsIntakeTempActive()
     {
-        return Convert.ToBoolean(ConfigStore2.SelectedPids & PidMask.IntakeTemp);
+        return Convert.ToBoolean(Section.SelectedPids & PidMask.IntakeTemp);
     }
 
     /// <summary>
@@ -822,7 +822,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns></returns>
     public bool IsMafActive()
     {
-        return Convert.ToBoolean(ConfigStore2.SelectedPids & PidMask.Maf);
+        return Convert.ToBoolean(Section.SelectedPids & PidMask.Maf);
     }
 
     /// <summary>
@@ -831,7 +831,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns></returns>
     public bool IsTpsActive()
     {
-        return Convert.ToBoolean(ConfigStore2.SelectedPids & PidMask.Tps);
+        return Convert.ToBoolean(Section.SelectedPids & PidMask.Tps);
     }
 
 
@@ -841,7 +841,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns>true - включить, false - выключить</returns>
     public bool IsReadNrErrorsActive()
     {
-        return Convert.ToBoolean(ConfigStore2.SelectedPids & PidMask.ReadNrErrors);
+        return Convert.ToBoolean(Section.SelectedPids & PidMask.ReadNrErrors);
     }
 
 
@@ -853,7 +853,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     {
         // Masks keep only the bits named in the summary, for example 15 = 0x000F for bits 0-3. The
         // mask is passed again as the second argument.
-        return BitHelper.ExtractField((ushort)((ushort)ConfigStore2.Status & 15), 15);
+        return BitHelper.ExtractField((ushort)((ushort)Section.Status & 15), 15);
     }
     /// <summary>
     /// <para>возвращает биты 4-6 слова состояния</para>
@@ -862,7 +862,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     public ushort GetStatusBits4To6()
     {
         // 112 = 0x0070, which covers bits 4-6.
-        return BitHelper.ExtractField((ushort)((ushort)ConfigStore2.Status & 112), 112);
+        return BitHelper.ExtractField((ushort)((ushort)Section.Status & 112), 112);
     }
 
     /// <summary>
@@ -872,7 +872,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     public bool RefreshPidLists()
     {
         // 128 = 0x0080, which is bit 7. When it is clear, both lists keep their previous contents.
-        bool flag = Convert.ToBoolean((ushort)((ushort)ConfigStore2.Status & 128));
+        bool flag = Convert.ToBoolean((ushort)((ushort)Section.Status & 128));
 
         if (flag)
         {
@@ -905,7 +905,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     public bool IsStatusBit8Set()
     {
         // 256 = 0x0100, which is bit 8.
-        return Convert.ToBoolean((ushort)((ushort)ConfigStore2.Status & 256));
+        return Convert.ToBoolean((ushort)((ushort)Section.Status & 256));
     }
 
     /// <summary>
@@ -915,7 +915,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     public bool IsStatusBit9Set()
     {
         // 512 = 0x0200, which is bit 9.
-        return Convert.ToBoolean((ushort)((ushort)ConfigStore2.Status & 512));
+        return Convert.ToBoolean((ushort)((ushort)Section.Status & 512));
     }
 
     /// <summary>
@@ -925,7 +925,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     public ushort GetStatusBits10To11()
     {
         // 3072 = 0x0C00, which covers bits 10-11.
-        return BitHelper.ExtractField((ushort)((ushort)ConfigStore2.Status & 3072), 3072);
+        return BitHelper.ExtractField((ushort)((ushort)Section.Status & 3072), 3072);
     }
 
     #endregion
@@ -940,7 +940,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
         // On a little-endian machine, data[1] is the high byte and data[0] the low byte. For
         // example, 0x1234 gives data[0] = 0x34 and data[1] = 0x12. High bytes go through ToScaledFloat and
         // low bytes through ToSignedPercent throughout this region.
-        byte[] data = BitConverter.GetBytes(ConfigStore2.O2B1S1);
+        byte[] data = BitConverter.GetBytes(Section.O2B1S1);
         return ByteConverter.ToScaledFloat(data[1]);
     }
 
@@ -950,7 +950,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns>float</returns>
     public float ReadO2B1S1Trim()
     {
-        byte[] data = BitConverter.GetBytes(ConfigStore2.O2B1S1);
+        byte[] data = BitConverter.GetBytes(Section.O2B1S1);
         return ByteConverter.ToSignedPercent(data[0]);
     }
 
@@ -960,7 +960,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns>float</returns>
     public float ReadO2B1S2Voltage()
     {
-        byte[] data = BitConverter.GetBytes(ConfigStore2.O2B1S2);
+        byte[] data = BitConverter.GetBytes(Section.O2B1S2);
         return ByteConverter.ToScaledFloat(data[1]);
     }
 
@@ -970,7 +970,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns>float</returns>
     public float ReadO2B1S2Trim()
     {
-        byte[] data = BitConverter.GetBytes(ConfigStore2.O2B1S2);
+        byte[] data = BitConverter.GetBytes(Section.O2B1S2);
         return ByteConverter.ToSignedPercent(data[0]);
     }
 
@@ -980,7 +980,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns>float</returns>
     public float ReadO2B1S3Voltage()
     {
-        byte[] data = BitConverter.GetBytes(ConfigStore2.O2B1S3);
+        byte[] data = BitConverter.GetBytes(Section.O2B1S3);
         return ByteConverter.ToScaledFloat(data[1]);
     }
 
@@ -990,7 +990,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns>float</returns>
     public float ReadO2B1S3Trim()
     {
-        byte[] data = BitConverter.GetBytes(ConfigStore2.O2B1S3);
+        byte[] data = BitConverter.GetBytes(Section.O2B1S3);
         return ByteConverter.ToSignedPercent(data[0]);
     }
 
@@ -1000,7 +1000,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns>float</returns>
     public float ReadO2B1S4Voltage()
     {
-        byte[] data = BitConverter.GetBytes(ConfigStore2.O2B1S4);
+        byte[] data = BitConverter.GetBytes(Section.O2B1S4);
         return ByteConverter.ToScaledFloat(data[1]);
     }
 
@@ -1010,7 +1010,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns>float</returns>
     public float ReadO2B1S4Trim()
     {
-        byte[] data = BitConverter.GetBytes(ConfigStore2.O2B1S4);
+        byte[] data = BitConverter.GetBytes(Section.O2B1S4);
         return ByteConverter.ToSignedPercent(data[0]);
     }
 
@@ -1020,7 +1020,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns>float</returns>
     public float ReadO2B2S1Voltage()
     {
-        byte[] data = BitConverter.GetBytes(ConfigStore2.O2B2S1);
+        byte[] data = BitConverter.GetBytes(Section.O2B2S1);
         return ByteConverter.ToScaledFloat(data[1]);
     }
 
@@ -1030,7 +1030,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns>float</returns>
     public float ReadO2B2S1Trim()
     {
-        byte[] data = BitConverter.GetBytes(ConfigStore2.O2B2S1);
+        byte[] data = BitConverter.GetBytes(Section.O2B2S1);
         return ByteConverter.ToSignedPercent(data[0]);
     }
 
@@ -1040,7 +1040,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns>float</returns>
     public float ReadO2B2S2Voltage()
     {
-        byte[] data = BitConverter.GetBytes(ConfigStore2.O2B2S2);
+        byte[] data = BitConverter.GetBytes(Section.O2B2S2);
         return ByteConverter.ToScaledFloat(data[1]);
     }
 
@@ -1050,7 +1050,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns>float</returns>
     public float ReadO2B2S2Trim()
     {
-        byte[] data = BitConverter.GetBytes(ConfigStore2.O2B2S2);
+        byte[] data = BitConverter.GetBytes(Section.O2B2S2);
         return ByteConverter.ToSignedPercent(data[0]);
     }
 
@@ -1060,7 +1060,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns>float</returns>
     public float ReadO2B2S3Voltage()
     {
-        byte[] data = BitConverter.GetBytes(ConfigStore2.O2B2S3);
+        byte[] data = BitConverter.GetBytes(Section.O2B2S3);
         return ByteConverter.ToScaledFloat(data[1]);
     }
 
@@ -1070,7 +1070,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns>float</returns>
     public float ReadO2B2S3Trim()
     {
-        byte[] data = BitConverter.GetBytes(ConfigStore2.O2B2S3);
+        byte[] data = BitConverter.GetBytes(Section.O2B2S3);
         return ByteConverter.ToSignedPercent(data[0]);
     }
 
@@ -1080,7 +1080,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns>float</returns>
     public float ReadO2B2S4Voltage()
     {
-        byte[] data = BitConverter.GetBytes(ConfigStore2.O2B2S4);
+        byte[] data = BitConverter.GetBytes(Section.O2B2S4);
         return ByteConverter.ToScaledFloat(data[1]);
     }
 
@@ -1090,7 +1090,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns>float</returns>
     public float ReadO2B2S4Trim()
     {
-        byte[] data = BitConverter.GetBytes(ConfigStore2.O2B2S4);
+        byte[] data = BitConverter.GetBytes(Section.O2B2S4);
         return ByteConverter.ToSignedPercent(data[0]);
     }
 
@@ -1101,7 +1101,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     public float ReadMaf()
     {
         // The whole Maf value is passed as a byte array in machine order.
-        return ByteConverter.ToTwoByteFloat(BitConverter.GetBytes(ConfigStore2.Maf));
+        return ByteConverter.ToTwoByteFloat(BitConverter.GetBytes(Section.Maf));
     }
 
     /// <summary>
@@ -1110,7 +1110,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns>int</returns>
     public int ReadRpm()
     {
-        return ByteConverter.ToQuarterWord(BitConverter.GetBytes(ConfigStore2.Rpm));
+        return ByteConverter.ToQuarterWord(BitConverter.GetBytes(Section.Rpm));
     }
 
     /// <summary>
@@ -1120,7 +1120,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     public string ReadFuelSystemStatusHighByte()
     {
         // Each byte of FuelSystemStatus is converted to text separately, with data[1] as the high byte.
-        byte[] data = BitConverter.GetBytes(ConfigStore2.FuelSystemStatus);
+        byte[] data = BitConverter.GetBytes(Section.FuelSystemStatus);
         return ByteConverter.DescribeByteFlags(data[1]);
     }
 
@@ -1130,7 +1130,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns>string</returns>
     public string ReadFuelSystemStatusLowByte()
     {
-        byte[] data = BitConverter.GetBytes(ConfigStore2.FuelSystemStatus);
+        byte[] data = BitConverter.GetBytes(Section.FuelSystemStatus);
         return ByteConverter.DescribeByteFlags(data[0]);
     }
 
@@ -1140,7 +1140,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns>float</returns>
     public float ReadShortTrimB1()
     {
-        return ByteConverter.ToSignedPercent(ConfigStore2.ShortTrimB1);
+        return ByteConverter.ToSignedPercent(Section.ShortTrimB1);
     }
 
     /// <summary>
@@ -1149,7 +1149,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns>float</returns>
     public float ReadShortTrimB2()
     {
-        return ByteConverter.ToSignedPercent(ConfigStore2.ShortTrimB2);
+        return ByteConverter.ToSignedPercent(Section.ShortTrimB2);
     }
 
     /// <summary>
@@ -1158,7 +1158,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns>float</returns>
     public float ReadLongTrimB1()
     {
-        return ByteConverter.ToSignedPercent(ConfigStore2.LongTrimB1);
+        return ByteConverter.ToSignedPercent(Section.LongTrimB1);
     }
 
     /// <summary>
@@ -1167,7 +1167,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns>float</returns>
     public float ReadLongTrimB2()
     {
-        return ByteConverter.ToSignedPercent(ConfigStore2.LongTrimB2);
+        return ByteConverter.ToSignedPercent(Section.LongTrimB2);
     }
 
     /// <summary>
@@ -1176,7 +1176,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns>float</returns>
     public float ReadLoad()
     {
-        return ByteConverter.ToPercent(ConfigStore2.Load);
+        return ByteConverter.ToPercent(Section.Load);
     }
 
     /// <summary>
@@ -1185,7 +1185,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns>float</returns>
     public float ReadCoolant()
     {
-        return ByteConverter.ToTemperature(ConfigStore2.Coolant);
+        return ByteConverter.ToTemperature(Section.Coolant);
     }
 
     /// <summary>
@@ -1194,7 +1194,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns>byte</returns>
     public byte ReadManifoldPressure()
     {
-        return ConfigStore2.ManifoldPressure;
+        return Section.ManifoldPressure;
     }
 
     /// <summary>
@@ -1203,7 +1203,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns>float</returns>
     public float ReadSpeed()
     {
-        return ByteConverter.ToByteValue(ConfigStore2.Speed);
+        return ByteConverter.ToByteValue(Section.Speed);
     }
 
     /// <summary>
@@ -1212,7 +1212,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns>float</returns>
     public float ReadTimingAdvance()
     {
-        return ByteConverter.ToHalfOffset(ConfigStore2.TimingAdvance);
+        return ByteConverter.ToHalfOffset(Section.TimingAdvance);
     }
 
     /// <summary>
@@ -1221,7 +1221,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns>float</returns>
     public float ReadIntakeAirTemp()
     {
-        return ByteConverter.ToTemperature(ConfigStore2.IntakeAirTemp);
+        return ByteConverter.ToTemperature(Section.IntakeAirTemp);
     }
 
     /// <summary>
@@ -1230,7 +1230,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns>float</returns>
     public float ReadThrottle()
     {
-        return ByteConverter.ToPercentOfFullScale(ConfigStore2.Throttle);
+        return ByteConverter.ToPercentOfFullScale(Section.Throttle);
     }
 
     /// <summary>
@@ -1239,7 +1239,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns>byte</returns>
     public byte ReadDtcCount()
     {
-        return ConfigStore2.DtcCount;
+        return Section.DtcCount;
     }
 
     /// <summary>
@@ -1249,10 +1249,10 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     public unsafe string[] ReadDtcCodes()
     {
         // Exactly 32 bytes are copied out of the DtcBytes buffer, which must hold at least that many.
-        // The copy is made so that ParseDtcCodes gets a managed array instead of a pointer into ConfigStore2.
+        // The copy is made so that ParseDtcCodes gets a managed array instead of a pointer into Section.
         byte[] data = new byte[32];
 
-        fixed (byte* source = ConfigStore2.DtcBytes)
+        fixed (byte* source = Section.DtcBytes)
         {
             for (int i = 0; i < data.Length; i++)
             {
@@ -1269,7 +1269,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     /// <returns>short</returns>
     public short ReadPidCount()
     {
-        return ConfigStore2.PidCount;
+        return Section.PidCount;
     }
 
     /// <summary>

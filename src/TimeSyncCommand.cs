@@ -14,7 +14,7 @@ internal sealed class TimeSyncCommand : CommandBase<ShortRecordOverlay>
     /// </summary>
     protected override unsafe void ParseResponse(byte[] data)
     {
-        fixed (byte* numRef = ConfigStore2.RecordBytes)
+        fixed (byte* numRef = Section.RecordBytes)
         {
             byte* numPtr = numRef;
             for (int i = 9; i > 1; i -= 2)
@@ -34,7 +34,7 @@ internal sealed class TimeSyncCommand : CommandBase<ShortRecordOverlay>
     /// </summary>
     public void ReadTimeSpans(out TimeSpan gridwaitgen, out TimeSpan cpuwaitgen)
     {
-        gridwaitgen = TimeSpan.FromSeconds((double) ((ConfigStore2.Word4 * 0x8000) + ConfigStore2.Word6));
-        cpuwaitgen = TimeSpan.FromSeconds((double) ((ConfigStore2.Word0 * 0x8000) + ConfigStore2.Word2));
+        gridwaitgen = TimeSpan.FromSeconds((double) ((Section.Word4 * 0x8000) + Section.Word6));
+        cpuwaitgen = TimeSpan.FromSeconds((double) ((Section.Word0 * 0x8000) + Section.Word2));
     }
 }

@@ -30,8 +30,8 @@ internal sealed class ValueTable : CommandBase<BlockHolder>
             {
                 // Compares only the first ValuesCount bytes of both buffers, so bytes past the
                 // twelve settings do not affect equality.
-                fixed (byte* p0 = my.ConfigStore2.Payload)
-                fixed (byte* p1 = in_obj.ConfigStore2.Payload)
+                fixed (byte* p0 = my.Section.Payload)
+                fixed (byte* p1 = in_obj.Section.Payload)
                 {
                     for (int i = 0; i < ValuesCount; i++)
                     {
@@ -65,7 +65,7 @@ internal sealed class ValueTable : CommandBase<BlockHolder>
     {
         unsafe
         {
-            fixed (byte* bytes = ConfigStore2.Payload)
+            fixed (byte* bytes = Section.Payload)
             {
                 byte* p0 = bytes;
                 // Copies data[13] down to data[2] into buffer bytes 0..11, so the first setting
@@ -99,7 +99,7 @@ internal sealed class ValueTable : CommandBase<BlockHolder>
     {
         unsafe
         {
-            fixed (byte* bytes = ConfigStore2.Payload)
+            fixed (byte* bytes = Section.Payload)
             {
                 if (callback != null)
                 {
@@ -145,7 +145,7 @@ internal sealed class ValueTable : CommandBase<BlockHolder>
         }
         unsafe
         {
-            fixed (byte* bytes = ConfigStore2.Payload)
+            fixed (byte* bytes = Section.Payload)
             {
                 // Stored bytes carry an offset of 100: raw 130 reads as 30, raw 0 reads as -100.
                 int value = bytes[index] - 100;
@@ -179,7 +179,7 @@ internal sealed class ValueTable : CommandBase<BlockHolder>
 
         unsafe
         {
-            fixed (byte* bytes = ConfigStore2.Payload)
+            fixed (byte* bytes = Section.Payload)
             {
                 // The local buffer is updated before the command is sent, so the stored value
                 // changes even if sending fails.
