@@ -426,7 +426,7 @@ internal sealed class BatteryMonitor : CommandBase<StatusRecord>
 		return BitHelper.ToScaledValue((short)this.Section.Word74, BitHelper.ConversionMode.way1);
 	}
 
-	public int WriteControlWord(ushort value)
+	public int GetRpm(ushort value)
 	{
 		return BitHelper.RawToRpm(this.Section.Word66, value);
 	}
@@ -566,7 +566,7 @@ internal sealed class BatteryMonitor : CommandBase<StatusRecord>
 	/// int, so a higher cell gives a negative difference and is not counted. The index must be from
 	/// 0 to 7, otherwise the array lookup throws.
 	/// </summary>
-	public int CountBalancingCells(int index)
+	public int GetInjectorSequencePosition(int index)
 	{
 		ushort[] cellWords = new ushort[]
 		{

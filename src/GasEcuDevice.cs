@@ -627,17 +627,17 @@ internal sealed class GasEcuDevice : CommandBase<HeaderSection>
         return settingIndexes[name];
     }
 
-    public void SendInitCommand()
+    public void SwitchToPetrol()
     {
         Send(ByteTables.TokenB);
     }
 
-    public void SendModeCommand()
+    public void SwitchToGas()
     {
         Send(ByteTables.TokenG);
     }
 
-    public void SendAltModeCommand()
+    public void SwitchToAuto()
     {
         Send(ByteTables.TokenA);
     }

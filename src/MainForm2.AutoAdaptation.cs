@@ -59,11 +59,11 @@ public sealed partial class MainForm2 : Form
 		formAutoadaptation.SetPrzesIDLE = SetIdleOffset;
 		formAutoadaptation.TurnPetrol = delegate
 		{
-			Config.SendInitCommand();
+			Config.SwitchToPetrol();
 		};
 		formAutoadaptation.TurnGas = delegate
 		{
-			Config.SendModeCommand();
+			Config.SwitchToGas();
 		};
 		formAutoadaptation.DeleteECUMappingPoints = DeleteEcuMappingPoints;
 		formAutoadaptation.IsOnPetrol = IsOnPetrol;
@@ -234,7 +234,7 @@ public sealed partial class MainForm2 : Form
 
 	private int GetEngineRpm()
 	{
-		return batteryMonitor.WriteControlWord(Config.COIL);
+		return batteryMonitor.GetRpm(Config.COIL);
 	}
 
 	private byte GetInjectorsCount()
@@ -244,7 +244,7 @@ public sealed partial class MainForm2 : Form
 
 	private int GetInjectorSequencePosition(int injector)
 	{
-		return batteryMonitor.CountBalancingCells(injector);
+		return batteryMonitor.GetInjectorSequencePosition(injector);
 	}
 
 	private float GetPressure()
@@ -501,7 +501,7 @@ public sealed partial class MainForm2 : Form
 		formDiagnostics.RunLEDTest += Config.ReadVersionCode;
 		formDiagnostics.Owner = this;
 		// The init command is sent before the modal test dialog opens.
-		Config.SendInitCommand();
+		Config.SwitchToPetrol();
 		formDiagnostics.ShowDialog();
 		formDiagnostics.Dispose();
 	}

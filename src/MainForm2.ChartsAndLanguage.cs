@@ -818,7 +818,7 @@ public sealed partial class MainForm2 : Form
     /// </summary>
     private int GetCoilIndex()
     {
-        var rpms = batteryMonitor.WriteControlWord(Config.COIL);
+        var rpms = batteryMonitor.GetRpm(Config.COIL);
         List<ushort> speeds = Axes.GetAllRpmPoints(Config.COIL);
 
         var n = 0;

@@ -130,7 +130,7 @@ public sealed partial class MainForm2 : Form
         CylinderDialog cylinderDialog = new CylinderDialog(this.Config.Cylinders);
         cylinderDialog.Owner = this;
         // The dialog runs the cell check for each cylinder through this callback.
-        cylinderDialog.CheckCylinder = new CylinderDialog.CylinderCheck((int cylinder) => this.batteryMonitor.CountBalancingCells(cylinder));
+        cylinderDialog.CheckCylinder = new CylinderDialog.CylinderCheck((int cylinder) => this.batteryMonitor.GetInjectorSequencePosition(cylinder));
         cylinderDialog.ShowDialog();
         cylinderDialog.Dispose();
     }

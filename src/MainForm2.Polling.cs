@@ -18,7 +18,7 @@ public sealed partial class MainForm2 : Form
 	/// </summary>
 	private void OnPollProgressChanged(object sender, ProgressChangedEventArgs e)
 	{
-		int rpm = batteryMonitor.WriteControlWord(Config.COIL);
+		int rpm = batteryMonitor.GetRpm(Config.COIL);
 		float pressure = batteryMonitor.GetScaledValueFlagged();
 		float manifold = batteryMonitor.GetScaledCounter();
 		LambdaSettings.SetPressureNeedle(rpm);
@@ -230,7 +230,7 @@ public sealed partial class MainForm2 : Form
 	/// </summary>
 	private int GetActuatorTestRpm()
 	{
-		return batteryMonitor.WriteControlWord(Config.COIL);
+		return batteryMonitor.GetRpm(Config.COIL);
 	}
 
 	/// <summary>

@@ -617,11 +617,11 @@ public sealed partial class MainForm2 : Form
 			case Keys.Space:
 				if (batteryMonitor.GetStatus3Bit6())
 				{
-					Config.SendModeCommand();
+					Config.SwitchToGas();
 				}
 				else
 				{
-					Config.SendInitCommand();
+					Config.SwitchToPetrol();
 				}
 				return true;
 			case Keys.F12:
@@ -738,7 +738,7 @@ public sealed partial class MainForm2 : Form
 		ResetDevice();
 		// The workers are stopped before any module data is replaced.
 		WaitForChannels();
-		Config.SendInitCommand();
+		Config.SwitchToPetrol();
 
 		BinaryFileReader bui = new BinaryFileReader();
 		try
@@ -1164,13 +1164,13 @@ public sealed partial class MainForm2 : Form
 		switch (request.GetPayload())
 		{
 		case ActionKind.Petrol:
-			Config.SendInitCommand();
+			Config.SwitchToPetrol();
 			break;
 		case ActionKind.Auto:
-			Config.SendAltModeCommand();
+			Config.SwitchToAuto();
 			break;
 		case ActionKind.Gas:
-			Config.SendModeCommand();
+			Config.SwitchToGas();
 			break;
 		}
 	}

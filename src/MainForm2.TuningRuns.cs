@@ -592,7 +592,7 @@ public sealed partial class MainForm2 : Form
             // the same three flags when it releases the ECU.
             if (autorunMapTuning)
             {
-                Config.SendInitCommand();
+                Config.SwitchToPetrol();
                 Config.StartMapping = true;
                 Config.MapSelfCtrl = true;
                 Config.JumpKor = true;

@@ -83,7 +83,7 @@ public class DeviceLayerTests
 			Assert.Equal(3.498f, live.GetChannelValue(0, true), 2);
 			GasEcuDevice device = new GasEcuDevice();
 			device.SetConnection(ecu.Connection);
-			device.SendInitCommand();
+			device.SwitchToPetrol();
 			live.Transmit();
 			Assert.True(live.GetStatus3Bit6());
 			Assert.False(live.GetStatus3Bit7());

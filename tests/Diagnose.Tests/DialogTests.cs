@@ -150,7 +150,7 @@ public class DialogTests
 			batteryMonitor.Transmit();
 			using (CylinderDialog dialog = new CylinderDialog(4))
 			{
-				dialog.CheckCylinder = new CylinderDialog.CylinderCheck((int cylinder) => batteryMonitor.CountBalancingCells(cylinder));
+				dialog.CheckCylinder = new CylinderDialog.CylinderCheck((int cylinder) => batteryMonitor.GetInjectorSequencePosition(cylinder));
 				dialog.Show();
 				ListView list = Find<ListView>(dialog, "cylinderList");
 				Assert.Equal(new[] { "3", "1", "4", "2" }, list.Items.Cast<ListViewItem>().Select(item => item.SubItems[1].Text));

@@ -384,7 +384,7 @@ public class MapTests
 				dialog.Close();
 			}, () => ((ToolStripMenuItem)w.Get<ToolStripMenuItem>("toolsMenuItem").DropDownItems["editEngineMenuItem"]).PerformClick());
 			BatteryMonitor live = w.Get<BatteryMonitor>("batteryMonitor");
-			Assert.Equal(Enumerable.Range(0, config.Cylinders).Select(i => live.CountBalancingCells(i).ToString()), rows);
+			Assert.Equal(Enumerable.Range(0, config.Cylinders).Select(i => live.GetInjectorSequencePosition(i).ToString()), rows);
 
 			ConnectedWindow.WhileModal(dialog =>
 			{
