@@ -149,7 +149,7 @@ public sealed partial class MainForm2 : Form
 	/// <summary>
 	/// Reads the ECU's working-time counters.
 	/// </summary>
-	private void LoadBlinkCodes()
+	private void ReadWorkingTimeCounters()
 	{
 		timeSyncCommand.SendRequest();
 	}
@@ -157,7 +157,7 @@ public sealed partial class MainForm2 : Form
 	/// <summary>
 	/// Reads the adaptation log's first bank, slot by slot.
 	/// </summary>
-	private void LoadAdaptationTable()
+	private void ReadLogBankA()
 	{
 		for (int i = 0; i < GraphSource.GetBankCount(); i++)
 		{
@@ -168,7 +168,7 @@ public sealed partial class MainForm2 : Form
 	/// <summary>
 	/// Reads the adaptation log's second bank, slot by slot.
 	/// </summary>
-	private void LoadFaultLogProperties()
+	private void ReadLogBankB()
 	{
 		for (int i = 0; i < GraphSource.GetBankCount(); i++)
 		{

@@ -254,15 +254,15 @@ public sealed partial class MainForm2 : Form
 		progressBar.PerformStep();
 		VehicleInfoPanel.ResetState();
 		progressBar.PerformStep();
-		LoadBlinkCodes();
+		ReadWorkingTimeCounters();
 		progressBar.PerformStep();
 		ignitionService.ResetDefaults();
 		progressBar.PerformStep();
-		LoadAdaptationTable();
+		ReadLogBankA();
 		progressBar.PerformStep();
 		testService.SendInitCommand();
 		progressBar.PerformStep();
-		LoadFaultLogProperties();
+		ReadLogBankB();
 		progressBar.PerformStep();
 		DiagnosticLog.SendRequest();
 		progressBar.PerformStep();
