@@ -49,42 +49,42 @@ internal sealed class BatteryMonitor : CommandBase<StatusRecord>
 	/// </summary>
 	public bool GetStatus1Bit0()
 	{
-		return System.Convert.ToBoolean((DeviceCondition)((ushort)((ushort)this.Section.Condition & 1)));
+		return System.Convert.ToBoolean((ushort)this.Section.Condition & 1);
 	}
 
 	public bool GetStatus1Bit1()
 	{
-		return System.Convert.ToBoolean((DeviceCondition)((ushort)((ushort)this.Section.Condition & 2)));
+		return System.Convert.ToBoolean((ushort)this.Section.Condition & 2);
 	}
 
 	public bool GetStatus1Bit2()
 	{
-		return System.Convert.ToBoolean((DeviceCondition)((ushort)((ushort)this.Section.Condition & 4)));
+		return System.Convert.ToBoolean((ushort)this.Section.Condition & 4);
 	}
 
 	public bool GetStatus1Bit3()
 	{
-		return System.Convert.ToBoolean((DeviceCondition)((ushort)((ushort)this.Section.Condition & 8)));
+		return System.Convert.ToBoolean((ushort)this.Section.Condition & 8);
 	}
 
 	public bool GetStatus1Bit4()
 	{
-		return System.Convert.ToBoolean((DeviceCondition)((ushort)((ushort)this.Section.Condition & 16)));
+		return System.Convert.ToBoolean((ushort)this.Section.Condition & 16);
 	}
 
 	public bool GetStatus1Bit5()
 	{
-		return System.Convert.ToBoolean((DeviceCondition)((ushort)((ushort)this.Section.Condition & 32)));
+		return System.Convert.ToBoolean((ushort)this.Section.Condition & 32);
 	}
 
 	public bool GetStatus1Bit6()
 	{
-		return System.Convert.ToBoolean((DeviceCondition)((ushort)((ushort)this.Section.Condition & 64)));
+		return System.Convert.ToBoolean((ushort)this.Section.Condition & 64);
 	}
 
 	public bool GetStatus1Bit7()
 	{
-		return System.Convert.ToBoolean((DeviceCondition)((ushort)((ushort)this.Section.Condition & 128)));
+		return System.Convert.ToBoolean((ushort)this.Section.Condition & 128);
 	}
 
 	public ushort GetStatus2()
@@ -94,42 +94,42 @@ internal sealed class BatteryMonitor : CommandBase<StatusRecord>
 
 	public bool GetStatus2Bit0()
 	{
-		return System.Convert.ToBoolean((ConnectionState)((ushort)((ushort)this.Section.State & 1)));
+		return System.Convert.ToBoolean((ushort)this.Section.State & 1);
 	}
 
 	public bool GetStatus2Bit1()
 	{
-		return System.Convert.ToBoolean((ConnectionState)((ushort)((ushort)this.Section.State & 2)));
+		return System.Convert.ToBoolean((ushort)this.Section.State & 2);
 	}
 
 	public bool GetStatus2Bit2()
 	{
-		return System.Convert.ToBoolean((ConnectionState)((ushort)((ushort)this.Section.State & 4)));
+		return System.Convert.ToBoolean((ushort)this.Section.State & 4);
 	}
 
 	public bool GetStatus2Bit3()
 	{
-		return System.Convert.ToBoolean((ConnectionState)((ushort)((ushort)this.Section.State & 8)));
+		return System.Convert.ToBoolean((ushort)this.Section.State & 8);
 	}
 
 	public bool GetStatus2Bit4()
 	{
-		return System.Convert.ToBoolean((ConnectionState)((ushort)((ushort)this.Section.State & 16)));
+		return System.Convert.ToBoolean((ushort)this.Section.State & 16);
 	}
 
 	public bool GetStatus2Bit5()
 	{
-		return System.Convert.ToBoolean((ConnectionState)((ushort)((ushort)this.Section.State & 32)));
+		return System.Convert.ToBoolean((ushort)this.Section.State & 32);
 	}
 
 	public bool GetStatus2Bit6()
 	{
-		return System.Convert.ToBoolean((ConnectionState)((ushort)((ushort)this.Section.State & 64)));
+		return System.Convert.ToBoolean((ushort)this.Section.State & 64);
 	}
 
 	public bool GetStatus2Bit7()
 	{
-		return System.Convert.ToBoolean((ConnectionState)((ushort)((ushort)this.Section.State & 128)));
+		return System.Convert.ToBoolean((ushort)this.Section.State & 128);
 	}
 
 	public ushort GetStatus3()
@@ -139,47 +139,47 @@ internal sealed class BatteryMonitor : CommandBase<StatusRecord>
 
 	public bool GetStatus3Bit0()
 	{
-		return System.Convert.ToBoolean((DeviceStateFlags)((ushort)((ushort)this.Section.Flags & 1)));
+		return System.Convert.ToBoolean((ushort)this.Section.Flags & 1);
 	}
 
 	public bool GetStatus3Bit1()
 	{
-		return System.Convert.ToBoolean((DeviceStateFlags)((ushort)((ushort)this.Section.Flags & 2)));
+		return System.Convert.ToBoolean((ushort)this.Section.Flags & 2);
 	}
 
 	public bool GetStatus3Bit2()
 	{
-		return System.Convert.ToBoolean((DeviceStateFlags)((ushort)((ushort)this.Section.Flags & 4)));
+		return System.Convert.ToBoolean((ushort)this.Section.Flags & 4);
 	}
 
 	public bool GetStatus3Bit3()
 	{
-		return System.Convert.ToBoolean((DeviceStateFlags)((ushort)((ushort)this.Section.Flags & 8)));
+		return System.Convert.ToBoolean((ushort)this.Section.Flags & 8);
 	}
 
 	public bool GetStatus3Bit4()
 	{
-		return System.Convert.ToBoolean((DeviceStateFlags)((ushort)((ushort)this.Section.Flags & 16)));
+		return System.Convert.ToBoolean((ushort)this.Section.Flags & 16);
 	}
 
 	public bool GetStatus3Bit5()
 	{
-		return System.Convert.ToBoolean((DeviceStateFlags)((ushort)((ushort)this.Section.Flags & 32)));
+		return System.Convert.ToBoolean((ushort)this.Section.Flags & 32);
 	}
 
 	public bool GetStatus3Bit6()
 	{
-		return System.Convert.ToBoolean((DeviceStateFlags)((ushort)((ushort)this.Section.Flags & 64)));
+		return System.Convert.ToBoolean((ushort)this.Section.Flags & 64);
 	}
 
 	public bool GetStatus3Bit7()
 	{
-		return System.Convert.ToBoolean((DeviceStateFlags)((ushort)((ushort)this.Section.Flags & 128)));
+		return System.Convert.ToBoolean((ushort)this.Section.Flags & 128);
 	}
 
 	public bool GetStatus3Bit8()
 	{
-		return System.Convert.ToBoolean((DeviceStateFlags)((ushort)((ushort)this.Section.Flags & 256)));
+		return System.Convert.ToBoolean((ushort)this.Section.Flags & 256);
 	}
 
 	public float GetScaledReading1()

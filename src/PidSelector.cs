@@ -872,7 +872,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     public bool RefreshPidLists()
     {
         // 128 = 0x0080, which is bit 7. When it is clear, both lists keep their previous contents.
-        bool flag = Convert.ToBoolean((ushort)((ushort)Section.Status & 128));
+        bool flag = Convert.ToBoolean((ushort)Section.Status & 128);
 
         if (flag)
         {
@@ -905,7 +905,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     public bool IsStatusBit8Set()
     {
         // 256 = 0x0100, which is bit 8.
-        return Convert.ToBoolean((ushort)((ushort)Section.Status & 256));
+        return Convert.ToBoolean((ushort)Section.Status & 256);
     }
 
     /// <summary>
@@ -915,7 +915,7 @@ internal sealed class PidSelector : CommandBase<CommandArgs>
     public bool IsStatusBit9Set()
     {
         // 512 = 0x0200, which is bit 9.
-        return Convert.ToBoolean((ushort)((ushort)Section.Status & 512));
+        return Convert.ToBoolean((ushort)Section.Status & 512);
     }
 
     /// <summary>
