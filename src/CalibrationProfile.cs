@@ -24,14 +24,14 @@ internal sealed class CalibrationProfile : CommandBase<MixedFieldOverlay>
    {
       var result = true;
 
-      if ((this != null) && (obj is CalibrationProfile))
+      if (obj is CalibrationProfile)
       {
-         var gli1 = this;
-         var gli2 = (CalibrationProfile)obj;
+         var mine = this;
+         var other = (CalibrationProfile)obj;
          // Both instances are pinned and read as raw bytes starting at the same field, so only the
          // first 11 bytes of the overlay take part in equality.
-         fixed (byte* pcp1 = gli1.Section.Whole)
-         fixed (byte* pcp2 = gli2.Section.Whole)
+         fixed (byte* pcp1 = mine.Section.Whole)
+         fixed (byte* pcp2 = other.Section.Whole)
          {
             // The loop keeps going after a mismatch; any differing byte makes the result false.
             for (var i = 0; i < 11; i++)

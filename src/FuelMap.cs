@@ -22,9 +22,9 @@ internal sealed class FuelMap : CommandBase<BlockWrapper>
     {
         var equal = true;
 
-        if (this != null && a is FuelMap)
+        if (a is FuelMap)
         {
-            var obj1 = (this as FuelMap);
+            var obj1 = this;
             var obj2 = (a as FuelMap);
 
             // Both buffers are pinned, so pointer reads stay valid while the loop runs.

@@ -30,10 +30,10 @@ sealed class LogReader : CommandBase<MemoryOverlay>
     private unsafe bool Compare(object obj)
     {
         bool ret = true;
-        if (this != null && obj is LogReader)
+        if (obj is LogReader)
         {
 
-            LogReader a = (LogReader)this;
+            LogReader a = this;
             LogReader b = (LogReader)obj;
 
             fixed (byte* aa = a.Section.Bytes512,

@@ -24,10 +24,10 @@ sealed class TestService : CommandBase<PaletteSection>
     private unsafe bool Compare(object obj)
     {
         bool ret = true;
-        if (this != null && obj is TestService)
+        if (obj is TestService)
         {
 
-            TestService a = (TestService)this;
+            TestService a = this;
             TestService b = (TestService)obj;
 
             fixed (byte* aa = a.Section.wc,

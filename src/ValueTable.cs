@@ -21,7 +21,7 @@ internal sealed class ValueTable : CommandBase<BlockHolder>
     private bool IsEqual(object obj)
     {
         bool result = true;
-        if (this != null && obj is ValueTable)
+        if (obj is ValueTable)
         {
             ValueTable my = this;
             ValueTable in_obj = (ValueTable) obj;
