@@ -49,9 +49,8 @@ static class BitHelper
     /// </summary>
     public static ushort VoltageToRaw(float param)
     {
-        double current_d = (double)(param);
         // Inverse of RawToVoltage: 4.34 gives 1000. The cast truncates toward zero.
-        return (ushort)((double)current_d / 0.004340277777777778);
+        return (ushort)(param / 0.004340277777777778);
     }
 
     /// <summary>
@@ -68,8 +67,7 @@ static class BitHelper
     /// </summary>
     public static short VoltageToSignedRaw(float param)
     {
-        double current_d = param;
-        return (short)((double)current_d / 0.004340277777777778);
+        return (short)(param / 0.004340277777777778);
     }
 
     /// <summary>
@@ -252,9 +250,8 @@ static class BitHelper
     /// </summary>
     public static ushort FractionToRaw(float u)
     {
-        float uu = (float)u;
         // 1024 counts per unit: 0.5 gives 512.
-        return (ushort)(uu * 1024);
+        return (ushort)(u * 1024);
     }
 
     public static ushort ExtractField(ushort origin, ushort mask)

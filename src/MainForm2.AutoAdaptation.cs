@@ -122,15 +122,15 @@ public sealed partial class MainForm2 : Form
 				if (RpmPowerBox.SelectedIndex == 2)
 				{
 					PwmLabel.Enabled = false;
-					((Control)PwmRpmSpin).Enabled = false;
+					PwmRpmSpin.Enabled = false;
 				}
 				else
 				{
 					PwmLabel.Enabled = true;
-					((Control)PwmRpmSpin).Enabled = true;
+					PwmRpmSpin.Enabled = true;
 				}
 			}
-			PwmRpmSpin.Value = (decimal)(float)Config.PwmRpm;
+			PwmRpmSpin.Value = (decimal)Config.PwmRpm;
 			Config.FildTRpm = (ushort)InjectorSettings.GetFilterDtRpm();
 			InjectorSettings.SetSportMode(Config.SPORT);
 			Config.RpmMapMin = (ushort)MinRpmMapSpin.Value;

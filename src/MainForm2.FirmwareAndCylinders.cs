@@ -109,7 +109,7 @@ public sealed partial class MainForm2 : Form
         this.CylinderBox.Items.Clear();
         for (int i = 1; i <= cylinders; i++)
         {
-            this.CylinderBox.Items.Add((object)i);
+            this.CylinderBox.Items.Add(i);
         }
     }
 

@@ -9,8 +9,8 @@ public sealed partial class MainForm2 : Form
 {
     private void LoadSettingsToControls()
     {
-        CoilTypeBox.SelectedIndex = (int)Config.COIL;
-        RpmPowerBox.SelectedIndex = (int)Config.RPM_POWER;
+        CoilTypeBox.SelectedIndex = Config.COIL;
+        RpmPowerBox.SelectedIndex = Config.RPM_POWER;
 
         // The PWM RPM field is toggled only on firmware that supports it. On other firmware its
         // Enabled state is left as it was.
@@ -35,7 +35,7 @@ public sealed partial class MainForm2 : Form
         CngBox.SelectedIndex = Convert.ToInt32(Config.CNG);
         // The list index mirrors the stored enum value directly. The setup button is shown only
         // for the custom entry.
-        SensorTypeBox.SelectedIndex = (int)Config.RodzajWtryskiwaczy;
+        SensorTypeBox.SelectedIndex = Config.RodzajWtryskiwaczy;
 
         if (SensorTypeBox.SelectedIndex == Config.CustomInjectorIndex)
             InjectorSetupButton.Visible = true;
@@ -43,7 +43,7 @@ public sealed partial class MainForm2 : Form
             InjectorSetupButton.Visible = false;
         
 
-        ReserveLevelBox.SelectedIndex = (int)Config.RodzajSzkielkaRezerwy;
+        ReserveLevelBox.SelectedIndex = Config.RodzajSzkielkaRezerwy;
 
         if (ReserveLevelBox.SelectedIndex == Config.CustomLevelSensorIndex)
             ReserveLevelSetupButton.Visible = true;
@@ -67,7 +67,7 @@ public sealed partial class MainForm2 : Form
 
         // Fuel mode always starts at the first entry and is not loaded from Config.
         FuelModeBox.SelectedIndex = 0;
-        CzTrBox.SelectedIndex = (int)Config.CzTr;
+        CzTrBox.SelectedIndex = Config.CzTr;
         PsysRedBox.SelectedIndex = Convert.ToInt32(Config.PsysRedPresent);
         queueModeBox.SelectedIndex = (int)Convert.ToInt16(Config.POD);
 
@@ -88,14 +88,14 @@ public sealed partial class MainForm2 : Form
         {
             Lambda1Label.Visible = true;
             Lambda1Box.Visible = true;
-            Lambda1Box.SelectedIndex = (int)Config.Lambda1;
+            Lambda1Box.SelectedIndex = Config.Lambda1;
             if (Config.Lambda1 != 0)
                 LambdaSettings.SetRightGaugeVisible(true);
             else
                 LambdaSettings.SetRightGaugeVisible(false);
             Lambda2Label.Visible = true;
             Lambda2Box.Visible = true;
-            Lambda2Box.SelectedIndex = (int)Config.Lambda2;
+            Lambda2Box.SelectedIndex = Config.Lambda2;
             if (Config.Lambda2 != 0)
                 LambdaSettings.SetLeftGaugeVisible(true);
             else
@@ -105,7 +105,7 @@ public sealed partial class MainForm2 : Form
         {
             Lambda1Label.Visible = true;
             Lambda1Box.Visible = true;
-            Lambda1Box.SelectedIndex = (int)Config.Lambda1;
+            Lambda1Box.SelectedIndex = Config.Lambda1;
             if (Config.Lambda1 != 0)
                 LambdaSettings.SetRightGaugeVisible(true);
             else
@@ -285,7 +285,7 @@ public sealed partial class MainForm2 : Form
         decimal minRpm = 0;
         double period = 0.28428399972;
         double rpm = 0;
-        switch ((int)Config.COIL)
+        switch (Config.COIL)
         {
             case 0:
                 // The multiplier depends only on the coil type. For example, 1 / 0.28428399972 *
