@@ -18,7 +18,7 @@ internal sealed class ChartPanel : Control
 
     private ComboBox mapTypeBox = new ComboBox();
 
-    private PEventHandler connectionModeChanged;
+    private ResultEventHandler connectionModeChanged;
 
     private ConnectionMode mode;
 
@@ -78,7 +78,7 @@ internal sealed class ChartPanel : Control
     /// <summary>
     /// Raised when the user picks another map type; GetConnectionMode already gives the new one.
     /// </summary>
-    public void AddConnectionModeChanged(PEventHandler value)
+    public void AddConnectionModeChanged(ResultEventHandler value)
     {
         connectionModeChanged += value;
     }

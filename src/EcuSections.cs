@@ -164,9 +164,9 @@ internal enum ObdStatusFlags : ushort
     Status = Status2 | Status1,
 }
 
-internal delegate void ApEventHandler(object sender, DataReceivedEventArgs e);
+internal delegate void DataReceivedEventHandler(object sender, DataReceivedEventArgs e);
 
-internal delegate void EyEventHandler(object sender, ReadingEventArgs e);
+internal delegate void ReadingEventHandler(object sender, ReadingEventArgs e);
 
 /// <summary>
 /// Bytes 0 to 75 are named and RawBytes runs to 152, so bytes 76 to 151 are only reached through
@@ -331,15 +331,15 @@ internal enum EngineOptions : ushort
     ExtraInjFiltering = (ushort) 32768,
 }
 
-internal delegate void EeEventHandler(object sender, ValueChangedEventArgs e);
+internal delegate void ValueChangedEventHandler(object sender, ValueChangedEventArgs e);
 
-internal delegate void AnEventHandler(object sender, SelectionChangedEventArgs e);
+internal delegate void SelectionChangedEventHandler(object sender, SelectionChangedEventArgs e);
 
-internal delegate void FwEventHandler(object sender, ScanEventArgs e);
+internal delegate void ScanEventHandler(object sender, ScanEventArgs e);
 
-internal delegate void EbEventHandler(object sender, MeasurementEventArgs e);
+internal delegate void MeasurementEventHandler(object sender, MeasurementEventArgs e);
 
-internal delegate void PEventHandler(object sender, ResultEventArgs e);
+internal delegate void ResultEventHandler(object sender, ResultEventArgs e);
 
 [StructLayout(LayoutKind.Explicit)]
 internal unsafe struct MixedFieldOverlay

@@ -283,7 +283,7 @@ public sealed partial class MainForm2 : Form
 		MainLayout.RowStyles.Add(new RowStyle(SizeType.Absolute, 120f));
 		MainLayout.RowStyles.Add(new RowStyle(SizeType.Percent, 50f));
 		chartPanel = new ChartPanel { Name = "chartPanel", Dock = DockStyle.Fill };
-		chartPanel.AddConnectionModeChanged(new PEventHandler(ApplyConnectionMode));
+		chartPanel.AddConnectionModeChanged(new ResultEventHandler(ApplyConnectionMode));
 
 		connectedGroup = new GroupBox { Name = "connectedGroup", Text = "OBD", Dock = DockStyle.Fill, Visible = false };
 		StartButton = NewButton("StartButton", "Start");

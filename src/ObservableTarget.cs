@@ -13,7 +13,7 @@ internal class ObservableTarget<T> where T : struct
 {
     private FieldChangedHandler fieldChanged;
     private BitChangedHandler bitChanged;
-    private ApEventHandler fixedBufferChanged;
+    private DataReceivedEventHandler fixedBufferChanged;
 
     protected T target;
 
@@ -367,29 +367,29 @@ internal class ObservableTarget<T> where T : struct
             fixedBufferChanged(this, e);
     }
 
-    public void AddFixedBufferChangedHandler(ApEventHandler handler)
+    public void AddFixedBufferChangedHandler(DataReceivedEventHandler handler)
     {
-        ApEventHandler h = fixedBufferChanged;
-        ApEventHandler value2;
+        DataReceivedEventHandler h = fixedBufferChanged;
+        DataReceivedEventHandler value2;
 
         do
         {
             value2 = h;
-            var value3 = (ApEventHandler) Delegate.Combine(value2, handler);
+            var value3 = (DataReceivedEventHandler) Delegate.Combine(value2, handler);
             h = System.Threading.Interlocked.CompareExchange(ref fixedBufferChanged, value3,
                                                              value2);
         } while (h != value2);
     }
 
-    public void RemoveFixedBufferChangedHandler(ApEventHandler handler)
+    public void RemoveFixedBufferChangedHandler(DataReceivedEventHandler handler)
     {
-        ApEventHandler h = fixedBufferChanged;
-        ApEventHandler value2;
+        DataReceivedEventHandler h = fixedBufferChanged;
+        DataReceivedEventHandler value2;
 
         do
         {
             value2 = h;
-            var value3 = (ApEventHandler) Delegate.Remove(value2, handler);
+            var value3 = (DataReceivedEventHandler) Delegate.Remove(value2, handler);
             h = System.Threading.Interlocked.CompareExchange(ref fixedBufferChanged, value3,
                                                              value2);
         } while (h != value2);
