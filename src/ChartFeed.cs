@@ -298,7 +298,7 @@ sealed class ChartFeed
             {
                 // With unsigned counters this means k != i.
                 if (i - k != 0)
-                    razry(n, k, i, a[k, i], a);
+                    SubtractRow(n, k, i, a[k, i], a);
             }
         }
         return true;
@@ -323,14 +323,14 @@ sealed class ChartFeed
     /// </summary>
     /// <param name="n">степень полинома</param>
     /// <param name="str_i">какая строка матрицы вычитается</param>
-    /// <param name="Glavnha">основная строка</param>
-    /// <param name="budit">На сколько вычитать</param>
+    /// <param name="pivotRow">основная строка</param>
+    /// <param name="factor">На сколько вычитать</param>
     /// <param name="a">Матрица</param>
-    private void razry(int n, uint str_i, uint Glavnha, double budit, double[,] a)
+    private void SubtractRow(int n, uint str_i, uint pivotRow, double factor, double[,] a)
     {
         for (int i = n; i >= 0; i--)
         {
-            a[str_i, i] -= budit * a[Glavnha, i];
+            a[str_i, i] -= factor * a[pivotRow, i];
         }
     }
 
