@@ -555,7 +555,7 @@ internal unsafe struct DataSection
 internal unsafe struct PaletteSection
 {
     [FieldOffset(0)]
-    public fixed byte wc[8];
+    public fixed byte Values[8];
 }
 
 /// <summary>

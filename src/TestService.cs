@@ -30,8 +30,8 @@ sealed class TestService : CommandBase<PaletteSection>
             TestService a = this;
             TestService b = (TestService)obj;
 
-            fixed (byte* aa = a.Section.wc,
-                bb = b.Section.wc)
+            fixed (byte* aa = a.Section.Values,
+                bb = b.Section.Values)
             {
                 for (int i = 0; i < 8; i++)
                 {
@@ -63,7 +63,7 @@ sealed class TestService : CommandBase<PaletteSection>
     /// </summary>
     protected override unsafe void ParseResponse(byte[] val)
     {
-        fixed (byte* p = this.Section.wc)
+        fixed (byte* p = this.Section.Values)
         {
             byte* t = p;
             for (int i = 9; i > 1; i--)
@@ -94,7 +94,7 @@ sealed class TestService : CommandBase<PaletteSection>
     /// </summary>
     public unsafe void WriteAll(Delegate del)
     {
-        fixed (byte* p = this.Section.wc)
+        fixed (byte* p = this.Section.Values)
         {
             if (del != null)
             {
@@ -127,7 +127,7 @@ sealed class TestService : CommandBase<PaletteSection>
                 string.Format(Localization.GetString(DiagnosticResource.Error_IdInRangeArgument), id),
                 Localization.GetString(DiagnosticResource.Error_IdInRange));
         }
-        fixed (byte* p = this.Section.wc)
+        fixed (byte* p = this.Section.Values)
         {
             // Stored bytes carry an offset of 100, so a stored 95 reads as -5.
             return p[id] - 100;
@@ -159,7 +159,7 @@ sealed class TestService : CommandBase<PaletteSection>
         // Unchanged values have already returned without sending. This reverses GetValue: -5 is
         // stored and sent as 95, and the local copy changes before the command goes out.
         value += 100;
-        fixed (byte* p = this.Section.wc)
+        fixed (byte* p = this.Section.Values)
         {
             p[id] = (byte)value;
         }
