@@ -1108,11 +1108,11 @@ public sealed partial class MainForm2 : Form
 	void SendProtocolCommand(int vid)
 	{
 		// текущее состояние
-		BitState yi = batteryMonitor.GetBitState(vid);
+		BitState state = batteryMonitor.GetBitState(vid);
 
 		// The state cycles None → Condition → State → None; any other state leaves the bit
 		// unchanged.
-		switch (yi)
+		switch (state)
 		{
 		default:
 			return;
