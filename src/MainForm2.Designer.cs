@@ -425,7 +425,7 @@ public sealed partial class MainForm2 : Form
 		clearFaultsButton = NewButton("clearFaultsButton", "Clear faults");
 		clearFaultsButton.Click += StartBackgroundLoad;
 		exportButton = NewButton("exportButton", "Reset OBD");
-		exportButton.Click += OnExportClick;
+		exportButton.Click += OnResetObdClick;
 		readButton = NewButton("readButton", "Injector 3");
 		readButton.Click += OnSendCommandTwoClicked;
 		writeButton = NewButton("writeButton", "Injector 6");

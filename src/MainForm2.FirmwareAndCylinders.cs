@@ -135,9 +135,8 @@ public sealed partial class MainForm2 : Form
         cylinderDialog.Dispose();
     }
 
-    private void OnExportClick(object sender, EventArgs e)
+    private void OnResetObdClick(object sender, EventArgs e)
     {
-        // Despite the handler's name, this click sends the reset command.
         this.Reader.SendResetCommand();
     }
 
