@@ -167,10 +167,9 @@ public sealed partial class MainForm2 : Form
                 if (point.X > 0f && point.Y > 0f)
                 {
                     series.AddPoint(point);
-                    // The count is recorded under GraphSource.GetPhase(), not under the loop
-                    // variable, so the per-page counts line up with the series only if the page
-                    // being read is the current page.
-                    primaryCounts[GraphSource.GetPhase()]++;
+                    // The count is recorded under the loop's page, whose points these are, so the
+                    // per-page counts line up with the series whatever page the source is on.
+                    primaryCounts[page]++;
                     GraphData.GetPrimaryPoints().Add(point);
                 }
             }
@@ -194,7 +193,7 @@ public sealed partial class MainForm2 : Form
                 if (point.X > 0f && point.Y > 0f)
                 {
                     series.AddPoint(point);
-                    secondaryCounts[GraphSource.GetPhase()]++;
+                    secondaryCounts[page]++;
                     GraphData.GetSecondaryPoints().Add(point);
                 }
             }
@@ -270,13 +269,12 @@ public sealed partial class MainForm2 : Form
 
                         int offset = 0;
 
-                        // The page's points are taken to start after the count stored for the page
-                        // before it. For example, with counts {5, 7}, page 1 starts at offset 5
-                        // and its 7 points are replaced. This uses only the previous page's count,
-                        // not a sum of all earlier pages.
-                        if (GraphSource.GetPhase() != 0)
+                        // The page's points start after those of all earlier pages. For example,
+                        // with counts {5, 7, 4}, page 2 starts at offset 12 and its 4 points are
+                        // replaced.
+                        for (int page = 0; page < GraphSource.GetPhase(); page++)
                         {
-                            offset = secondaryCounts[GraphSource.GetPhase() - 1];
+                            offset += secondaryCounts[page];
                         }
 
                         // The page's old points are removed and new ones inserted at the same
@@ -340,9 +338,9 @@ public sealed partial class MainForm2 : Form
 
                         int offset = 0;
 
-                        if (GraphSource.GetPhase() != 0)
+                        for (int page = 0; page < GraphSource.GetPhase(); page++)
                         {
-                            offset = primaryCounts[GraphSource.GetPhase() - 1];
+                            offset += primaryCounts[page];
                         }
 
                         primarySeries.RemovePointRange(offset, primaryCounts[GraphSource.GetPhase()]);

@@ -309,7 +309,7 @@ public sealed partial class MainForm2 : Form
 			for (int block = 0; block < GraphSource.GetBankCount(); block++)
 			{
 				// Each read advances the source to the next block; the counts are indexed by the
-				// source's current block, not by the loop variable.
+				// loop's block, whose points are the ones added to the series.
 				GraphSource.SendBankA();
 				int first = block * GraphSource.GetSlotSize();
 				for (int i = first; i < GraphSource.GetSlotSize() + first; i++)
@@ -318,7 +318,7 @@ public sealed partial class MainForm2 : Form
 					if (point.X > 0f && point.Y > 0f)
 					{
 						series.AddPoint(point);
-						primaryCounts[GraphSource.GetPhase()]++;
+						primaryCounts[block]++;
 						GraphData.GetPrimaryPoints().Add(point);
 					}
 				}
@@ -336,7 +336,7 @@ public sealed partial class MainForm2 : Form
 					if (point.X > 0f && point.Y > 0f)
 					{
 						series.AddPoint(point);
-						secondaryCounts[GraphSource.GetPhase()]++;
+						secondaryCounts[block]++;
 						GraphData.GetSecondaryPoints().Add(point);
 					}
 				}
@@ -405,13 +405,12 @@ public sealed partial class MainForm2 : Form
 								secondaryCounts = new int[GraphSource.GetBankCount()];
 							}
 							int start = 0;
-							if (GraphSource.GetPhase() != 0)
+							// The block's points start after those of all earlier blocks. Any
+							// change to how points are laid out in the series must keep this
+							// offset and the per-block counts consistent.
+							for (int block = 0; block < GraphSource.GetPhase(); block++)
 							{
-								// The start index is taken from the previous block's count only,
-								// not the sum of all earlier counts. Any change to how points are
-								// laid out in the series must keep this offset and the per-block
-								// counts consistent.
-								start = secondaryCounts[GraphSource.GetPhase() - 1];
+								start += secondaryCounts[block];
 							}
 							// The points this block added last time are removed and then
 							// reinserted in place, so other blocks' points keep their positions in
@@ -475,9 +474,9 @@ public sealed partial class MainForm2 : Form
 								primaryCounts = new int[GraphSource.GetBankCount()];
 							}
 							int start = 0;
-							if (GraphSource.GetPhase() != 0)
+							for (int block = 0; block < GraphSource.GetPhase(); block++)
 							{
-								start = primaryCounts[GraphSource.GetPhase() - 1];
+								start += primaryCounts[block];
 							}
 							scatter.RemovePointRange(start, primaryCounts[GraphSource.GetPhase()]);
 							primaryCounts[GraphSource.GetPhase()] = 0;

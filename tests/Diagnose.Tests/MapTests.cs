@@ -213,6 +213,43 @@ public class MapTests
 		}
 	}
 
+	[Theory]
+	[InlineData("StartMappingMode", "ChartSeriesSeven")]
+	[InlineData("StartSelfControl", "SecondaryChartSeries")]
+	public void ATuningRunStartedWhileTheLogIsBetweenPagesReloadsEachPageInPlace(string start, string chart)
+	{
+		// Log bank A with three points on page 0 (words 0..2) and five on page 1 (words 64..68); the
+		// live flags lose bit 7, so the run shows and reloads bank A.
+		byte[] bank = new byte[512];
+		foreach (int word in new[] { 0, 1, 2, 64, 65, 66, 67, 68 })
+		{
+			bank[2 * word + 1] = 2;
+			bank[256 + 2 * word] = 100;
+		}
+		string hex = string.Join(" ", bank.Select(b => b.ToString("X2")));
+		using (ConnectedWindow w = new ConnectedWindow(s => Regex.Replace(s.Replace("\"00 00 0F 00 82 00", "\"00 00 0F 00 02 00"),
+			"\"log_banks\": \\[\\s*\"\"", "\"log_banks\": [\"" + hex + "\"")))
+		{
+			// A run stopped after reloading page 0 leaves the log with page 1 to read next.
+			w.Get<LogReader>("GraphSource").SendBankA();
+			w.Call(start, false, false);
+			NamedCollection series = w.Get<ChartBase>(chart).GetModel();
+			ConnectedWindow.PumpUntil(() => series.FindByName(ResourceKeys.GetText(-250844707))?.PointCount() == 8, 5000);
+			ChartSeries primary = series.FindByName(ResourceKeys.GetText(-250844707));
+			// Each page's reload replaces that page's points alone, so the series always holds all eight.
+			var counts = new HashSet<int>();
+			for (int i = 0; i < 300; i++)
+			{
+				lock (primary.GetSyncRoot())
+				{
+					counts.Add(primary.PointCount());
+				}
+				ConnectedWindow.Pump(10);
+			}
+			Assert.Equal(new[] { 8 }, counts);
+		}
+	}
+
 	[Fact]
 	public void ResumedSelfControlRunRedrawsTheMapLineAndStopSelfControlEndsIt()
 	{
